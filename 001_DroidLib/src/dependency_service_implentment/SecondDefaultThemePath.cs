@@ -1,0 +1,14 @@
+using DroidLib.GUI.ChineseBoardModel;
+using FenroRa.theme.info;
+
+namespace DroidLib.dependency_service_implentment
+{
+    public class SecondDefaultThemePath : DefaultThemePath
+    {
+        public SecondDefaultThemePath() : base()
+        {
+            // Overwrites the file name set by the base constructor, so it must run after base().
+            this.sqliteFilename = "theme_dark.th";
+        }
+    }
+}

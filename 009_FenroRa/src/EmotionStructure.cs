@@ -1,0 +1,12 @@
+namespace FenroRa
+{
+	public class EmotionStructure : ContentStructure
+	{
+
+		protected override ISQLLayer getLayer()
+		{
+			return new ContentSQLiteLayer<Emotion>();
+		}
+	}
+
+}

@@ -1,0 +1,10 @@
+namespace FenroRa
+{
+	public class KeyGenerateException : SHException
+	{
+		public KeyGenerateException(string message) : base(message)
+		{
+
+		}
+	}
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using DrataLia.structrue;
+using Newtonsoft.Json.Linq;
+
+namespace DrataLia.client
+{
+    public  class CiClient:ClientBase<CiInformationItem>
+    {
+        public CiClient()
+        {
+        }
+
+        /// <summary>
+        /// The id goes straight into the query string. The response object is mapped by fromJson.
+        /// </summary>
+        public async override Task<CiInformationItem> getInfoByID(int id)
+        {
+            JObject token = await getJObject(String.Format("/v2/get_ci_by_id/?id={0}", id));
+            return fromJson(token);
+        }
+
+        /// <summary>
+        /// The request path is fixed, and the parsed array is passed to toList.
+        /// </summary>
+        public async override Task<List<CiInformationItem>> getInfos(string condition = "", int start = 0)
+        {
+            JArray token = await getJArray("/v2/get_cis/?condition=&start=0");
+            return toList(token);
+        }
+
+        /// <summary>
+        /// Casting ID to int throws if the key is missing or not numeric, unlike the other fields,
+        /// which fall back to null.
+        /// </summary>
+        protected override CiInformationItem fromJson(JToken token)
+        {
+            CiInformationItem item = new CiInformationItem 
+            {
+                ID = (int)token["ID"] ,
+                NAME = token["NAME"]?.ToString(),
+                DATE =token["DATE"]?.ToString() ,
+                VERSION = token["VERSION"]?.ToString(),
+                OWNER = token["OWNER"]?.ToString(),
+                NUMBER = token["NUMBER"]?.ToString(),
+                FILE = token["FILE"]?.ToString(),
+                EMAIL = token["EMAIL"]?.ToString(),
+                ACCOUNT = token["ACCOUNT"]?.ToString(),
+                PREVIEW = token["PREVIEW"]?.ToString()
+            };
+
+            return item;
+           
+        }
+    }
+}

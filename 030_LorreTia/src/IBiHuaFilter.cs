@@ -1,0 +1,10 @@
+namespace LorreTia
+{
+    /// <summary>
+    /// Filter used to decide which characters to keep.
+    /// </summary>
+    public interface IBiHuaFilter
+    {
+        bool isWeNeed(string zi);
+    }
+}
