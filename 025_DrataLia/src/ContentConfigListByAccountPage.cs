@@ -4,7 +4,6 @@ using Newtonsoft.Json.Linq;
 using DrataLia.client;
 using DrataLia.structrue;
 using DrataLia.upload;
-using DrataLia.utils;
 using DrataLia.viewModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -4,9 +4,9 @@ namespace DrataLia
     {
         /// <summary>
         /// Shared static base address for every client in this namespace; changing it redirects all
-        /// requests.
+        /// requests. The host comes from the same setting as BraraNoNetLib.ServerInfo.
         /// </summary>
-        public static string URL = "https://cms-server.example:9398";
+        public static string URL = BraraNoNetLib.ServerInfo.SEVER_IP + ":9398";
       
     }
 }

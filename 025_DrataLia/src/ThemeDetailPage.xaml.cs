@@ -1,4 +1,3 @@
-using Global;
 using Newtonsoft.Json;
 using BrivaDex;
 using DrataLia.client;

@@ -1,5 +1,4 @@
 using System;
-using Global;
 using BrivaDex;
 using DrataLia.viewModel;
 using Xamarin.Forms;

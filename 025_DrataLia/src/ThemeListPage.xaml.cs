@@ -12,7 +12,6 @@ using Xamarin.Forms.Xaml;
 namespace DrataLia
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("ThemeListPage.xaml")]
     public partial class ThemeListPage : PreviewPage
     {
         volatile bool isBusy;

@@ -4,9 +4,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using DrataLia.structrue;
 using DrataLia.client;
-using BrivaDex.resourcefile;
-using BrivaDex.util;
-using DrataLia.support;
 using System.IO;
 
 namespace DrataLia

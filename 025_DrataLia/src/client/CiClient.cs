@@ -30,6 +30,35 @@ namespace DrataLia.client
             return toList(token);
         }
 
+        public override async Task<List<CiInformationItem>> getInfosByAccount(string account)
+        {
+            JArray token = await getJArray("/v2/get_cis_by_account/?account=" + account);
+            return toList(token);
+        }
+
+        public override async Task<bool> addDownloadNumber(int id)
+        {
+            return await getBoolean("/v2/add_ci_download_number/?id=" + id);
+        }
+
+        /// <summary>
+        /// The word list goes up as FILE, a zip of the list's text file.
+        /// </summary>
+        public override async Task<bool> create(CiInformationItem t)
+        {
+            return await postFile("/v2/create_ci/", t.toJosn(), new Dictionary<string, string> { { "FILE", t.FILE } });
+        }
+
+        public override async Task<bool> update(CiInformationItem t)
+        {
+            return await postFile("/v2/update_ci/", t.toJosn(), new Dictionary<string, string> { { "FILE", t.FILE } });
+        }
+
+        public override async Task<bool> delete(CiInformationItem t)
+        {
+            return await post("/v2/delete_ci/", t.toJosn());
+        }
+
         /// <summary>
         /// Casting ID to int throws if the key is missing or not numeric, unlike the other fields,
         /// which fall back to null.
