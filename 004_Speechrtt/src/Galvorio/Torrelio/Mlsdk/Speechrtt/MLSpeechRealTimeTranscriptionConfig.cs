@@ -247,7 +247,7 @@ namespace Galvorio.Torrelio.Mlsdk.Speechrtt {
 					return;
 
 				try {
-					var __args = new JniArgumentValue [0];
+					JniArgumentValue* __args = null;
 					// Passing GetType() lets a managed subclass get an instance of its own Java
 					// wrapper class instead of a plain Factory.
 					var __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), __args);

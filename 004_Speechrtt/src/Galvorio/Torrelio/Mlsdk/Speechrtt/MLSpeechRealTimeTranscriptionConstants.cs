@@ -173,7 +173,7 @@ namespace Galvorio.Torrelio.Mlsdk.Speechrtt {
 				return;
 
 			try {
-				var __args = new JniArgumentValue [0];
+				JniArgumentValue* __args = null;
 				// GetType() lets a managed subclass create an instance of its own Java wrapper
 				// class.
 				var __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), __args);

@@ -1,0 +1,13 @@
+// Stand-in for Android.OS.Binder: the local side of an IPC interface.
+using System;
+using Android.Runtime;
+
+namespace Android.OS
+{
+	public class Binder : Java.Lang.Object
+	{
+		protected Binder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

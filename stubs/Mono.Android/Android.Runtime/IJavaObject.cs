@@ -1,0 +1,10 @@
+// Stand-in for Android.Runtime.IJavaObject: an object with a JNI handle.
+using System;
+
+namespace Android.Runtime
+{
+	public interface IJavaObject : IDisposable
+	{
+		IntPtr Handle { get; }
+	}
+}

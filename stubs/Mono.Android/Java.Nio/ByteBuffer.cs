@@ -1,0 +1,7 @@
+// Stand-in for Java.Nio.ByteBuffer: a byte buffer.
+namespace Java.Nio
+{
+	public class ByteBuffer : Java.Lang.Object
+	{
+	}
+}
