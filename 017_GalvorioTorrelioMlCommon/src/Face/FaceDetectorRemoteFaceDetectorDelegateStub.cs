@@ -263,7 +263,7 @@ namespace Galvorio.Torrelio.Ml.Common.Face {
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/ml/common/face/IRemoteFaceDetectorDelegate$Stub", typeof (RemoteFaceDetectorDelegateStub));
 
-		public static global::Galvorio.Torrelio.Ml.Common.Face.IRemoteFaceDetectorDelegate? DefaultImpl {
+		public static unsafe global::Galvorio.Torrelio.Ml.Common.Face.IRemoteFaceDetectorDelegate? DefaultImpl {
 			[global::Android.Runtime.Register ("getDefaultImpl", "()Lcom/galvorio/torrelio/ml/common/face/IRemoteFaceDetectorDelegate;", "")]
 			get {
 				// No null guard: a null default implementation gives a zero handle and so a null

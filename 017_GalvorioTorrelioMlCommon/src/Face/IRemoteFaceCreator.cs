@@ -126,3 +126,15 @@ namespace Galvorio.Torrelio.Ml.Common.Face
 		}
 	}
 }
+
+namespace Galvorio.Torrelio.Ml.Common.Face
+{
+	/// <summary>
+	/// The AIDL interface that RemoteFaceCreatorStub serves and IRemoteFaceCreatorInvoker calls.
+	/// </summary>
+	[Register ("com/galvorio/torrelio/ml/common/face/IRemoteFaceCreator", "", "Galvorio.Torrelio.Ml.Common.Face.IRemoteFaceCreatorInvoker")]
+	public interface IRemoteFaceCreator : global::Android.OS.IInterface
+	{
+		global::Galvorio.Torrelio.Ml.Common.Face.IRemoteFaceDetectorDelegate NewRemoteFaceDetectorDelegate ();
+	}
+}

@@ -29,3 +29,19 @@ namespace Galvorio.Torrelio.Ml.Common.Face {
 		}
 	}
 }
+
+namespace Galvorio.Torrelio.Ml.Common.Face
+{
+	/// <summary>
+	/// The AIDL interface of a face detector, served by RemoteFaceDetectorDelegateStub.
+	/// </summary>
+	[Register ("com/galvorio/torrelio/ml/common/face/IRemoteFaceDetectorDelegate", "", "Galvorio.Torrelio.Ml.Common.Face.RemoteFaceDetectorDelegateStubInvoker")]
+	public interface IRemoteFaceDetectorDelegate : global::Android.OS.IInterface
+	{
+		int Destroy ();
+
+		global::System.Collections.Generic.IList<global::Galvorio.Torrelio.Ml.Common.Face.FaceParcel> Detect (global::Android.OS.Bundle p0, global::Galvorio.Torrelio.Ml.Common.Face.FaceFrameParcel p1, global::Galvorio.Torrelio.Ml.Common.Face.FaceDetectorOptionsParcel p2);
+
+		int Initialize (global::Galvorio.Torrelio.Feature.Dynamic.IObjectWrapper p0, global::Galvorio.Torrelio.Ml.Common.Face.FaceDetectorOptionsParcel p1);
+	}
+}

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Galvorio.Torrelio.Ml.Common.Face {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.galvorio.torrelio.ml.common.face']/interface[@name='IRemoteFaceCreator']"

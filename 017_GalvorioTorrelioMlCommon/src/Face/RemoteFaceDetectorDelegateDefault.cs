@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Galvorio.Torrelio.Ml.Common.Face {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvorio.torrelio.ml.common.face']/class[@name='IRemoteFaceDetectorDelegate.Default']"

@@ -138,3 +138,15 @@ namespace Galvorio.Torrelio.Ml.Common.Imgseg {
 
 	}
 }
+
+namespace Galvorio.Torrelio.Ml.Common.Imgseg
+{
+	/// <summary>
+	/// The AIDL interface that IRemoteImageSegmentationCreatorInvoker calls.
+	/// </summary>
+	[Register ("com/galvorio/torrelio/ml/common/imgseg/IRemoteImageSegmentationCreator", "", "Galvorio.Torrelio.Ml.Common.Imgseg.IRemoteImageSegmentationCreatorInvoker")]
+	public interface IRemoteImageSegmentationCreator : global::Android.OS.IInterface
+	{
+		global::Galvorio.Torrelio.Ml.Common.Imgseg.IRemoteImageSegmentationDecoderDelegate NewRemoteImageSegmentationDecoderDelegate ();
+	}
+}

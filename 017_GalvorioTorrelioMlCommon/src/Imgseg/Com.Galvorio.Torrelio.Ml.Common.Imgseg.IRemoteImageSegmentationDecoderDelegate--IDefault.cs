@@ -216,3 +216,20 @@ namespace Galvorio.Torrelio.Ml.Common.Imgseg {
 
 	}
 }
+
+namespace Galvorio.Torrelio.Ml.Common.Imgseg
+{
+	/// <summary>
+	/// The AIDL interface of an image segmentation detector, implemented by
+	/// RemoteImageSegmentationDecoderDelegateDefault.
+	/// </summary>
+	[Register ("com/galvorio/torrelio/ml/common/imgseg/IRemoteImageSegmentationDecoderDelegate", "", "")]
+	public interface IRemoteImageSegmentationDecoderDelegate : global::Android.OS.IInterface
+	{
+		int Destroy ();
+
+		global::Galvorio.Torrelio.Ml.Common.Imgseg.ImageSegmentationDetectorParcel Detect (global::Android.OS.Bundle p0, global::Galvorio.Torrelio.Ml.Common.Imgseg.ImageSegmentationDetectorFrameParcel p1, global::Galvorio.Torrelio.Ml.Common.Imgseg.ImageSegmentationOptionsParcel p2);
+
+		int Initial (global::Galvorio.Torrelio.Feature.Dynamic.IObjectWrapper p0, global::Galvorio.Torrelio.Ml.Common.Imgseg.ImageSegmentationOptionsParcel p1);
+	}
+}

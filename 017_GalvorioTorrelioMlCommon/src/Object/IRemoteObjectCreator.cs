@@ -123,3 +123,15 @@ namespace Galvorio.Torrelio.Ml.Common.Object {
 
 	}
 }
+
+namespace Galvorio.Torrelio.Ml.Common.Object
+{
+	/// <summary>
+	/// The AIDL interface that RemoteObjectCreatorStub serves and IRemoteObjectCreatorInvoker calls.
+	/// </summary>
+	[Register ("com/galvorio/torrelio/ml/common/object/IRemoteObjectCreator", "", "Galvorio.Torrelio.Ml.Common.Object.IRemoteObjectCreatorInvoker")]
+	public interface IRemoteObjectCreator : global::Android.OS.IInterface
+	{
+		global::Galvorio.Torrelio.Ml.Common.Object.IRemoteObjectDecoderDelegate NewRemoteObjectDecoderDelegate ();
+	}
+}

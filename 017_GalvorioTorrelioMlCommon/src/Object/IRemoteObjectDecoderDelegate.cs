@@ -32,3 +32,19 @@ namespace Galvorio.Torrelio.Ml.Common.Object
 		}
 	}
 }
+
+namespace Galvorio.Torrelio.Ml.Common.Object
+{
+	/// <summary>
+	/// The AIDL interface of an object detector, served by RemoteObjectDecoderDelegateStub.
+	/// </summary>
+	[Android.Runtime.Register ("com/galvorio/torrelio/ml/common/object/IRemoteObjectDecoderDelegate", "", "Galvorio.Torrelio.Ml.Common.Object.RemoteObjectDecoderDelegateStubInvoker")]
+	public interface IRemoteObjectDecoderDelegate : global::Android.OS.IInterface
+	{
+		int Destroy ();
+
+		global::System.Collections.Generic.IList<global::Galvorio.Torrelio.Ml.Common.Object.ObjectDetectorParcel> Detect (global::Android.OS.Bundle p0, global::Galvorio.Torrelio.Ml.Common.Object.ObjectDetectorFrameParcel p1, global::Galvorio.Torrelio.Ml.Common.Object.ObjectDetectorOptionsParcel p2);
+
+		int Initial (global::Galvorio.Torrelio.Feature.Dynamic.IObjectWrapper p0, global::Galvorio.Torrelio.Ml.Common.Object.ObjectDetectorOptionsParcel p1);
+	}
+}

@@ -51,7 +51,7 @@ namespace Galvorio.Torrelio.Ml.Common.Object
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
-		public static global::Galvorio.Torrelio.Ml.Common.Object.IRemoteObjectDecoderDelegate DefaultImpl {
+		public static unsafe global::Galvorio.Torrelio.Ml.Common.Object.IRemoteObjectDecoderDelegate DefaultImpl {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.torrelio.ml.common.object']/class[@name='IRemoteObjectDecoderDelegate.Stub']/method[@name='getDefaultImpl' and count(parameter)=0]"
 			[Register ("getDefaultImpl", "()Lcom/galvorio/torrelio/ml/common/object/IRemoteObjectDecoderDelegate;", "")]
 			get {
