@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 using Galvorio.Torrelio.Mlsdk.Common;
 
 namespace Galvorio.Torrelio.Mlsdk.Imgseg {

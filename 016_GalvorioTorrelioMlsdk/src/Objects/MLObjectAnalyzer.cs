@@ -6,7 +6,6 @@ using Android.Runtime;
 using Android.Util;
 using Galvorio.Torrelio.Mlsdk.Common;
 using Java.Interop;
-using Hyper = TorrelioXamarin.JnebaUtil;
 using SOE = System.OperationCanceledException;
 
 namespace Galvorio.Torrelio.Mlsdk.Objects

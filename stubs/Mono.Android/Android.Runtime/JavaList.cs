@@ -2,6 +2,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using Java.Interop;
 
 namespace Android.Runtime
@@ -14,9 +15,10 @@ namespace Android.Runtime
 		public static IntPtr ToLocalJniHandle (IList items) => JniHandles.NewLocal (items);
 	}
 
-	public class JavaList<T> : JavaList
+	// A Java list held as a managed list.
+	public class JavaList<T> : Collection<T>
 	{
-		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 			=> JniHandles.Take (handle, transfer) as IList<T>;
 
 		public static IntPtr ToLocalJniHandle (IList<T> items) => JniHandles.NewLocal (items);

@@ -62,7 +62,7 @@ namespace Galvorio.Torrelio.Mlsdk.Landmark.Bo
 
         // Metadata.xml XPath class reference: path="/api/package[@name='com.galvorio.torrelio.mlsdk.landmark.bo']/class[@name='LandMarkResponse']"
         [global::Android.Runtime.Register(".ctor", "()V", "")]
-        public LandMarkResponse() : base(
+        public unsafe LandMarkResponse() : base(
                  global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
         {
 
@@ -381,7 +381,7 @@ namespace Galvorio.Torrelio.Mlsdk.Landmark.Bo
 
         // Metadata.xml XPath class reference: path="/api/package[@name='com.galvorio.torrelio.mlsdk.landmark.bo']/class[@name='Location']"
         [global::Android.Runtime.Register(".ctor", "()V", "")]
-        public Location() : base(
+        public unsafe Location() : base(
                  global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
         {
 
@@ -578,7 +578,7 @@ namespace Galvorio.Torrelio.Mlsdk.Landmark.Bo
 
         // Metadata.xml XPath class reference: path="/api/package[@name='com.galvorio.torrelio.mlsdk.landmark.bo']/class[@name='LandMarkResult']"
         [global::Android.Runtime.Register(".ctor", "()V", "")]
-        public LandMarkResult() : base(
+        public unsafe LandMarkResult() : base(
                  global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
         {
 

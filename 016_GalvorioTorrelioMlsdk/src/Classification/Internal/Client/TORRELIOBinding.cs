@@ -6,14 +6,11 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 using Android.Util;
 using Galvorio.Torrelio.Mlsdk.Classification.Internal.Client;
 using Galvorio.Torrelio.Mlsdk.Classification.Internal.Client.Bo;
 using Galvorio.Torrelio.Ml.Common.Label;
 using Java.Util;
-using Square.Retrofit2;
 
 namespace Galvorio.Torrelio.Mlsdk.Classification.Internal.Client 
 {

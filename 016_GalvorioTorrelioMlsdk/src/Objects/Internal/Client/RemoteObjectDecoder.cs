@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Galvorio.Torrelio.Mlsdk.Objects.Internal.Client {
 	/// <summary>

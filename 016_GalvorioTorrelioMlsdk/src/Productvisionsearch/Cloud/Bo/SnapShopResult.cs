@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;
-using Hyper = TorrelioXamarin.JnebaUtil;
 namespace Galvorio.Torrelio.Mlsdk.Productvisionsearch.Cloud.Bo
 {
     /// <summary>

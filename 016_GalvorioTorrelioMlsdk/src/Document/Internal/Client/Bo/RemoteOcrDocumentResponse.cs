@@ -76,7 +76,7 @@ namespace Galvorio.Torrelio.Mlsdk.Document.Internal.Client.Bo
         /// Creates a new Java-side instance through its no-argument constructor.
         /// </summary>
         [Register(".ctor", "()V", "")]
-        public RemoteOcrDocumentResponse() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe RemoteOcrDocumentResponse() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A derived managed type may already have created and bound the Java object. Creating
             // a second one here would leave that earlier handle orphaned.
