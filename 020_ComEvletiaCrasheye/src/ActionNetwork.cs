@@ -179,18 +179,18 @@ namespace Com.Evletia.Crasheye {
 			// zero handle, which Java receives as null.
 			IntPtr native_customData = JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (customData);
 			try {
-				JValue* __args = stackalloc JValue [3];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				// A null type is passed as a Java null rather than throwing here; any rejection
 				// comes from the Java constructor.
-				__args [0] = new JValue (type == null ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
-				__args [1] = new JValue (native_url);
-				__args [2] = new JValue (native_customData);
+				__args [0] = new JniArgumentValue (type == null ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
+				__args [1] = new JniArgumentValue (native_url);
+				__args [2] = new JniArgumentValue (native_customData);
 				// StartCreateInstance takes the runtime type so a managed subclass gets its
 				// generated Java peer instead of the base class.
 				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
 				// The handle has to be set before FinishCreateInstance so the Java constructor's
 				// callbacks can reach this wrapper.
-				SetHandle (__r.Handle, JniHandleOwnership.TransferLocal);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 				// Local references are freed in finally so a Java exception thrown by the
@@ -217,18 +217,18 @@ namespace Com.Evletia.Crasheye {
 			try {
 				// The nine slots must match the JNI signature in order: url, start, end, protocol,
 				// status, request size, response size, error, custom data.
-				JValue* __args = stackalloc JValue [9];
-				__args [0] = new JValue (native_url);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [9];
+				__args [0] = new JniArgumentValue (native_url);
 				// startT and endT pass through unchanged; their unit and clock are set by the Java
 				// side.
-				__args [1] = new JValue (startT);
-				__args [2] = new JValue (endT);
-				__args [3] = new JValue (native_protocol);
-				__args [4] = new JValue (statusCode);
-				__args [5] = new JValue (requestLength);
-				__args [6] = new JValue (responseLength);
-				__args [7] = new JValue (native_exception);
-				__args [8] = new JValue (native_customData);
+				__args [1] = new JniArgumentValue (startT);
+				__args [2] = new JniArgumentValue (endT);
+				__args [3] = new JniArgumentValue (native_protocol);
+				__args [4] = new JniArgumentValue (statusCode);
+				__args [5] = new JniArgumentValue (requestLength);
+				__args [6] = new JniArgumentValue (responseLength);
+				__args [7] = new JniArgumentValue (native_exception);
+				__args [8] = new JniArgumentValue (native_customData);
 					// A static call, so no instance is needed; each call records one network
 					// request.
 					_members.StaticMethods.InvokeVoidMethod ("logNetwork.(Ljava/lang/String;JJLjava/lang/String;IJJLjava/lang/String;Ljava/util/HashMap;)V", __args);
@@ -246,10 +246,10 @@ namespace Com.Evletia.Crasheye {
 		public virtual unsafe void Save (global::Com.Evletia.Crasheye.BaseDataSaver dataSaver)
 		{
 			try {
-				JValue* __args = stackalloc JValue [1];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// Only the handle is passed and no new reference is made, so dataSaver must stay
 				// alive until the call returns, which the finally block ensures.
-				__args [0] = new JValue (dataSaver == null ? IntPtr.Zero : ((global::Java.Lang.Object) dataSaver).Handle);
+				__args [0] = new JniArgumentValue (dataSaver == null ? IntPtr.Zero : ((global::Java.Lang.Object) dataSaver).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("save.(Lcom/evletia/crasheye/BaseDataSaver;)V", this, __args);
 			} finally {
 				GC.KeepAlive (dataSaver);
@@ -261,12 +261,12 @@ namespace Com.Evletia.Crasheye {
 		public virtual unsafe void Send (global::Android.Content.Context ctx, global::Com.Evletia.Crasheye.NetSender netSender, bool saveOnFail)
 		{
 			try {
-				JValue* __args = stackalloc JValue [3];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				// A null ctx or netSender reaches Java as null; whether that is accepted depends
 				// on the Java method.
-				__args [0] = new JValue (ctx == null ? IntPtr.Zero : ((global::Java.Lang.Object) ctx).Handle);
-				__args [1] = new JValue (netSender == null ? IntPtr.Zero : ((global::Java.Lang.Object) netSender).Handle);
-				__args [2] = new JValue (saveOnFail);
+				__args [0] = new JniArgumentValue (ctx == null ? IntPtr.Zero : ((global::Java.Lang.Object) ctx).Handle);
+				__args [1] = new JniArgumentValue (netSender == null ? IntPtr.Zero : ((global::Java.Lang.Object) netSender).Handle);
+				__args [2] = new JniArgumentValue (saveOnFail);
 				// A virtual call, so an override in a Java or managed subclass runs.
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("send.(Landroid/content/Context;Lcom/evletia/crasheye/NetSender;Z)V", this, __args);
 			} finally {
@@ -280,9 +280,9 @@ namespace Com.Evletia.Crasheye {
 		public virtual unsafe void Send (global::Com.Evletia.Crasheye.NetSender netSender, bool saveOnFail)
 		{
 			try {
-				JValue* __args = stackalloc JValue [2];
-				__args [0] = new JValue (netSender == null ? IntPtr.Zero : ((global::Java.Lang.Object) netSender).Handle);
-				__args [1] = new JValue (saveOnFail);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (netSender == null ? IntPtr.Zero : ((global::Java.Lang.Object) netSender).Handle);
+				__args [1] = new JniArgumentValue (saveOnFail);
 				// This overload leaves out the Context; otherwise it marshals the same way as the
 				// three-argument Send.
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("send.(Lcom/evletia/crasheye/NetSender;Z)V", this, __args);

@@ -279,10 +279,10 @@ namespace Com.Evletia.Crasheye
             try
             {
                 // Argument order must follow the JNI signature: name, reason, then custom data.
-                JValue* __args = stackalloc JValue[3];
-                __args[0] = new JValue(native_name);
-                __args[1] = new JValue(native_reason);
-                __args[2] = new JValue(native_customData);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[3];
+                __args[0] = new JniArgumentValue(native_name);
+                __args[1] = new JniArgumentValue(native_reason);
+                __args[2] = new JniArgumentValue(native_customData);
                 // Static factory for a cancelled transaction; the Java side builds and returns the
                 // instance.
                 var __rm = _members.StaticMethods.InvokeObjectMethod("createTransactionCancel.(Ljava/lang/String;Ljava/lang/String;Ljava/util/HashMap;)Lcom/evletia/crasheye/ActionTransactionStop;", __args);
@@ -314,10 +314,10 @@ namespace Com.Evletia.Crasheye
             IntPtr native_customData = JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle(customData);
             try
             {
-                JValue* __args = stackalloc JValue[3];
-                __args[0] = new JValue(native_name);
-                __args[1] = new JValue(native_errorHash);
-                __args[2] = new JValue(native_customData);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[3];
+                __args[0] = new JniArgumentValue(native_name);
+                __args[1] = new JniArgumentValue(native_errorHash);
+                __args[2] = new JniArgumentValue(native_customData);
                 // A Java exception from the factory surfaces as a managed exception after the
                 // finally block has run.
                 var __rm = _members.StaticMethods.InvokeObjectMethod("createTransactionFail.(Ljava/lang/String;Ljava/lang/String;Ljava/util/HashMap;)Lcom/evletia/crasheye/ActionTransactionStop;", __args);
@@ -344,9 +344,9 @@ namespace Com.Evletia.Crasheye
             try
             {
                 // Two arguments: name, then custom data.
-                JValue* __args = stackalloc JValue[2];
-                __args[0] = new JValue(native_name);
-                __args[1] = new JValue(native_customData);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(native_name);
+                __args[1] = new JniArgumentValue(native_customData);
                 // Protected static, so it is reachable only from subclasses.
                 var __rm = _members.StaticMethods.InvokeObjectMethod("createTransactionStop.(Ljava/lang/String;Ljava/util/HashMap;)Lcom/evletia/crasheye/ActionTransactionStop;", __args);
                 return global::Java.Lang.Object.GetObject<global::Com.Evletia.Crasheye.ActionTransactionStop>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -365,10 +365,10 @@ namespace Com.Evletia.Crasheye
         {
             try
             {
-                JValue* __args = stackalloc JValue[1];
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 // A null saver is passed as Java null, and only the handle is passed without a new
                 // reference.
-                __args[0] = new JValue(p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
+                __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
                 // The JNI signature string picks the AsyncDataSaver overload; without it the
                 // BaseDataSaver overload could be bound instead.
                 _members.InstanceMethods.InvokeVirtualVoidMethod("save.(Lcom/evletia/crasheye/AsyncDataSaver;)V", this, __args);
@@ -386,8 +386,8 @@ namespace Com.Evletia.Crasheye
         {
             try
             {
-                JValue* __args = stackalloc JValue[1];
-                __args[0] = new JValue(dataSaver == null ? IntPtr.Zero : ((global::Java.Lang.Object)dataSaver).Handle);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(dataSaver == null ? IntPtr.Zero : ((global::Java.Lang.Object)dataSaver).Handle);
                 // A virtual call, so a subclass override of save runs.
                 _members.InstanceMethods.InvokeVirtualVoidMethod("save.(Lcom/evletia/crasheye/BaseDataSaver;)V", this, __args);
             }
@@ -403,13 +403,13 @@ namespace Com.Evletia.Crasheye
         {
             try
             {
-                JValue* __args = stackalloc JValue[3];
+                JniArgumentValue* __args = stackalloc JniArgumentValue[3];
                 // A null ctx or netSender becomes Java null; how that is handled is up to the Java
                 // method.
-                __args[0] = new JValue(ctx == null ? IntPtr.Zero : ((global::Java.Lang.Object)ctx).Handle);
-                __args[1] = new JValue(netSender == null ? IntPtr.Zero : ((global::Java.Lang.Object)netSender).Handle);
+                __args[0] = new JniArgumentValue(ctx == null ? IntPtr.Zero : ((global::Java.Lang.Object)ctx).Handle);
+                __args[1] = new JniArgumentValue(netSender == null ? IntPtr.Zero : ((global::Java.Lang.Object)netSender).Handle);
                 // saveOnFail is passed through unchanged as a JNI boolean.
-                __args[2] = new JValue(saveOnFail);
+                __args[2] = new JniArgumentValue(saveOnFail);
                 _members.InstanceMethods.InvokeVirtualVoidMethod("send.(Landroid/content/Context;Lcom/evletia/crasheye/NetSender;Z)V", this, __args);
             }
             finally
@@ -427,9 +427,9 @@ namespace Com.Evletia.Crasheye
         {
             try
             {
-                JValue* __args = stackalloc JValue[2];
-                __args[0] = new JValue(netSender == null ? IntPtr.Zero : ((global::Java.Lang.Object)netSender).Handle);
-                __args[1] = new JValue(saveOnFail);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(netSender == null ? IntPtr.Zero : ((global::Java.Lang.Object)netSender).Handle);
+                __args[1] = new JniArgumentValue(saveOnFail);
                 // Same dispatch as the three-argument Send but without a Context.
                 _members.InstanceMethods.InvokeVirtualVoidMethod("send.(Lcom/evletia/crasheye/NetSender;Z)V", this, __args);
             }

@@ -398,7 +398,7 @@ namespace Com.Evletia.Crasheye {
         {
             try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (ex == null ? IntPtr.Zero : ((global::Java.Lang.Object) ex).Handle);
+				__args [0] = new JniArgumentValue (ex == null ? IntPtr.Zero : ex.Handle);
 				_members.StaticMethods.InvokeVoidMethod ("logException.(Ljava/lang/Exception;)V", __args);
             } finally {
                 GC.KeepAlive (ex);
@@ -415,7 +415,7 @@ namespace Com.Evletia.Crasheye {
             try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_customData);
-				__args [1] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+				__args [1] = new JniArgumentValue (exception == null ? IntPtr.Zero : exception.Handle);
 				_members.StaticMethods.InvokeVoidMethod ("logExceptionMap.(Ljava/util/HashMap;Ljava/lang/Exception;)V", __args);
             } finally {
                 JNIEnv.DeleteLocalRef (native_customData);
@@ -436,7 +436,7 @@ namespace Com.Evletia.Crasheye {
 				__args [1] = new JniArgumentValue (native_value);
 				// The exception goes last, after the key and value strings, as
 				// "(String;String;Exception)" requires.
-				__args [2] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+				__args [2] = new JniArgumentValue (exception == null ? IntPtr.Zero : exception.Handle);
 				_members.StaticMethods.InvokeVoidMethod ("logExceptionMessage.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Exception;)V", __args);
             } finally {
                 JNIEnv.DeleteLocalRef (native_key);

@@ -1,0 +1,6 @@
+// Stand-in for Com.Evletia.Crasheye.BaseDataSaver: stores crash and event records.
+namespace Com.Evletia.Crasheye
+{
+	public class BaseDataSaver : Java.Lang.Object
+	{	}
+}

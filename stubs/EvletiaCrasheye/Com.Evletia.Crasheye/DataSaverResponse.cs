@@ -1,0 +1,6 @@
+// Stand-in for Com.Evletia.Crasheye.DataSaverResponse: the outcome of storing a record.
+namespace Com.Evletia.Crasheye
+{
+	public class DataSaverResponse : Java.Lang.Object
+	{	}
+}
