@@ -2,5 +2,6 @@
 namespace Com.Evletia.Crasheye.Dao.Base
 {
 	public interface IYoDao : Android.Runtime.IJavaObject
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@
 namespace Com.Evletia.Crasheye
 {
 	public class AsyncDataSaver : Java.Lang.Object
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@
 namespace Com.Evletia.Crasheye
 {
 	public class DataSaverResponse : Java.Lang.Object
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@
 namespace Com.Evletia.Crasheye
 {
 	public class NetSenderResponse : Java.Lang.Object
-	{	}
+	{
+	}
 }

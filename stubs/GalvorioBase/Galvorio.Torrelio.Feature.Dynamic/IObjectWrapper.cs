@@ -2,5 +2,6 @@
 namespace Galvorio.Torrelio.Feature.Dynamic
 {
 	public interface IObjectWrapper : Android.Runtime.IJavaObject
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@
 namespace Galvorio.Hmf.Tasks
 {
 	public class Task : Java.Lang.Object
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@
 namespace Galvorio.Torrelio.Jos
 {
 	public interface IAntiAddictionCallback : Android.Runtime.IJavaObject
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@
 namespace Galvorio.Torrelio.Ml.Common.Face
 {
 	public class FaceDetectorOptionsParcel : Java.Lang.Object
-	{	}
+	{
+	}
 }

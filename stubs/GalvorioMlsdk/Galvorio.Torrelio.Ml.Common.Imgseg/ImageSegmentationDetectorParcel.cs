@@ -2,5 +2,6 @@
 namespace Galvorio.Torrelio.Ml.Common.Imgseg
 {
 	public class ImageSegmentationDetectorParcel : Java.Lang.Object
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@
 namespace Galvorio.Torrelio.Ml.Common.Label
 {
 	public class ImageLabelParcel : Java.Lang.Object
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@
 namespace Galvorio.Torrelio.Ml.Common.Label
 {
 	public class ImageLabelerFrameParcel : Java.Lang.Object
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@
 namespace Galvorio.Torrelio.Ml.Common.Object
 {
 	public class ObjectDetectorParcel : Java.Lang.Object
-	{	}
+	{
+	}
 }

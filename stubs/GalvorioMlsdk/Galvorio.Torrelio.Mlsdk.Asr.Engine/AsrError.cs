@@ -2,5 +2,6 @@
 namespace Galvorio.Torrelio.Mlsdk.Asr.Engine
 {
 	public class AsrError : Java.Lang.Object
-	{	}
+	{
+	}
 }

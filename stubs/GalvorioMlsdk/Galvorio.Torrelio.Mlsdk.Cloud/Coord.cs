@@ -2,5 +2,6 @@
 namespace Galvorio.Torrelio.Mlsdk.Cloud
 {
 	public class Coord : Java.Lang.Object
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@
 namespace Galvorio.Torrelio.Mlsdk.Common
 {
 	public class MLFrame : Java.Lang.Object
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@
 namespace Galvorio.Torrelio.Mlsdk.Document.Internal.Client.Bo
 {
 	public class Language : Java.Lang.Object
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@
 namespace Galvorio.Torrelio.Mlsdk.Document.Internal.Client.Bo
 {
 	public class Line : Java.Lang.Object
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@
 namespace Galvorio.Torrelio.Mlsdk.Document
 {
 	public class MLDocument : Java.Lang.Object
-	{	}
+	{
+	}
 }

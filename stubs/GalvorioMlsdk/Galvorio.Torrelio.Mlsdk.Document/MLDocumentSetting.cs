@@ -2,5 +2,6 @@
 namespace Galvorio.Torrelio.Mlsdk.Document
 {
 	public class MLDocumentSetting : Java.Lang.Object
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@
 namespace Galvorio.Torrelio.Mlsdk.Productvisionsearch.Cloud.Bo
 {
 	public class BoxResult : Java.Lang.Object
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@
 namespace Galvorio.Torrelio.Mlsdk.Productvisionsearch.Cloud.Bo
 {
 	public class ImageResult : Java.Lang.Object
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@
 namespace Square.OkHttp3
 {
 	public class OkHttpClient : Java.Lang.Object
-	{	}
+	{
+	}
 }

@@ -66,7 +66,7 @@ namespace Galvorio.Torrelio.Support.Account.Result
         }
 
         [Register(".ctor", "()V", "")]
-        public AccountAuthResult() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe AccountAuthResult() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A subclass activated from Java may already hold a handle, in which case no second
             // Java object must be created.

@@ -53,7 +53,7 @@ namespace Galvorio.Torrelio.Support.Account.Result
         }
 
         [Register(".ctor", "()V", "")]
-        public AccountAuthResultCode() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe AccountAuthResultCode() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skips creation when the base constructor has already attached a Java object.
             if (Handle != IntPtr.Zero)

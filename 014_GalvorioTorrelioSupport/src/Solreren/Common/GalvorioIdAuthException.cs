@@ -20,7 +20,7 @@ namespace Galvorio.Torrelio.Support.Solreren.Common
 
 			// A handle already exists when Java itself created this object and is now activating
 			// the managed peer, so no second Java instance must be made.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			// Start and Finish create the Java object in two steps; SetHandle goes between them so
@@ -37,7 +37,7 @@ namespace Galvorio.Torrelio.Support.Solreren.Common
 		{
 			const global::System.String __id = "(Ljava/lang/String;)V";
 
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			// The Java string is a local reference owned here; finally frees it whether or not
@@ -63,7 +63,7 @@ namespace Galvorio.Torrelio.Support.Solreren.Common
 		{
 			const global::System.String __id = "(Ljava/lang/String;Ljava/lang/Throwable;)V";
 
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -72,7 +72,7 @@ namespace Galvorio.Torrelio.Support.Solreren.Common
 				__packedArgs [0] = new JniArgumentValue (native_p0);
 				// A null cause is passed as a null Java reference; otherwise the handle of the
 				// managed wrapper is used.
-				__packedArgs [1] = new JniArgumentValue ((object) p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__packedArgs [1] = new JniArgumentValue ((object) p1 == null ? IntPtr.Zero : p1.Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __packedArgs);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __packedArgs);
@@ -91,12 +91,12 @@ namespace Galvorio.Torrelio.Support.Solreren.Common
 		{
 			const global::System.String __id = "(Ljava/lang/Throwable;)V";
 
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
 				var __packedArgs = stackalloc global::Java.Interop.JniArgumentValue [1];
-				__packedArgs [0] = new JniArgumentValue ((object) p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__packedArgs [0] = new JniArgumentValue ((object) p0 == null ? IntPtr.Zero : p0.Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __packedArgs);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __packedArgs);

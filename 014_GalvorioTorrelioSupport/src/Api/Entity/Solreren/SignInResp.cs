@@ -69,7 +69,7 @@ namespace Galvorio.Torrelio.Support.Api.Entity.Solreren {
         }
 
         [Register(".ctor", "()V", "")]
-        public SignInResp() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe SignInResp() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             const string __id = "()V";
             // A derived managed type may already have created the Java peer through its own
@@ -87,7 +87,7 @@ namespace Galvorio.Torrelio.Support.Api.Entity.Solreren {
         /// Shared by every string property. The local reference returned by Java is released after
         /// conversion, and a Java null becomes a C# null.
         /// </summary>
-        static string InvokeStringGetter(SignInResp target, string id)
+        static unsafe string InvokeStringGetter(SignInResp target, string id)
         {
             var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(id, target, null);
             return JNIEnv.GetString(__rm.Handle, JniHandleOwnership.TransferLocalRef);

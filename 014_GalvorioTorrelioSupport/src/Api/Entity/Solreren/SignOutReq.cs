@@ -43,7 +43,7 @@ namespace Galvorio.Torrelio.Support.Api.Entity.Solreren {
         }
 
         [Register(".ctor", "()V", "")]
-        public SignOutReq() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe SignOutReq() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             const string __id = "()V";
             // Skips creating a Java object when a derived constructor has already attached a
@@ -81,7 +81,7 @@ namespace Galvorio.Torrelio.Support.Api.Entity.Solreren {
         // Returns:
         //     Return the object's json string.
         [Register("toJson", "()Ljava/lang/String;", "GetToJsonHandler")]
-        public virtual string ToJson()
+        public virtual unsafe string ToJson()
         {
             // Virtual dispatch, so a Java subclass override of toJson is honoured. A null result
             // is returned as C# null.

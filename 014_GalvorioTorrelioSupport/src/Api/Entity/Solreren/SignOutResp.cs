@@ -44,7 +44,7 @@ namespace Galvorio.Torrelio.Support.Api.Entity.Solreren {
         }
 
         [Register(".ctor", "()V", "")]
-        public SignOutResp() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe SignOutResp() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             const string __id = "()V";
             // Returns early when a subclass constructor already set the handle, avoiding a second
