@@ -8,9 +8,6 @@ namespace Java.Interop
 	public struct JniArgumentValue
 	{
 		[FieldOffset (0)] bool z;
-		[FieldOffset (0)] sbyte b;
-		[FieldOffset (0)] char c;
-		[FieldOffset (0)] short s;
 		[FieldOffset (0)] int i;
 		[FieldOffset (0)] long j;
 		[FieldOffset (0)] float f;
@@ -18,9 +15,6 @@ namespace Java.Interop
 		[FieldOffset (0)] IntPtr l;
 
 		public JniArgumentValue (bool value) : this () { z = value; }
-		public JniArgumentValue (sbyte value) : this () { b = value; }
-		public JniArgumentValue (char value) : this () { c = value; }
-		public JniArgumentValue (short value) : this () { s = value; }
 		public JniArgumentValue (int value) : this () { i = value; }
 		public JniArgumentValue (long value) : this () { j = value; }
 		public JniArgumentValue (float value) : this () { f = value; }

@@ -71,7 +71,6 @@ namespace Java.Interop
 			public void SetValue (string encodedMember, IJavaPeerable self, int value) { }
 			public void SetValue (string encodedMember, IJavaPeerable self, long value) { }
 			public void SetValue (string encodedMember, IJavaPeerable self, float value) { }
-			public void SetValue (string encodedMember, IJavaPeerable self, double value) { }
 		}
 
 		public sealed class JniStaticFields
@@ -86,7 +85,6 @@ namespace Java.Interop
 			public void SetValue (string encodedMember, bool value) { }
 			public void SetValue (string encodedMember, int value) { }
 			public void SetValue (string encodedMember, long value) { }
-			public void SetValue (string encodedMember, float value) { }
 			public void SetValue (string encodedMember, double value) { }
 		}
 	}
