@@ -3,5 +3,7 @@ namespace Android.Database
 {
 	public interface ICursor : Java.IO.ICloseable
 	{
+		bool MoveToNext ();
+		string GetString (int columnIndex);
 	}
 }

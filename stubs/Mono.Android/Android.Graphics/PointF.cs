@@ -3,5 +3,16 @@ namespace Android.Graphics
 {
 	public class PointF : Java.Lang.Object
 	{
+		public float X, Y;
+
+		public PointF ()
+		{
+		}
+
+		public PointF (float x, float y)
+		{
+			X = x;
+			Y = y;
+		}
 	}
 }

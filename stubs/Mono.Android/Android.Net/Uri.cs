@@ -1,7 +1,35 @@
-// Stand-in for Android.Net.Uri: a URI reference.
+// Stand-in for Android.Net.Uri: a URI reference, kept as its text.
+using Android.OS;
+
 namespace Android.Net
 {
-	public abstract class Uri : Java.Lang.Object
+	public abstract class Uri : Java.Lang.Object, IParcelable
 	{
+		public static Uri Parse (string uriString) => new StringUri (uriString);
+
+		public static Uri FromFile (Java.IO.File file) => new StringUri ("file://" + file.AbsolutePath);
+
+		public static Uri FromParts (string scheme, string ssp, string fragment)
+			=> new StringUri (scheme + ":" + System.Uri.EscapeDataString (ssp ?? "") + (fragment == null ? "" : "#" + System.Uri.EscapeDataString (fragment)));
+
+		public virtual string Scheme {
+			get {
+				var text = ToString ();
+				var colon = text.IndexOf (':');
+				return colon > 0 ? text.Substring (0, colon) : null;
+			}
+		}
+
+		sealed class StringUri : Uri
+		{
+			readonly string text;
+
+			public StringUri (string text)
+			{
+				this.text = text;
+			}
+
+			public override string ToString () => text;
+		}
 	}
 }

@@ -4,8 +4,12 @@ using Android.Runtime;
 
 namespace Android.OS
 {
-	public class Binder : Java.Lang.Object
+	public class Binder : Java.Lang.Object, IBinder
 	{
+		public Binder ()
+		{
+		}
+
 		protected Binder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

@@ -3,5 +3,6 @@ namespace Java.IO
 {
 	public interface ICloseable : Android.Runtime.IJavaObject
 	{
+		void Close ();
 	}
 }

@@ -3,5 +3,6 @@ namespace Java.Lang
 {
 	public interface IRunnable : Android.Runtime.IJavaObject
 	{
+		void Run ();
 	}
 }

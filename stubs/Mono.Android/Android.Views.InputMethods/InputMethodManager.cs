@@ -1,0 +1,28 @@
+// Stand-in for Android.Views.InputMethods.InputMethodManager: the keyboards of the system. On this
+// machine the app's own keyboard is the only one, enabled and chosen.
+using System.Collections.Generic;
+
+namespace Android.Views.InputMethods
+{
+	public class InputMethodManager : Java.Lang.Object
+	{
+		internal InputMethodManager ()
+		{
+		}
+
+		// The app's keyboard service, as its manifest names it.
+		internal static InputMethodInfo AppKeyboard {
+			get {
+				var app = Android.App.ContextImpl.Instance;
+				return new InputMethodInfo (app.PackageName, app.KeyboardService ());
+			}
+		}
+
+		public IList<InputMethodInfo> EnabledInputMethodList => new List<InputMethodInfo> { AppKeyboard };
+
+		// With one keyboard there is nothing to pick.
+		public void ShowInputMethodPicker ()
+		{
+		}
+	}
+}

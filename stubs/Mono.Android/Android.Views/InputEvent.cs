@@ -1,0 +1,7 @@
+// Stand-in for Android.Views.InputEvent: a key or touch event.
+namespace Android.Views
+{
+	public abstract class InputEvent : Java.Lang.Object
+	{
+	}
+}

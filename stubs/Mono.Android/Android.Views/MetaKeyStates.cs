@@ -1,0 +1,14 @@
+// Stand-in for Android.Views.MetaKeyStates: the modifier keys held with a key or touch.
+using System;
+
+namespace Android.Views
+{
+	[Flags]
+	public enum MetaKeyStates
+	{
+		None = 0,
+		ShiftOn = 1,
+		ShiftLeftOn = 0x40,
+		CtrlOn = 0x1000,
+	}
+}
