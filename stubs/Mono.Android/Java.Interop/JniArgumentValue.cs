@@ -20,6 +20,8 @@ namespace Java.Interop
 		public JniArgumentValue (float value) : this () { f = value; }
 		public JniArgumentValue (double value) : this () { d = value; }
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
+		internal IntPtr Handle => l;
+
 		public JniArgumentValue (IJavaPeerable value) : this () { l = value == null ? IntPtr.Zero : value.PeerReference.Handle; }
 	}
 }

@@ -1,5 +1,6 @@
 // Stand-in for Java.Interop.JniPeerMembers: the bound Java members of a type. No JVM runs, so a
-// call returns its type's default and a field keeps no value.
+// call returns its type's default and a field keeps no value, unless the Java member has a plain
+// stand-in (JavaStandIns).
 using System;
 
 namespace Java.Interop
@@ -8,13 +9,16 @@ namespace Java.Interop
 	{
 		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
 		{
+			JniPeerTypeName = jniPeerTypeName;
 			JniPeerType = new JniType (jniPeerTypeName);
 			ManagedPeerType = managedPeerType;
-			InstanceMethods = new JniInstanceMethods ();
-			StaticMethods = new JniStaticMethods ();
+			InstanceMethods = new JniInstanceMethods (this);
+			StaticMethods = new JniStaticMethods (this);
 			InstanceFields = new JniInstanceFields ();
-			StaticFields = new JniStaticFields ();
+			StaticFields = new JniStaticFields (this);
 		}
+
+		internal string JniPeerTypeName { get; }
 
 		public JniType JniPeerType { get; }
 		public Type ManagedPeerType { get; }
@@ -25,6 +29,10 @@ namespace Java.Interop
 
 		public sealed unsafe class JniInstanceMethods
 		{
+			readonly JniPeerMembers members;
+
+			internal JniInstanceMethods (JniPeerMembers members) => this.members = members;
+
 			// Creating a Java instance gives it a handle; the peer binds to it in SetHandle.
 			public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
 				=> new JniObjectReference (JniHandles.Reserve ());
@@ -46,12 +54,18 @@ namespace Java.Interop
 			public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
 			public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
 			public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
-			public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
+			public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+				=> JavaStandIns.InvokeInt32 (members.JniPeerTypeName + "." + encodedMember, self, parameters);
 		}
 
 		public sealed unsafe class JniStaticMethods
 		{
-			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => default;
+			readonly JniPeerMembers members;
+
+			internal JniStaticMethods (JniPeerMembers members) => this.members = members;
+
+			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters)
+				=> JavaStandIns.InvokeStatic (members.JniPeerTypeName + "." + encodedMember, parameters);
 			public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) { }
 			public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => default;
 			public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => default;
@@ -75,7 +89,11 @@ namespace Java.Interop
 
 		public sealed class JniStaticFields
 		{
-			public JniObjectReference GetObjectValue (string encodedMember) => default;
+			readonly JniPeerMembers members;
+
+			internal JniStaticFields (JniPeerMembers members) => this.members = members;
+
+			public JniObjectReference GetObjectValue (string encodedMember) => JavaStandIns.GetStaticField (members, encodedMember);
 			public bool GetBooleanValue (string encodedMember) => default;
 			public int GetInt32Value (string encodedMember) => default;
 			public long GetInt64Value (string encodedMember) => default;

@@ -10,5 +10,11 @@ namespace Java.Lang
 		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
+
+		// The constant's name and place, as the Java enum declares it.
+		internal string ConstantName;
+		internal int Ordinal;
+
+		public override string ToString () => ConstantName ?? base.ToString ();
 	}
 }
