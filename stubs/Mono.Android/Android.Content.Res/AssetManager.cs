@@ -14,16 +14,5 @@ namespace Android.Content.Res
 
 		// As on Android, a missing asset throws FileNotFoundException.
 		public Stream Open (string fileName) => System.IO.File.OpenRead (System.IO.Path.Combine (folder, fileName));
-
-		public string [] List (string path)
-		{
-			var dir = System.IO.Path.Combine (folder, path);
-			if (!Directory.Exists (dir))
-				return new string [0];
-			var names = Directory.GetFileSystemEntries (dir);
-			for (int i = 0; i < names.Length; i++)
-				names [i] = System.IO.Path.GetFileName (names [i]);
-			return names;
-		}
 	}
 }

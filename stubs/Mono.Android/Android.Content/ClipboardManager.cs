@@ -32,8 +32,6 @@ namespace Android.Content
 			}
 		}
 
-		public bool HasPrimaryClip => primaryClip != null;
-
 		public void AddPrimaryClipChangedListener (IOnPrimaryClipChangedListener what)
 		{
 			lock (listeners)

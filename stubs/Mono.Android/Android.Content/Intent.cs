@@ -43,7 +43,6 @@ namespace Android.Content
 		public Android.Net.Uri Data { get; set; }
 		public string Type { get; set; }
 		public ActivityFlags Flags { get; set; }
-		public ICollection<string> Categories => categories;
 
 		public Intent SetAction (string action) { Action = action; return this; }
 		public Intent SetData (Android.Net.Uri data) { Data = data; Type = null; return this; }
@@ -54,8 +53,6 @@ namespace Android.Content
 		public Intent AddCategory (string category) { categories.Add (category); return this; }
 
 		public Intent PutExtra (string name, string value) => Put (name, value);
-		public Intent PutExtra (string name, bool value) => Put (name, value);
-		public Intent PutExtra (string name, int value) => Put (name, value);
 		public Intent PutExtra (string name, IParcelable value) => Put (name, value);
 		public Intent PutParcelableArrayListExtra (string name, IList<IParcelable> value) => Put (name, value);
 

@@ -8,7 +8,7 @@ namespace Android.Graphics
 	{
 		internal SKBitmap SK;
 
-		public enum CompressFormat { Jpeg, Png, Webp }
+		public enum CompressFormat { Jpeg, Png }
 
 		public enum Config { Alpha8, Rgb565, Argb4444, Argb8888 }
 
@@ -35,8 +35,7 @@ namespace Android.Graphics
 
 		public bool Compress (CompressFormat format, int quality, Stream stream)
 		{
-			var skFormat = format == CompressFormat.Jpeg ? SKEncodedImageFormat.Jpeg
-				: format == CompressFormat.Webp ? SKEncodedImageFormat.Webp : SKEncodedImageFormat.Png;
+			var skFormat = format == CompressFormat.Jpeg ? SKEncodedImageFormat.Jpeg : SKEncodedImageFormat.Png;
 			using (var data = SK.Encode (skFormat, quality)) {
 				if (data == null)
 					return false;

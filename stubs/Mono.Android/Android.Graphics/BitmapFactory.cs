@@ -14,12 +14,6 @@ namespace Android.Graphics
 			return bitmap == null ? null : new Bitmap (bitmap);
 		}
 
-		public static Bitmap DecodeFile (string pathName)
-		{
-			var bitmap = System.IO.File.Exists (pathName) ? SKBitmap.Decode (pathName) : null;
-			return bitmap == null ? null : new Bitmap (bitmap);
-		}
-
 		// The app ships no drawable resources here, so a resource id decodes to nothing.
 		public static Bitmap DecodeResource (Android.Content.Res.Resources res, int id) => null;
 	}

@@ -30,14 +30,9 @@ namespace Android.Graphics
 			return copy;
 		}
 
-		public int Width => SK.DeviceClipBounds.Width;
-		public int Height => SK.DeviceClipBounds.Height;
-
 		public int Save () => SK.Save ();
 		public void Restore () => SK.Restore ();
 		public void Translate (float dx, float dy) => SK.Translate (dx, dy);
-		public void Scale (float sx, float sy) => SK.Scale (sx, sy);
-		public bool ClipRect (Rect rect) => ClipRect (rect.Left, rect.Top, rect.Right, rect.Bottom);
 		public bool ClipRect (float left, float top, float right, float bottom)
 		{
 			SK.ClipRect (new SKRect (left, top, right, bottom));
@@ -46,7 +41,6 @@ namespace Android.Graphics
 
 		public void DrawColor (Color color) => SK.DrawColor (color.ToSK (), SKBlendMode.SrcOver);
 
-		public void DrawRect (Rect rect, Paint paint) => SK.DrawRect (new SKRect (rect.Left, rect.Top, rect.Right, rect.Bottom), Filtered (paint));
 		public void DrawRect (RectF rect, Paint paint) => SK.DrawRect (rect.ToSK (), Filtered (paint));
 		public void DrawPath (Path path, Paint paint) => SK.DrawPath (path.SK, Filtered (paint));
 		public void DrawText (string text, float x, float y, Paint paint) => SK.DrawText (text ?? "", x, y, Filtered (paint));
@@ -67,12 +61,6 @@ namespace Android.Graphics
 			SK.Concat (ref matrix.SK);
 			SK.DrawBitmap (bitmap.SK, 0, 0, Filtered (paint));
 			SK.Restore ();
-		}
-
-		public void DrawBitmap (Bitmap bitmap, float left, float top, Paint paint)
-		{
-			if (bitmap?.SK != null)
-				SK.DrawBitmap (bitmap.SK, left, top, Filtered (paint));
 		}
 
 		protected override void Dispose (bool disposing)

@@ -21,18 +21,12 @@ namespace Android.Graphics
 			get => (byte) (argb >> 24);
 			set => argb = (argb & 0x00ffffff) | value << 24;
 		}
-		public byte R => (byte) (argb >> 16);
-		public byte G => (byte) (argb >> 8);
-		public byte B => (byte) argb;
-
-		public int ToArgb () => argb;
 
 		internal SKColor ToSK () => new SKColor ((uint) argb);
 
 		public static int GetRedComponent (int color) => (color >> 16) & 0xff;
 		public static int GetGreenComponent (int color) => (color >> 8) & 0xff;
 		public static int GetBlueComponent (int color) => color & 0xff;
-		public static int GetAlphaComponent (int color) => (color >> 24) & 0xff;
 
 		public static explicit operator int (Color color) => color.argb;
 

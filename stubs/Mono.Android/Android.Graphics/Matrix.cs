@@ -12,9 +12,7 @@ namespace Android.Graphics
 		// Post: the new transform applies after the current one.
 		public bool PostTranslate (float dx, float dy) => Post (SKMatrix.CreateTranslation (dx, dy));
 		public bool PostScale (float sx, float sy) => Post (SKMatrix.CreateScale (sx, sy));
-		public bool PostScale (float sx, float sy, float px, float py) => Post (SKMatrix.CreateScale (sx, sy, px, py));
 		public bool PostRotate (float degrees) => Post (SKMatrix.CreateRotationDegrees (degrees));
-		public bool PostRotate (float degrees, float px, float py) => Post (SKMatrix.CreateRotationDegrees (degrees, px, py));
 
 		bool Post (SKMatrix m)
 		{

@@ -19,16 +19,6 @@ namespace Android.Graphics
 			public float Ascent, Bottom, Descent, Leading, Top;
 		}
 
-		public Paint ()
-		{
-		}
-
-		public Paint (PaintFlags flags)
-		{
-			AntiAlias = (flags & PaintFlags.AntiAlias) != 0;
-			Dither = (flags & PaintFlags.Dither) != 0;
-		}
-
 		public bool AntiAlias { get => SK.IsAntialias; set => SK.IsAntialias = value; }
 		public bool Dither { get => SK.IsDither; set => SK.IsDither = value; }
 		public Color Color { get => new Color ((int) (uint) SK.Color); set => SK.Color = value.ToSK (); }

@@ -10,19 +10,12 @@ namespace Android.Graphics
 		public enum Direction { Cw, Ccw }
 
 		public void MoveTo (float x, float y) => SK.MoveTo (x, y);
-		public void LineTo (float x, float y) => SK.LineTo (x, y);
-		public void QuadTo (float x1, float y1, float x2, float y2) => SK.QuadTo (x1, y1, x2, y2);
 		public void CubicTo (float x1, float y1, float x2, float y2, float x3, float y3) => SK.CubicTo (x1, y1, x2, y2, x3, y3);
-		public void Close () => SK.Close ();
-		public void Reset () => SK.Reset ();
 		public void Rewind () => SK.Rewind ();
 		public bool IsEmpty => SK.IsEmpty;
 
 		public void AddRoundRect (RectF rect, float rx, float ry, Direction dir)
 			=> SK.AddRoundRect (rect.ToSK (), rx, ry, dir == Direction.Cw ? SKPathDirection.Clockwise : SKPathDirection.CounterClockwise);
-
-		public void AddRect (RectF rect, Direction dir)
-			=> SK.AddRect (rect.ToSK (), dir == Direction.Cw ? SKPathDirection.Clockwise : SKPathDirection.CounterClockwise);
 
 		protected override void Dispose (bool disposing)
 		{

@@ -26,8 +26,6 @@ namespace Android.Graphics
 		public int Height () => Bottom - Top;
 		public bool IsEmpty => Left >= Right || Top >= Bottom;
 
-		public bool Contains (int x, int y) => Left < Right && Top < Bottom && x >= Left && x < Right && y >= Top && y < Bottom;
-
 		public void Union (Rect r)
 		{
 			if (r.IsEmpty)

@@ -12,14 +12,6 @@ namespace Android.Net
 		public static Uri FromParts (string scheme, string ssp, string fragment)
 			=> new StringUri (scheme + ":" + System.Uri.EscapeDataString (ssp ?? "") + (fragment == null ? "" : "#" + System.Uri.EscapeDataString (fragment)));
 
-		public virtual string Scheme {
-			get {
-				var text = ToString ();
-				var colon = text.IndexOf (':');
-				return colon > 0 ? text.Substring (0, colon) : null;
-			}
-		}
-
 		sealed class StringUri : Uri
 		{
 			readonly string text;

@@ -6,7 +6,6 @@ namespace Android.Util
 	{
 		public float Density { get; set; } = 2.75f;
 		public float ScaledDensity { get; set; } = 2.75f;
-		public int DensityDpi { get; set; } = 440;
 		public int WidthPixels { get; set; } = 1080;
 		public int HeightPixels { get; set; } = 2340;
 	}

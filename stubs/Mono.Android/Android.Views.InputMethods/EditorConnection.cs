@@ -50,8 +50,7 @@ namespace Android.Views.InputMethods
 			return true;
 		}
 
-		// Keys a text box handles: delete either side, enter, cursor moves (with shift they move
-		// the selection's end), home and end; a key that types a character commits it.
+		// Keys a text box handles: delete, enter, space, cursor moves, home and end of the line.
 		public bool SendKeyEvent (KeyEvent e)
 		{
 			if (e.Action != KeyEventActions.Down)
@@ -59,39 +58,33 @@ namespace Android.Views.InputMethods
 			int caret = SelectionEnd;
 			switch (e.KeyCode) {
 			case Keycode.Del:
-				if (Min != Max)
-					return CommitText ("", 1);
-				return DeleteSurroundingText (CharBefore (Min), 0);
-			case Keycode.ForwardDel:
-				if (Min != Max)
-					return CommitText ("", 1);
-				return DeleteSurroundingText (0, Min < text.Length && char.IsHighSurrogate (text [Min]) ? 2 : 1);
+				return Min != Max ? CommitText ("", 1) : DeleteSurroundingText (CharBefore (Min), 0);
+			case Keycode.Enter:
+				return CommitText ("\n", 1);
+			case Keycode.Space:
+				return CommitText (" ", 1);
 			case Keycode.DpadLeft:
-				return Move (Min != Max && !e.IsShiftPressed ? Min : caret - CharBefore (caret), e);
+				return MoveTo (Min != Max ? Min : caret - CharBefore (caret));
 			case Keycode.DpadRight:
-				return Move (Min != Max && !e.IsShiftPressed ? Max : caret + (caret < text.Length && char.IsHighSurrogate (text [caret]) ? 2 : 1), e);
+				return MoveTo (Min != Max ? Max : caret + (caret < text.Length && char.IsHighSurrogate (text [caret]) ? 2 : 1));
 			case Keycode.DpadUp:
 			case Keycode.DpadDown:
-				return Move (LineMove (caret, e.KeyCode == Keycode.DpadUp), e);
+				return MoveTo (LineMove (caret, e.KeyCode == Keycode.DpadUp));
 			case Keycode.MoveHome:
-				return Move (caret == 0 ? 0 : Text.LastIndexOf ('\n', caret - 1) + 1, e);
+				return MoveTo (caret == 0 ? 0 : Text.LastIndexOf ('\n', caret - 1) + 1);
 			case Keycode.MoveEnd:
 				int end = Text.IndexOf ('\n', caret);
-				return Move (end < 0 ? text.Length : end, e);
+				return MoveTo (end < 0 ? text.Length : end);
 			default:
-				var c = e.UnicodeChar;
-				return c == 0 || CommitText (((char) c).ToString (), 1);
+				return true;
 			}
 		}
 
 		int CharBefore (int index) => index >= 2 && char.IsLowSurrogate (text [index - 1]) ? 2 : index >= 1 ? 1 : 0;
 
-		bool Move (int to, KeyEvent e)
+		bool MoveTo (int to)
 		{
-			if (e.IsShiftPressed)
-				Select (SelectionStart, to);
-			else
-				Select (to, to);
+			Select (to, to);
 			return true;
 		}
 

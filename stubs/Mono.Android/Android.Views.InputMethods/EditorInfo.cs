@@ -4,7 +4,5 @@ namespace Android.Views.InputMethods
 	public class EditorInfo : Java.Lang.Object
 	{
 		public Android.Text.InputTypes InputType { get; set; } = Android.Text.InputTypes.ClassText;
-		public ImeAction ImeOptions { get; set; }
-		public string PackageName { get; set; }
 	}
 }

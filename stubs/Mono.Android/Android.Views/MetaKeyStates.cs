@@ -7,8 +7,5 @@ namespace Android.Views
 	public enum MetaKeyStates
 	{
 		None = 0,
-		ShiftOn = 1,
-		ShiftLeftOn = 0x40,
-		CtrlOn = 0x1000,
 	}
 }

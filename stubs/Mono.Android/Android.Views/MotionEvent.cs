@@ -11,14 +11,12 @@ namespace Android.Views
 		}
 
 		public MotionEventActions Action { get; set; }
-		public MotionEventActions ActionMasked => Action;
 		public long DownTime { get; private set; }
 		public long EventTime { get; private set; }
 		public float RawX { get; private set; }
 		public float RawY { get; private set; }
 		public float GetX () => x;
 		public float GetY () => y;
-		public int PointerCount => 1;
 
 		// A new touch step at screen point (x, y); the root view gets it in its own coordinates.
 		public static MotionEvent Obtain (long downTime, long eventTime, MotionEventActions action, float x, float y, MetaKeyStates metaState)
@@ -33,14 +31,5 @@ namespace Android.Views
 			y += deltaY;
 		}
 
-		public void SetLocation (float x, float y)
-		{
-			this.x = x;
-			this.y = y;
-		}
-
-		public void Recycle ()
-		{
-		}
 	}
 }

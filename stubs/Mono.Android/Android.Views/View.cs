@@ -55,7 +55,6 @@ namespace Android.Views
 		public virtual bool Enabled { get; set; } = true;
 		public bool Clickable { get; set; }
 		public bool LongClickable { get; set; }
-		public bool Pressed => pressed;
 
 		public ViewStates Visibility {
 			get => visibility;
@@ -81,13 +80,10 @@ namespace Android.Views
 		public int PaddingBottom { get; private set; }
 		public int ScrollX { get; set; }
 		public int ScrollY { get; set; }
-		public float TranslationX { get; set; }
-		public float TranslationY { get; set; }
 		public float ScaleX { get; set; } = 1;
 		public float ScaleY { get; set; } = 1;
-		public float Alpha { get; set; } = 1;
-		public float GetX () => Left + TranslationX;
-		public float GetY () => Top + TranslationY;
+		public float GetX () => Left;
+		public float GetY () => Top;
 		public bool IsLayoutRequested { get; private set; } = true;
 		public virtual bool HasOverlappingRendering => true;
 		public StatusBarVisibility SystemUiVisibility { get; set; }

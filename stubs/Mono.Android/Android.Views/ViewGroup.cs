@@ -28,7 +28,6 @@ namespace Android.Views
 
 		public int ChildCount => children.Count;
 		public View GetChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
-		public int IndexOfChild (View child) => children.IndexOf (child);
 
 		public virtual void AddView (View child) => AddView (child, -1);
 
@@ -105,7 +104,7 @@ namespace Android.Views
 				if (child.Visibility != ViewStates.Visible)
 					continue;
 				canvas.Save ();
-				canvas.Translate (child.Left + child.TranslationX, child.Top + child.TranslationY);
+				canvas.Translate (child.Left, child.Top);
 				if (child.ScaleX != 1 || child.ScaleY != 1)
 					canvas.SK.Scale (child.ScaleX, child.ScaleY, child.Width / 2f, child.Height / 2f);
 				canvas.ClipRect (0, 0, child.Width, child.Height);
@@ -157,8 +156,8 @@ namespace Android.Views
 
 		bool IsUnder (View child, MotionEvent ev)
 		{
-			float x = ev.GetX () + ScrollX - child.Left - child.TranslationX;
-			float y = ev.GetY () + ScrollY - child.Top - child.TranslationY;
+			float x = ev.GetX () + ScrollX - child.Left;
+			float y = ev.GetY () + ScrollY - child.Top;
 			return x >= 0 && y >= 0 && x < child.Width && y < child.Height;
 		}
 
@@ -167,7 +166,7 @@ namespace Android.Views
 			var e = MotionEvent.Obtain (ev);
 			if (cancel)
 				e.Action = MotionEventActions.Cancel;
-			e.OffsetLocation (ScrollX - child.Left - child.TranslationX, ScrollY - child.Top - child.TranslationY);
+			e.OffsetLocation (ScrollX - child.Left, ScrollY - child.Top);
 			return child.DispatchTouchEvent (e);
 		}
 

@@ -4,7 +4,6 @@ namespace Java.Lang
 	public class Thread : Java.Lang.Object
 	{
 		public const int MaxPriority = 10;
-		public const int NormPriority = 5;
 
 		readonly System.Threading.Thread thread;
 
