@@ -1,6 +1,9 @@
-// Stand-in for Xamarin.Forms.Forms of the Android platform: starts Forms in an activity.
+// Stand-in for Xamarin.Forms.Forms of the Android platform: starts Forms in an activity, headless:
+// the platform services and system resources are the stand-in's, and no renderer draws the pages.
 using Android.Content;
 using Android.OS;
+using Xamarin.Forms.Internals;
+using Xamarin.Forms.Platform.Android;
 
 namespace Xamarin.Forms
 {
@@ -12,6 +15,11 @@ namespace Xamarin.Forms
 		public static void Init (Context activity, Bundle bundle)
 		{
 			Context = activity;
+			if (IsInitialized)
+				return;
+			Device.PlatformServices = new PlatformServices ();
+			Device.SetIdiom (TargetIdiom.Phone);
+			DependencyService.Register<ISystemResourcesProvider, ResourcesProvider> ();
 			IsInitialized = true;
 		}
 	}

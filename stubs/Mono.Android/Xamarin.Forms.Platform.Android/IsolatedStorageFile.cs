@@ -1,0 +1,36 @@
+// Stand-in for Forms' Android isolated storage: the app's files folder.
+using System;
+using System.IO;
+using System.Threading.Tasks;
+using Xamarin.Forms.Internals;
+
+namespace Xamarin.Forms.Platform.Android
+{
+	class IsolatedStorageFile : IIsolatedStorageFile
+	{
+		readonly string root;
+
+		public IsolatedStorageFile (string root)
+		{
+			this.root = root;
+		}
+
+		string Full (string path) => System.IO.Path.Combine (root, path);
+
+		public Task CreateDirectoryAsync (string path)
+		{
+			Directory.CreateDirectory (Full (path));
+			return Task.CompletedTask;
+		}
+
+		public Task<bool> GetDirectoryExistsAsync (string path) => Task.FromResult (Directory.Exists (Full (path)));
+		public Task<bool> GetFileExistsAsync (string path) => Task.FromResult (File.Exists (Full (path)));
+		public Task<DateTimeOffset> GetLastWriteTimeAsync (string path) => Task.FromResult (new DateTimeOffset (File.GetLastWriteTimeUtc (Full (path))));
+
+		public Task<Stream> OpenFileAsync (string path, FileMode mode, FileAccess access)
+			=> Task.FromResult<Stream> (new FileStream (Full (path), mode, access));
+
+		public Task<Stream> OpenFileAsync (string path, FileMode mode, FileAccess access, FileShare share)
+			=> Task.FromResult<Stream> (new FileStream (Full (path), mode, access, share));
+	}
+}
