@@ -14,20 +14,23 @@ namespace Android.Graphics
 
 		public DrawFilter DrawFilter { get; set; }
 
-		// The paint as drawn: the draw filter's flags cleared and set, as Android applies them.
-		SKPaint Filtered (Paint paint)
+		// Draws with the paint as Android applies it: the draw filter's flags cleared and set.
+		void With (Paint paint, System.Action<SKPaint> draw)
 		{
-			var sk = paint?.SK ?? new SKPaint ();
-			if (DrawFilter == null)
-				return sk;
-			var copy = sk.Clone ();
-			if ((DrawFilter.Clear & PaintFlags.AntiAlias) != 0)
-				copy.IsAntialias = false;
-			if ((DrawFilter.Set & PaintFlags.AntiAlias) != 0)
-				copy.IsAntialias = true;
-			if ((DrawFilter.Set & PaintFlags.FilterBitmap) != 0)
-				copy.FilterQuality = SKFilterQuality.Low;
-			return copy;
+			if (DrawFilter == null && paint != null) {
+				draw (paint.SK);
+				return;
+			}
+			using var sk = paint?.SK.Clone () ?? new SKPaint ();
+			if (DrawFilter != null) {
+				if ((DrawFilter.Clear & PaintFlags.AntiAlias) != 0)
+					sk.IsAntialias = false;
+				if ((DrawFilter.Set & PaintFlags.AntiAlias) != 0)
+					sk.IsAntialias = true;
+				if ((DrawFilter.Set & PaintFlags.FilterBitmap) != 0)
+					sk.FilterQuality = SKFilterQuality.Low;
+			}
+			draw (sk);
 		}
 
 		public int Save () => SK.Save ();
@@ -41,16 +44,16 @@ namespace Android.Graphics
 
 		public void DrawColor (Color color) => SK.DrawColor (color.ToSK (), SKBlendMode.SrcOver);
 
-		public void DrawRect (RectF rect, Paint paint) => SK.DrawRect (rect.ToSK (), Filtered (paint));
-		public void DrawPath (Path path, Paint paint) => SK.DrawPath (path.SK, Filtered (paint));
-		public void DrawText (string text, float x, float y, Paint paint) => SK.DrawText (text ?? "", x, y, Filtered (paint));
+		public void DrawRect (RectF rect, Paint paint) => With (paint, p => SK.DrawRect (rect.ToSK (), p));
+		public void DrawPath (Path path, Paint paint) => With (paint, p => SK.DrawPath (path.SK, p));
+		public void DrawText (string text, float x, float y, Paint paint) => With (paint, p => SK.DrawText (text ?? "", x, y, p));
 
 		public void DrawBitmap (Bitmap bitmap, Rect src, Rect dst, Paint paint)
 		{
 			if (bitmap?.SK == null)
 				return;
 			var from = src == null ? new SKRect (0, 0, bitmap.Width, bitmap.Height) : new SKRect (src.Left, src.Top, src.Right, src.Bottom);
-			SK.DrawBitmap (bitmap.SK, from, new SKRect (dst.Left, dst.Top, dst.Right, dst.Bottom), Filtered (paint));
+			With (paint, p => SK.DrawBitmap (bitmap.SK, from, new SKRect (dst.Left, dst.Top, dst.Right, dst.Bottom), p));
 		}
 
 		public void DrawBitmap (Bitmap bitmap, Matrix matrix, Paint paint)
@@ -59,7 +62,7 @@ namespace Android.Graphics
 				return;
 			SK.Save ();
 			SK.Concat (ref matrix.SK);
-			SK.DrawBitmap (bitmap.SK, 0, 0, Filtered (paint));
+			With (paint, p => SK.DrawBitmap (bitmap.SK, 0, 0, p));
 			SK.Restore ();
 		}
 
