@@ -18,7 +18,8 @@ namespace FenroRa
     {
         public enum InputModel
         {
-            BraraNo_26Key, BraraNo_12Key, BraraNo_Qwerty
+            BraraNo_26Key, BraraNo_12Key, BraraNo_Qwerty,
+            InputModelPinYin = BraraNo_26Key, InputModel12Key = BraraNo_12Key, InputModelQwerty = BraraNo_Qwerty
         }
 
         //本包使用的设备，如果是手机端，则为MobileCoreHandler.Instance;如果是PC，则为PCCoreHandler.Instance；如果是UnityPC，则为UnityCoreHandler.Instance。
@@ -942,10 +943,10 @@ namespace FenroRa
         {
             try
             {
-                // Returns the mXparser result as text; an invalid expression usually gives NaN
-                // rather than an exception. Null is returned only if an exception is thrown.
-                var e = new org.mariuszgromada.math.mxparser.Expression(input);
-                var result = e.calculate();
+                // Returns the NCalc result as text; an invalid expression throws, and null is
+                // returned.
+                var e = new NCalc.Expression(input);
+                var result = e.Evaluate();
                 return result.ToString();
             }
             catch { return null; }

@@ -171,12 +171,12 @@ namespace FenroRa
         }
 
         /// <summary>
-        /// Rounds down to a UTC day and then moves back 8 hours, to match the +8 shown by
-        /// getTimeString.
+        /// The start of the day that holds timeIndex, with days counted at UTC+8 to match the +8
+        /// shown by getTimeString.
         /// </summary>
         private long getDayStart(long timeIndex)
         {
-            return (timeIndex / MINUTE_PER_DAY) * MINUTE_PER_DAY - 8 * 60;
+            return ((timeIndex + 8 * 60) / MINUTE_PER_DAY) * MINUTE_PER_DAY - 8 * 60;
         }
 
         private async Task<List<InputStatisticData>> readFromDatabase(long timeIndex)

@@ -32,14 +32,10 @@ namespace LorviVan
 
                 DepthFirstOrder ts = new DepthFirstOrder(g);
                 
-                // This loop runs exactly once. Vertices are relaxed in index order, 0 up to
-                // Length-1.
-                while (true)
-                {
-                    for (int v = 0; v < edgeTo.Length; v++)
-                        relax(g, v);
-                    break;
-                }
+                // Vertices are relaxed in topological order, so every path into a vertex is known
+                // before its own edges are relaxed.
+                foreach (int v in ts.ReversePost)
+                    relax(g, v);
             }
             catch(Exception e)
             {

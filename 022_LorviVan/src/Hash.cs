@@ -31,6 +31,15 @@ namespace LorviVan
             return byteTable;
         }
 
+        /// <summary>
+        /// Same as hashing the parts of a split string: hashCode("a b") equals
+        /// hashCode("a", " ", "b").
+        /// </summary>
+        public static long hashCode(string str)
+        {
+            return hashCode(str, "");
+        }
+
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public unsafe static long hashCode(string str1, string str2)
         {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using FenroRa;
 using FenroRa.@extension;
-using FenroRa.sql.sqlite_net_pcl;
 
 namespace LorviVan
 {

@@ -93,7 +93,7 @@ namespace FenroRa.PrepositionPath
 
             if (this.Map == null) return PrepositionPathPinyin.Null;
 
-            return this.Map.GetPathPinyin(pathKeyStr, condition) ?? PrepositionPathPinyin.Null;
+            return this.Map.GetPathPinyin(pathKeyStr, condition);
         }
 
         /// <summary>

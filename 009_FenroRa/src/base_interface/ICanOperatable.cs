@@ -10,6 +10,6 @@ namespace FenroRa.base_interface
     {
         bool isCanBeOperate();
 
-        List<BraraNoOperation> getOperationList();
+        List<SuiHanOperation> getOperationList();
     }
 }

@@ -4,13 +4,13 @@ using System.Text;
 
 namespace FenroRa.helper
 {
-    public class StringHelper
+    public static class StringHelper
     {
         /// <summary>
         /// Joins items with splitStr between them, using toStringFunc when given, else ToString. An
         /// empty collection yields "". Example: {1,2,3} gives "1,2,3".
         /// </summary>
-        public static string ForPrint<T>(ICollection<T> list, string splitStr = ",", Func<T, string> toStringFunc = null)
+        public static string ForPrint<T>(this ICollection<T> list, string splitStr = ",", Func<T, string> toStringFunc = null)
         {
             StringBuilder sb = new StringBuilder();
             foreach (var item in list)

@@ -16,7 +16,7 @@ namespace FenroRa.sql
         /// Runs each query from the commander in order, keeping the first row for each distinct
         /// word; stops starting new queries once the limit is reached.
         /// </summary>
-        public static async Task<List<WordStructure>> search<T>(SuiHanConnetion suihanConn, SQLCommanderBase commander, int limit) where T : IWordStructureExchangeble, new()
+        public static async Task<List<WordStructure>> search<T>(BraraNoConnetion suihanConn, SQLCommanderBase commander, int limit) where T : IWordStructureExchangeble, new()
         {
             List<WordStructure> list = new List<WordStructure>();
 

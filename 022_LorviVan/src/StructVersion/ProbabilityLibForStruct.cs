@@ -24,9 +24,9 @@ namespace LorviVan.StructVersion
 
         static ProbabilityLibForStruct instance;
 
-        static SuiHanConnetion conn;
+        static BraraNoConnetion conn;
 
-        public static SuiHanConnetion getConnetion()
+        public static BraraNoConnetion getConnetion()
         {
             return conn;
         }
@@ -54,7 +54,7 @@ namespace LorviVan.StructVersion
         }
 
 
-        public static void Init(SuiHanConnetion conn)
+        public static void Init(BraraNoConnetion conn)
         {
             try
             {

@@ -8,7 +8,7 @@ namespace FenroRa.sql.bihua
 {
     public partial class ZiWithBiHuaSQLiteLayer : IWordsProvider
     {
-        public static SuiHanConnetion Database { set; get; }
+        public static BraraNoConnetion Database { set; get; }
         public ZiWithBiHuaSQLiteLayer()
         {
         }

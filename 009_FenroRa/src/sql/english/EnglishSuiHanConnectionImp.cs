@@ -3,7 +3,7 @@ using FenroRa.sql;
 
 namespace FenroRa.sql.english
 {
-    public class EnglishSuiHanConnectionImp : SuiHanConnectionImplementBase
+    public class EnglishSuiHanConnectionImp : BraraNoConnectionImplementBase
     {
         public EnglishSuiHanConnectionImp(IDataBasePath path) : base(path) { }
 

@@ -28,5 +28,25 @@ namespace FenroRa.theme.item
         public ThemeSetItem(string name, string chineseName) : base(name, chineseName)
         {
         }
+
+        /// <summary>
+        /// The stored int from themeset, or null when the name has no row.
+        /// </summary>
+        public override async System.Threading.Tasks.Task<object> getItemFromBase(SQLite.SQLiteConnection conn)
+        {
+            var sets = conn.Query<FenroRa.theme.table.ThemeSet>("select * from themeset where name = ?;", Name);
+            if (sets.Count == 0)
+                return null;
+            return sets[0].SetValue;
+        }
+
+        /// <summary>
+        /// data must be a boxed int; the old row is deleted first, as saveItemEnable does.
+        /// </summary>
+        public override void addItemToBase(SQLite.SQLiteConnection conn, object data)
+        {
+            conn.Execute("delete from themeset where name = ?;", Name);
+            conn.Insert(new FenroRa.theme.table.ThemeSet { Name = Name, SetValue = (int)data });
+        }
     }
 }
