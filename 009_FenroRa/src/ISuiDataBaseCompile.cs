@@ -255,6 +255,9 @@ namespace FenroRa
                         // this one connection.
                         SQLite.SQLiteOpenFlags flags = SQLite.SQLiteOpenFlags.ReadWrite | SQLite.SQLiteOpenFlags.Create | SQLite.SQLiteOpenFlags.FullMutex;
                         dataBase = new SQLite.SQLiteConnection(udlPath, flags, false);
+                        // Android's SQLite reads a double-quoted word that names no column as a
+                        // string, as the queries here expect; the bundled SQLite has that off.
+                        SQLitePCL.raw.sqlite3_db_config(dataBase.Handle, SQLitePCL.raw.SQLITE_DBCONFIG_DQS_DML, 1, out int _);
                         executePragmaOptimize();
                         return dataBase;
                     }

@@ -1,157 +1,65 @@
 using FenroRa;
-using System;
+using LorviVan.StructVersion;
 using System.Collections.Generic;
 using System.Globalization;
-using System.Linq;
-using System.Text;
-using System.Threading.Tasks;
 
 namespace LorviVan
 {
     /// <summary>
-    /// The class-based counterpart of StructVersion.ProbabilityLibForStruct: hands out Weight
-    /// objects for unigram and bigram keys, queues the keys it has not read yet, and reads their
-    /// probabilities from the hashtable in one batch per 998 keys. Weights read once are kept for
-    /// every later graph until ClearKnowWeights.
+    /// The probability library that the class-based model and the engine name: the struct
+    /// version's, whose keys SLMGraph gets wrapped as Weight objects that read their value once
+    /// dealUnknownWeights has filled WeightManager.
     /// </summary>
-    public class ProbabilityLib
+    public class ProbabilityLib : ProbabilityLibForStruct
     {
-        public const string unknown = "<unknown>";
-        /// <summary>
-        /// Where no probability is stored, ln(1e-100) is used.
-        /// </summary>
-        const double infinitesimal = 1e-100;
-
-        static bool isInit = false;
-
-        static BraraNoConnetion conn;
-
         public static ProbabilityLib Instance { get; private set; }
 
-        static Dictionary<long, Weight> knowWeights = new Dictionary<long, Weight>();
-        static object lockObject = new object();
-
-        Dictionary<long, Weight> unknownWeights = new Dictionary<long, Weight>();
-
-        public static BraraNoConnetion getConnetion()
+        public static new void Init(BraraNoConnetion conn)
         {
-            return conn;
-        }
-
-        public static void Init(BraraNoConnetion conn)
-        {
-            try
-            {
-                ProbabilityLib.conn = conn;
-                Instance = new ProbabilityLib();
-                if (!isInit)
-                {
-                    conn.Execute("CREATE TABLE IF NOT EXISTS hashtable(hashcode integer,probability float); ");
-                    conn.Execute("create unique index if not exists hashcodeIndex on hashtable(hashcode);");
-                    isInit = true;
-                    conn.reSet(false);
-                }
-                conn.setConfig(1);
-            }
-            catch (Exception e)
-            {
-                ErrorReporter.Report(e);
-            }
-        }
-
-        public void Clear()
-        {
-            conn?.reSet(false);
-        }
-
-        public static void ClearKnowWeights()
-        {
-            lock (lockObject)
-            {
-                knowWeights = new Dictionary<long, Weight>();
-            }
+            ProbabilityLibForStruct.Init(conn);
+            Instance = new ProbabilityLib();
         }
 
         /// <summary>
-        /// Counts "w1 w2" as typed in a row: its stored probability moves halfway to 1.
+        /// Forgets the weights read so far; the next graph reads them again.
+        /// </summary>
+        public static void ClearKnowWeights()
+        {
+            WeightManager.Instance.WeightDict = new Dictionary<long, WeightStruct>();
+        }
+
+        /// <summary>
+        /// Counts "w1 w2" as typed in a row: its stored value grows by one.
         /// </summary>
         public static void Refresh(string w1, string w2)
         {
-            long code = Hash.hashCode(w1, " ", w2);
-            conn.Execute(string.Format(CultureInfo.InvariantCulture,
-                "insert or replace into hashtable(hashcode,probability) values({0},coalesce((select probability from hashtable where hashcode = {0}),0)/2+0.5);", code));
+            getConnetion().Execute(string.Format(CultureInfo.InvariantCulture,
+                "insert or replace into hashtable(hashcode,probability) values({0},coalesce((select probability from hashtable where hashcode = {0}),0)+1);",
+                Hash.hashCode(w1, " ", w2)));
         }
 
-        private Weight GetWeight(long code, out bool isNew)
+        public new Weight GetBigram(IBaseWordInfomation prev_phrase, IBaseWordInfomation succ_phrase)
         {
-            Weight weight;
-            isNew = false;
-            lock (lockObject)
-            {
-                if (knowWeights.TryGetValue(code, out weight))
-                    return weight;
-            }
-            if (!unknownWeights.TryGetValue(code, out weight))
-            {
-                weight = new Weight(code).setValue(infinitesimal);
-                unknownWeights.Add(code, weight);
-                isNew = true;
-            }
-            return weight;
+            return new KeyWeight(base.GetBigram(prev_phrase, succ_phrase));
         }
 
-        public Weight GetUnigram(IBaseWordInfomation phrase)
+        public new Weight GetUnigram(IBaseWordInfomation phrase)
         {
-            return GetWeight(Hash.hashCode(phrase.Str), out _);
+            return new KeyWeight(base.GetUnigram(phrase));
         }
 
-        /// <summary>
-        /// Both unigrams times e plus the pair "prev succ"; a pair not stored falls back on
-        /// "prev &lt;unknown&gt;", then "&lt;unknown&gt; succ".
-        /// </summary>
-        public Weight GetBigram(IBaseWordInfomation prev_phrase, IBaseWordInfomation succ_phrase)
+        class KeyWeight : Weight
         {
-            Weight pair = GetWeight(Hash.hashCode(prev_phrase.Str, " ", succ_phrase.Str), out bool isNew);
-            if (isNew)
-            {
-                pair.nextWeight1 = GetWeight(Hash.hashCode(prev_phrase.Str, " ", unknown), out _);
-                pair.nextWeight2 = GetWeight(Hash.hashCode(unknown, " ", succ_phrase.Str), out _);
-            }
-            return new BiWeight(GetUnigram(prev_phrase), GetUnigram(succ_phrase), pair);
-        }
+            long key;
 
-        /// <summary>
-        /// Reads the queued keys and moves them to the known weights, found or not.
-        /// </summary>
-        public async Task dealUnknownWeights()
-        {
-            try
+            public KeyWeight(long key)
             {
-                var codes = unknownWeights.Keys.ToArray();
-                for (int start = 0; start < codes.Length; start += 998)
-                {
-                    var sql = new StringBuilder("select * from hashtable where hashcode in (")
-                        .Append(string.Join(",", codes.Skip(start).Take(998)))
-                        .Append(");");
-                    await Task.Run(() =>
-                    {
-                        foreach (var row in conn.Query<HashTable>(sql.ToString()))
-                        {
-                            if (unknownWeights.TryGetValue(row.HashCode, out Weight weight))
-                                weight.setValue(row.Probability);
-                        }
-                    });
-                }
-                lock (lockObject)
-                {
-                    foreach (var item in unknownWeights)
-                        knowWeights[item.Key] = item.Value;
-                }
-                unknownWeights = new Dictionary<long, Weight>();
+                this.key = key;
             }
-            catch (Exception e)
+
+            public override double value()
             {
-                ErrorReporter.Report(e);
+                return WeightManager.Instance.WeightDict[key].value();
             }
         }
     }

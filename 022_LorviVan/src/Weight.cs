@@ -33,13 +33,13 @@ namespace LorviVan
                         {
                             setValue(nextWeight1.TrueWeight);
                         }
-                        if (nextWeight2 != null)
+                        else if (nextWeight2 != null)
                         {
                             setValue(nextWeight2.TrueWeight);
                         }
-                        // Only when no fallback held a value does the weight become 1e-100.
-                        if (trueWeight.Equals(0))
-                            setValue(infinitesimal);
+                        // This always runs after a fallback is copied, so trueWeight ends as
+                        // 1e-100 whenever a fallback exists.
+                        setValue(infinitesimal);
                     }
 
                     return trueWeight;
@@ -85,9 +85,9 @@ namespace LorviVan
                         setValue(nextWeight2.TrueWeight);
                     }
                 }
-                // Only when no fallback held a value does the log weight end near -230.26.
-                if (trueWeight.Equals(0))
-                    setValue(infinitesimal);
+                // Runs last and overwrites any fallback value that was just copied. The log weight
+                // therefore ends near -230.26.
+                setValue(infinitesimal);
             }
             return calculateWeight;
         }

@@ -1,0 +1,45 @@
+using System;
+using System.IO;
+using FenroRa;
+
+namespace BraraNo.Tests.Engine
+{
+    /// <summary>
+    /// Copies of the shipped assets of 028 (made by the build from tools/DataMaker/sql), one fresh
+    /// copy per call, so a test may write to it.
+    /// </summary>
+    static class EngineData
+    {
+        public static string Asset(string name)
+        {
+            var dir = new DirectoryInfo(AppContext.BaseDirectory);
+            while (!File.Exists(Path.Combine(dir.FullName, "BraraNo.sln")))
+                dir = dir.Parent;
+            var copy = Path.Combine(Path.GetTempPath(), "braranoengine-" + Guid.NewGuid().ToString("N"), name);
+            Directory.CreateDirectory(Path.GetDirectoryName(copy));
+            File.Copy(Path.Combine(dir.FullName, "028_CyroLixDroid", "Assets", name), copy);
+            return copy;
+        }
+
+        public static BraraNoConnetion Connection(string name)
+        {
+            return new BraraNoConnectionImplementBase(new DataBasePath(Asset(name)));
+        }
+
+        /// <summary>
+        /// The program's registry of word databases: ciku.db as the main one, and an empty second.
+        /// </summary>
+        public static void InitDictionaries()
+        {
+            BraraNoConnetionFactory.Init(Connection("ciku.db"));
+            BraraNoConnetionFactory.Factorys.Add(new BraraNoConnectionImplementBase(new DataBasePath(Asset("ciku.db") + "1")));
+        }
+    }
+
+    class ThemePath : DataBasePath, IThemePath
+    {
+        public ThemePath(string path) : base(path) { }
+
+        public void setThemeName(string name) { }
+    }
+}
