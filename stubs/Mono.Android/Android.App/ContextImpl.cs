@@ -13,12 +13,13 @@ namespace Android.App
 {
 	public class ContextImpl : Context
 	{
-		public static ContextImpl Instance { get; } = new ContextImpl ();
-
 		public static string DataFolder { get; } = System.IO.Path.GetFullPath (
 			Environment.GetEnvironmentVariable ("BRARANO_ANDROID_DATA") ?? "android-data");
 
 		public static string AssetsFolder { get; } = Environment.GetEnvironmentVariable ("BRARANO_ANDROID_ASSETS") ?? FindAssets ();
+
+		// Made after the folders above, which it reads.
+		public static ContextImpl Instance { get; } = new ContextImpl ();
 
 		// What the app asked to start, in order, for a host to show.
 		public static List<Intent> StartedActivities { get; } = new List<Intent> ();
