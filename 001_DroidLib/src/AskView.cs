@@ -10,7 +10,6 @@ using Android.Widget;
 using Android.OS;
 
 
-using FenroRa.on;
 using FenroRa;
 using FenroRa.info;
 using Android.Content.Res;

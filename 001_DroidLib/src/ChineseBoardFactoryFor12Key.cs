@@ -21,7 +21,7 @@ namespace DroidLib
             // No layout parameters are set for the main board here, unlike the full keyboard.
             var mainBoard = initMainBoard(KeyFactoryFor12Key.Instance.KeyMatrix);
             mainBoard.setPathView(pathView);
-            var cardButtonsGrid = BraraNoUIViewExtention.toScrollGrid<SymbolButton>(LittleBoardSet.GetSymbolsFor12Key(), Context);
+            var cardButtonsGrid = SuiHanUIViewExtention.toScrollGrid<SymbolButton>(LittleBoardSet.GetSymbolsFor12Key(), Context);
 
             var numberButton = getNumberButton();
 

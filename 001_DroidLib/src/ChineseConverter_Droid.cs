@@ -21,7 +21,7 @@ namespace DroidLib
 
             try
             {
-                return ChineseConverter.Convert(str, ConversionType.S2t, context);
+                return OpenCC.ChineseConverter.Convert(str, ConversionType.S2t, context);
             }
             catch (Exception ex)
             {

@@ -1,8 +1,5 @@
-using UIKit;
 using Android.Graphics;
-using CoreGraphics;
 using Android.Content;
-using SGiOSViews_x64;
 using System;
 using FenroRa;
 using Android.Util;

@@ -1,5 +1,4 @@
 using Android.Graphics;
-using SGiOSViews_x64;
 using FenroRa;
 using FenroRa.theme.item;
 using System;

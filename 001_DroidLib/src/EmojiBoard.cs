@@ -1,7 +1,6 @@
 using Android.Content;
 using Android.Widget;
 using static FenroRa.theme.item.ThemePictureItem;
-using support.swipelayout;
 
 using static System.Math;
 using static Android.Views.ViewGroup.LayoutParams;

@@ -1,5 +1,4 @@
 using Android.Content;
-using Suihan.Com.Iflylib;
 using Android.Graphics;
 using Android.Widget;
 using Android.Views;
@@ -11,12 +10,9 @@ using static System.Math;
 
 using static Android.Views.ViewGroup.LayoutParams;
 using static FenroRa.theme.item.ThemePictureItem;
-using static FenroRa.info.CandidateTableViewSet;
-using static FenroRa.info.ToolBarInfo;
 using FenroRa.theme.item;
 using static FenroRa.theme.item.ThemeColorItem;
 using static FenroRa.theme.item.ThemeSetItem;
-using static FenroRa.theme.item.ThemeTextItem;
 using Android;
 using FenroRa.info;
 using static Android.Text.InputTypes;
@@ -104,7 +100,6 @@ namespace DroidLib
         private string[] second;
         private string[] third;
         static bool islow = true;
-        private MilefenSpeech milefen;
     }
 
     /// <summary>

@@ -10,7 +10,6 @@ using System;
 
 using static FenroRa.CrossIMECoreHandler;
 using FenroRa;
-using static FenroRa.CandidateWordsBoard;
 using System.Threading.Tasks;
 using FenroRa.theme.item;
 using static FenroRa.theme.item.ThemeColorItem;

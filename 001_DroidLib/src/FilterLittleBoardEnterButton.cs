@@ -29,6 +29,22 @@ namespace DroidLib
         }
 
         /// <summary>
+        /// The pop-up's "filter" cell, drawn as the stroke icon, sits over this key.
+        /// </summary>
+        protected override void OnSetLittleBoardLayoutParament(ISHLayout layout)
+        {
+            var board = (FilterLittleBoard)layout;
+            for (int i = 0; i < board.ChildCount; i++)
+            {
+                if (board.GetChildAt(i) is FilterLittleButton button && button.IconItem == BIHUA_BUTTON)
+                {
+                    placeLittleBoard(layout, button);
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
         /// The popup is built asynchronously, since its background colour comes from the theme.
         /// </summary>
         protected override System.Threading.Tasks.Task<View> initLittleBoard()

@@ -7,8 +7,6 @@ namespace DroidLib
     using Android.Graphics;
     using FenroRa;
     using FenroRa.theme.item;
-    using static FenroRa.CandidateWordsBoard;
-    using static FenroRa.filter.BiHuaiFilter;
     using static FenroRa.theme.item.ThemeColorItem;
 
     /// <summary>

@@ -8,7 +8,6 @@ using static Android.Views.ViewGroup.LayoutParams;
 
 using static FenroRa.CrossIMECoreHandler;
 using static FenroRa.theme.item.ThemePictureItem;
-using static FenroRa.info.KeyBoardSize;
 using static FenroRa.theme.item.ThemeSetItem;
 using Android.Runtime;
 using FenroRa.theme.item;

@@ -14,7 +14,6 @@ namespace DroidLib
     using static FenroRa.BaseCoreHandler;
     using static FenroRa.theme.item.ThemeColorItem;
     using static FenroRa.theme.item.ThemePictureItem;
-    using IProgressMaker = FenroRa.IProgressMaker;
 
     /// <summary>
     /// Top bar key that uses the function key background.

@@ -41,7 +41,7 @@ namespace DroidLib
             // Number keys use the number button background, not the symbol key background.
             Func<Context, SymbolButton> createButton = (c) => new SymbolButton(c) { BackgroundItem = ThemePictureItem.NUMBER_BUTTON_BACKGROUND };
 
-            var numberPanel = BraraNoUIViewExtention.toGrid(NumberBoardInfo.Numbers, createButton, Context);
+            var numberPanel = SuiHanUIViewExtention.toGrid(NumberBoardInfo.Numbers, createButton, Context);
 
             var numberPlaceHolder1 = new SHView(Context);
             // Invisible, but it still takes up its weighted space, padding the number pad on both

@@ -64,6 +64,19 @@ namespace DroidLib
             (Parent.Parent as Android.Views.ViewGroup).AddView(view);
         }
 
+        /// <summary>
+        /// Places the pop-up in the grandparent with its cells as large as this button and the
+        /// home cell right over it.
+        /// </summary>
+        protected void placeLittleBoard(ISHLayout layout, ISHLayout home)
+        {
+            var grand = (View)Parent.Parent;
+            var cell = home.GetLayoutParament();
+            float w = Width / cell.WidthRate, h = Height / cell.HeightRate;
+            float x = Left + ((View)Parent).Left - cell.XRate * w, y = Top + ((View)Parent).Top - cell.YRate * h;
+            layout.SetLayoutParament(x / grand.Width, y / grand.Height, w / grand.Width, h / grand.Height);
+        }
+
 
 
     }

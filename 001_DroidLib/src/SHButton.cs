@@ -78,12 +78,13 @@ namespace DroidLib
         private bool isLongPressHappened = false;
         private bool isLongClickConditionSatisfy = false;
 
-        public SHLayoutType LayoutType { get; set; } = SHLayoutType.SquareLayout;
+        public SHLayoutType LayoutType { get; set; } = SHLayoutType.Normal;
         public void SetLayoutParament(float xRate, float yRate, float wRate, float hRate)
         {
             parament = new SHParament(xRate, yRate, wRate, hRate);
         }
         SHParament parament = new SHParament(0, 0, 1, 1);
+        public ref readonly SHParament GetLayoutParament() => ref parament;
 
 
         /// <summary>

@@ -18,12 +18,13 @@ namespace DroidLib
 			Dispose();
 		}
 
-		public SHLayoutType LayoutType { get; set; } = SHLayoutType.SquareLayout;
+		public SHLayoutType LayoutType { get; set; } = SHLayoutType.Normal;
 		public void SetLayoutParament(float xRate, float yRate, float wRate, float hRate)
 		{
 			parament = new SHParament(xRate, yRate, wRate, hRate);
 		}
 		SHParament parament = new SHParament(0, 0, 1, 1);
+		public ref readonly SHParament GetLayoutParament() => ref parament;
 
 		public SHButtonBaseButton(Context context) : base(context)
 		{

@@ -7,7 +7,6 @@ using Android.Views;
 using Android.Widget;
 using System;
 using FenroRa;
-using FenroRa.Widget;
 
 namespace DroidLib
 {

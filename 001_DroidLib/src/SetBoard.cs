@@ -71,7 +71,7 @@ public class SetBoard : SHScrollView
         InputStatistic.clickInside = (SHButton sender) => { CrossIMECoreHandler.Instance.showInputSatistic(); };
         SHButton backupCikuButton = await getSHButton("备份词库到文件空间");//备份词库
         //备份词库
-        backupCikuButton.clickInside = (SHButton obj) => { CrossIMECoreHandler.Instance.showDialogMessage("是否将当前使用的主词库备份到文件空间？", () => { try { new DatabasePath(); ImportFilesDirectoryPath filesDir = new ImportFilesDirectoryPath(); string backupFileName = "备份词库" + System.DateTime.Now.ToString("_yy.MM.dd_H:mm") + ".db"; string backupFilePath = System.IO.Path.Combine(filesDir.Get(), backupFileName); System.IO.File.Delete(backupFilePath); SuiHanConnetionFactory.MainDataBase.Execute("vacuum into '" + backupFilePath.Replace("'", "''") + "';"); CrossIMECoreHandler.Instance.showMessage("词库文件已备份到文件空间中，文件名为：" + backupFileName); } catch (System.Exception ex) { ErrorReporter.Report(ex); } }); };
+        backupCikuButton.clickInside = (SHButton obj) => { CrossIMECoreHandler.Instance.showDialogMessage("是否将当前使用的主词库备份到文件空间？", () => { try { new DatabasePath(); ImportFilesDirectoryPath filesDir = new ImportFilesDirectoryPath(); string backupFileName = "备份词库" + System.DateTime.Now.ToString("_yy.MM.dd_H:mm") + ".db"; string backupFilePath = System.IO.Path.Combine(filesDir.Get(), backupFileName); System.IO.File.Delete(backupFilePath); BraraNoConnetionFactory.MainDataBase.Execute("vacuum into '" + backupFilePath.Replace("'", "''") + "';"); CrossIMECoreHandler.Instance.showMessage("词库文件已备份到文件空间中，文件名为：" + backupFileName); } catch (System.Exception ex) { ErrorReporter.Report(ex); } }); };
         SHButton clearClipboardButton = await getSHButton("清空剪切板");//清空剪切板
         //清空剪切板
         clearClipboardButton.clickInside = (SHButton obj) => { CrossIMECoreHandler.Instance.showDialogMessage("是否清空剪切板？", () => { new ClipProvider(AppSet.Instance).clearDatas(); CrossIMECoreHandler.Instance.showMessage("剪切板已清空。"); }); };
@@ -100,7 +100,7 @@ public class SetBoard : SHScrollView
     /// </summary>
     private async Task<SHLabel> getShowSuiHanShareCiNumLable()
     {
-        int numOfShareGetCi = CrossIMECoreHandler.Instance.getSuiHanShareCiNum();
+        int numOfShareGetCi = CrossIMECoreHandler.Instance.getBraraNoShareCiNum();
         return await getLabel("您已获得" + numOfShareGetCi + "条互助词条更新！");
     }
 

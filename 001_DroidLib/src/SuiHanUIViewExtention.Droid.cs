@@ -5,7 +5,7 @@ using FenroRa.theme.item;
 
 namespace DroidLib
 {
-    internal class SuiHanUIViewExtention
+    internal static class SuiHanUIViewExtention
     {
         /// <summary>快速生成一线组件
         /// 可以使用lambda表达式，当未获得其他构造参数时，考虑使用有初始值的成员的lambda表达式来构造类。
@@ -37,7 +37,7 @@ namespace DroidLib
         /// <param name="func"> 构造函数</param>
         /// <param name="context"> 上下文</param>
         /// <returns></returns>
-        public static SHLayout toGrid<T>(string[][] contents, Func<Android.Content.Context, T> func, Android.Content.Context context) where T : SHButton, IHasContent
+        public static SHLayout toGrid<T>(this string[][] contents, Func<Android.Content.Context, T> func, Android.Content.Context context) where T : SHButton, IHasContent
         {
             SHLayout result = new SHLayout(context);
             ISHLayout[][] SHLayouts = new ISHLayout[contents.Length][];
@@ -61,7 +61,7 @@ namespace DroidLib
         /// <param name="contents"> 所有构建出的元素的内容的数组的数组，例如是["850","950","01234","56789"]的组合</param>
         /// <param name="context"> 上下文</param>
         /// <returns></returns>
-        public static SHTableView toScrollGrid<T>(string[][] contents,  Android.Content.Context context)
+        public static SHTableView toScrollGrid<T>(this string[][] contents,  Android.Content.Context context)
         {
             var result = new SHTableView(context) { VerticalScrollBarEnabled = false };
             ScrollGridAdapter adapter = new ScrollGridAdapter(contents);

@@ -46,7 +46,7 @@ public class SymbolLittleBoard : SHBoard
         if (LastButton is not null)
         {
             LastButton.Highlighted = false;
-            CrossIMECoreHandler.Instance.inputSymbol(LastButton);
+            CrossIMECoreHandler.Instance.inputSymbol((IHasContent)LastButton);
         }
         (Parent as Android.Views.ViewGroup)!.RemoveView(this);
     }

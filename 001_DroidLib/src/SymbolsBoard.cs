@@ -100,7 +100,7 @@ namespace DroidLib
         protected virtual async Task<List<IContentWithClass>> getContents()
         {
             //读取最近常用的符号数据
-            var content = (await new RecentSymbolContentFactory().getContentProvider().getAllLines())
+            var content = (await new RecentSymbolContentFactory().getContentProvider()).getAllLines()
                 .Select(q => new RecentSymbolStructure(q));
             (contentTableView as CandidateTableBoard).setWords(content.ToList());
 

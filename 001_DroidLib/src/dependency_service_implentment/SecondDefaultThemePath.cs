@@ -1,5 +1,4 @@
 using DroidLib.GUI.ChineseBoardModel;
-using FenroRa.theme.info;
 
 namespace DroidLib.dependency_service_implentment
 {

@@ -44,6 +44,7 @@ namespace Android.App
 			PackageManager = new PackageManager ();
 			ContentResolver = new ContentResolver ();
 			services = new Dictionary<string, Java.Lang.Object> {
+				[AudioService] = new Android.Media.AudioManager (),
 				[ClipboardService] = ClipboardManager.Shared,
 				[InputMethodService] = new Android.Views.InputMethods.InputMethodManager (),
 				[WifiService] = new Android.Net.Wifi.WifiManager (),

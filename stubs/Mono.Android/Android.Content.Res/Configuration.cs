@@ -4,5 +4,6 @@ namespace Android.Content.Res
 	public class Configuration : Java.Lang.Object
 	{
 		public Orientation Orientation { get; set; } = Orientation.Portrait;
+		public UiMode UiMode { get; set; } = UiMode.NightNo;
 	}
 }

@@ -6,6 +6,7 @@ namespace Android.Content
 {
 	public abstract class Context : Java.Lang.Object
 	{
+		public const string AudioService = "audio";
 		public const string ClipboardService = "clipboard";
 		public const string InputMethodService = "input_method";
 		public const string WifiService = "wifi";

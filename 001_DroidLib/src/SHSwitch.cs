@@ -1,0 +1,26 @@
+using Android.Content;
+using Android.Widget;
+using FenroRa;
+
+namespace DroidLib
+{
+    /// <summary>
+    /// An on/off switch of the keyboard, placed by its fractional rectangle.
+    /// </summary>
+    public class SHSwitch : Switch, ISHLayout, IOnViewBeRemoved
+    {
+        private SHParament parament = new SHParament(0, 0, 1, 1);
+
+        public SHSwitch(Context context) : base(context)
+        {
+        }
+
+        public SHLayoutType LayoutType { get; set; }
+
+        public ref readonly SHParament GetLayoutParament() => ref parament;
+
+        public void SetLayoutParament(float left, float top, float W, float H) => parament = new SHParament(left, top, W, H);
+
+        public virtual void OnBeRemoved() => Dispose();
+    }
+}
