@@ -1,18 +1,14 @@
 using com.cyrolix;
 using DroidLib;
-using DroidLib.base_interface_implement.tools;
-using DroidLib.DataBase;
 using DroidLib.dependency_service_implentment;
 using DroidLib.dependency_service_implentment.databasePath;
 using LorviVan;
 using LorreTia;
 using FenroRa;
 using FenroRa.base_interface;
-using FenroRa.dependency;
-using FenroRa.GalvorioCloudTransfer;
 using FenroRa.sql.bihua;
 using FenroRa.sql.english;
-using DroidLibX.Operation;
+using FenroRa.Operation;
 using DroidLib.NativeAbout;
 
 namespace CyroLix.Droid
@@ -36,7 +32,7 @@ namespace CyroLix.Droid
                 BraraNoConnetionFactory.Init(new LorreTia.BraraNoConnetionImp(databasePath));
                 BraraNoConnetionFactory.Factorys.Add(new LorreTia.BraraNoConnetionImp(new AppGroupBasePath()));
             }
-            if (BraraNoConnetionFactory.EnglishDataBase == null) BraraNoConnetionFactory.EnglishDataBase = new EnglishBraraNoConnectionImp(new EnglishDataBasePath());
+            if (BraraNoConnetionFactory.EnglishDataBase == null) BraraNoConnetionFactory.EnglishDataBase = new EnglishSuiHanConnectionImp(new EnglishDataBasePath());
 
             ZiWithBiHuaSQLiteLayer.Database = new BraraNoConnectionImplementBase(new ZiWithBihuaDatabasePath());
             InputStatistician.Init(new StatisticDatabasePath());

@@ -7,7 +7,6 @@ using Com.Base.BJ.Paysdk.Utils;
 using Com.Base.BJ.Paysdk.Domain;
 using Com.Base.BJ.Paysdk.Listener;
 using Java.Lang;
-using DroidLib.dependency;
 using System.Collections.Generic;
 using Android.Database;
 using static Android.Provider.ContactsContract;

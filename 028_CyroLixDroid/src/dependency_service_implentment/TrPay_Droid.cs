@@ -5,7 +5,6 @@ using Com.Base.BJ.Paysdk.Utils;
 using FenroRa;
 using FenroRa.base_interface;
 using Xamarin.Forms.Internals;
-using TrPayNetLib;
 using Android.OS;
 using AndroidX.AppCompat.App;
 using DroidLib;

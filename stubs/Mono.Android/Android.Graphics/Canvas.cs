@@ -14,6 +14,9 @@ namespace Android.Graphics
 
 		public DrawFilter DrawFilter { get; set; }
 
+		// Told each text drawn, for a host that reads what a view shows.
+		public System.Action<string> TextDrawn { get; set; }
+
 		// Draws with the paint as Android applies it: the draw filter's flags cleared and set.
 		void With (Paint paint, System.Action<SKPaint> draw)
 		{
@@ -46,7 +49,11 @@ namespace Android.Graphics
 
 		public void DrawRect (RectF rect, Paint paint) => With (paint, p => SK.DrawRect (rect.ToSK (), p));
 		public void DrawPath (Path path, Paint paint) => With (paint, p => SK.DrawPath (path.SK, p));
-		public void DrawText (string text, float x, float y, Paint paint) => With (paint, p => SK.DrawText (text ?? "", x, y, p));
+		public void DrawText (string text, float x, float y, Paint paint)
+		{
+			TextDrawn?.Invoke (text);
+			With (paint, p => SK.DrawText (text ?? "", x, y, p));
+		}
 
 		public void DrawBitmap (Bitmap bitmap, Rect src, Rect dst, Paint paint)
 		{

@@ -24,6 +24,8 @@ namespace Android.Graphics
 
 		public int Width () => Right - Left;
 		public int Height () => Bottom - Top;
+		public int CenterX () => (Left + Right) >> 1;
+		public int CenterY () => (Top + Bottom) >> 1;
 		public bool IsEmpty => Left >= Right || Top >= Bottom;
 
 		public void Union (Rect r)

@@ -11,8 +11,6 @@ using CyroLix.Droid;
 using LorreTia;
 using FenroRa;
 using FenroRa.Operation;
-using FenroRa.settings;
-using FenroRa.tools;
 using System;
 using System.Threading.Tasks;
 
@@ -195,6 +193,7 @@ namespace com.cyrolix
         {
             SHDebug.Instance.write(INFO, "OnStartInputView");
             base.OnStartInputView(info, restarting);
+            requestInputWithSkb(info);
         }
 
         /// <summary>

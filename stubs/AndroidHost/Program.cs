@@ -1,0 +1,244 @@
+// AndroidHost: plays Android's part for the app, which runs on no Android here (DESIGN.md). `ime`
+// starts the keyboard service the manifest binds, as the system does, lays its window out at the
+// bottom of a phone-sized screen and reads typed commands (README); it prints what a person sees.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Android.App;
+using Android.Content;
+using Android.Graphics;
+using Android.InputMethodServices;
+using Android.OS;
+using Android.Views;
+using Android.Views.InputMethods;
+
+namespace AndroidHost
+{
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            if (args.Length > 0 && args[0] == "ime")
+            {
+                Keyboard.Start().Run(Console.In, Console.Out);
+                return 0;
+            }
+            Console.Error.WriteLine("usage: AndroidHost ime");
+            return 1;
+        }
+    }
+
+    /// <summary>
+    /// The keyboard service as the system runs it: its window at the bottom of the screen, touched
+    /// at screen points, and the text box it types into.
+    /// </summary>
+    public class Keyboard
+    {
+        public InputMethodService Service { get; private init; }
+        public EditorConnection Editor => (EditorConnection)Service.CurrentInputConnection;
+        View Root => Service.Window.Window.DecorView;
+        WindowManagerLayoutParams Window => Service.Window.Window.Attributes;
+        long clock, downTime;
+
+        public static Keyboard Start()
+        {
+            // The main thread's message loop, and the app's documents in its own data folder.
+            SynchronizationContext.SetSynchronizationContext(new SyncContext());
+            Environment.SetEnvironmentVariable("HOME", ContextImpl.DataFolder);
+            Directory.CreateDirectory(System.IO.Path.Combine(ContextImpl.DataFolder, "Documents"));
+            var imm = (InputMethodManager)ContextImpl.Instance.GetSystemService(Context.InputMethodService);
+            var type = Type.GetType(imm.EnabledInputMethodList[0].ServiceName + ", CyroLixDroid", true);
+            var keyboard = new Keyboard { Service = (InputMethodService)Activator.CreateInstance(type) };
+            var service = keyboard.Service;
+            ContextImpl.Attach(service);
+            service.OnCreate();
+            service.SetInputView(service.OnCreateInputView());
+            keyboard.Pump();
+            service.OnStartInput(service.CurrentInputEditorInfo, false);
+            service.OnStartInputView(service.CurrentInputEditorInfo, false);
+            service.ShowWindow(true);
+            service.OnWindowShown();
+            keyboard.Pump();
+            return keyboard;
+        }
+
+        /// <summary>
+        /// Runs what was posted to the main thread until it has been quiet a while, laying the
+        /// window out on the screen's bottom edge as it goes.
+        /// </summary>
+        public void Pump()
+        {
+            for (int quiet = 0; quiet < 5;)
+            {
+                var metrics = Service.Resources.DisplayMetrics;
+                Root.Measure(View.MeasureSpec.MakeMeasureSpec(metrics.WidthPixels, MeasureSpecMode.Exactly),
+                    View.MeasureSpec.MakeMeasureSpec(metrics.HeightPixels, MeasureSpecMode.AtMost));
+                Root.Layout(0, 0, Root.MeasuredWidth, Root.MeasuredHeight);
+                Window.Y = metrics.HeightPixels - Root.Height;
+                if (Looper.MainLooper.RunPending() > 0)
+                    quiet = 0;
+                else
+                {
+                    quiet++;
+                    Thread.Sleep(20);
+                }
+            }
+        }
+
+        void Touch(MotionEventActions action, float x, float y)
+        {
+            if (action == MotionEventActions.Down)
+                downTime = clock;
+            var e = MotionEvent.Obtain(downTime, clock, action, x, y, 0);
+            e.OffsetLocation(-Window.X, -Window.Y);
+            Root.DispatchTouchEvent(e);
+        }
+
+        public void Tap(float x, float y) => Swipe(x, y, x, y);
+
+        /// <summary>
+        /// Down, held 800 ms (the keys' own timers run), then up.
+        /// </summary>
+        public void LongPress(float x, float y)
+        {
+            Touch(MotionEventActions.Down, x, y);
+            var until = DateTime.Now.AddMilliseconds(800);
+            while (DateTime.Now < until)
+                Pump();
+            clock += 800;
+            Touch(MotionEventActions.Up, x, y);
+            Pump();
+        }
+
+        public void Swipe(float x1, float y1, float x2, float y2)
+        {
+            Touch(MotionEventActions.Down, x1, y1);
+            for (int i = 1; i <= 10 && (x1 != x2 || y1 != y2); i++)
+            {
+                clock += 10;
+                Touch(MotionEventActions.Move, x1 + (x2 - x1) * i / 10, y1 + (y2 - y1) * i / 10);
+            }
+            clock += 50;
+            Touch(MotionEventActions.Up, x2, y2);
+            clock += 100;
+            Pump();
+        }
+
+        /// <summary>
+        /// The views a person can tell apart on the screen: each shown view without children and
+        /// its label, the texts it draws, or the name of the icon it shows.
+        /// </summary>
+        public List<(string Label, Rect Place)> Labels()
+        {
+            var result = new List<(string, Rect)>();
+            using var bitmap = Bitmap.CreateBitmap(1, 1, Bitmap.Config.Argb8888);
+            void visit(View view)
+            {
+                if (view.Visibility != ViewStates.Visible || view.Width <= 0 || view.Height <= 0)
+                    return;
+                if (view is ViewGroup group && group.ChildCount > 0)
+                {
+                    for (int i = 0; i < group.ChildCount; i++)
+                        visit(group.GetChildAt(i));
+                    return;
+                }
+                var texts = new List<string>();
+                view.Draw(new Canvas(bitmap) { TextDrawn = texts.Add });
+                var icon = view.GetType().GetProperty("IconItem")?.GetValue(view);
+                var label = texts.Count > 0 ? string.Join("", texts) : icon?.GetType().GetProperty("Name")?.GetValue(icon) as string;
+                var location = new int[2];
+                view.GetLocationOnScreen(location);
+                if (!string.IsNullOrEmpty(label))
+                    result.Add((label, new Rect(location[0], location[1], location[0] + view.Width, location[1] + view.Height)));
+            }
+            visit(Root);
+            return result;
+        }
+
+        public Rect Find(string label)
+        {
+            var labels = Labels();
+            var found = labels.FirstOrDefault(l => l.Label == label);
+            if (found.Label == null)
+                found = labels.FirstOrDefault(l => string.Equals(l.Label, label, StringComparison.OrdinalIgnoreCase));
+            return found.Label == null ? throw new ArgumentException("no key " + label) : found.Place;
+        }
+
+        /// <summary>
+        /// The text box with its cursor, then the labels on the screen row by row, top to bottom:
+        /// the pinyin bar, the candidates or the function board, the current board's keys.
+        /// </summary>
+        public string Show()
+        {
+            var lines = new List<string> { "editor: " + Editor };
+            foreach (var row in Labels().GroupBy(l => l.Place.Top).OrderBy(g => g.Key))
+                lines.Add(string.Join("  ", row.OrderBy(l => l.Place.Left).Select(l => l.Label)));
+            return string.Join(Environment.NewLine, lines);
+        }
+
+        public void Png(string file)
+        {
+            using var bitmap = Bitmap.CreateBitmap(Root.Width, Root.Height, Bitmap.Config.Argb8888);
+            Root.Draw(new Canvas(bitmap));
+            using var stream = File.Create(file);
+            bitmap.Compress(Bitmap.CompressFormat.Png, 100, stream);
+        }
+
+        /// <summary>
+        /// tap LABEL | tapxy X Y | long LABEL | swipe LABEL up|down|left|right | swipe X1 Y1 X2 Y2 |
+        /// show | png FILE | quit
+        /// </summary>
+        public void Run(TextReader input, TextWriter output)
+        {
+            output.WriteLine(Show());
+            for (string line; (line = input.ReadLine()) != null;)
+            {
+                var a = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                try
+                {
+                    switch (a.FirstOrDefault())
+                    {
+                        case null:
+                            break;
+                        case "quit":
+                            return;
+                        case "show":
+                            output.WriteLine(Show());
+                            break;
+                        case "png":
+                            Png(a[1]);
+                            break;
+                        case "tapxy":
+                            Tap(float.Parse(a[1]), float.Parse(a[2]));
+                            break;
+                        case "tap":
+                        case "long":
+                            var key = Find(string.Join(" ", a.Skip(1)));
+                            if (a[0] == "tap")
+                                Tap(key.CenterX(), key.CenterY());
+                            else
+                                LongPress(key.CenterX(), key.CenterY());
+                            break;
+                        case "swipe" when a.Length == 5:
+                            Swipe(float.Parse(a[1]), float.Parse(a[2]), float.Parse(a[3]), float.Parse(a[4]));
+                            break;
+                        case "swipe":
+                            var from = Find(a[1]);
+                            int dx = a[2] == "left" ? -1 : a[2] == "right" ? 1 : 0, dy = a[2] == "up" ? -1 : a[2] == "down" ? 1 : 0;
+                            Swipe(from.CenterX(), from.CenterY(), from.CenterX() + dx * from.Width(), from.CenterY() + dy * from.Height());
+                            break;
+                        default:
+                            output.WriteLine("commands: tap LABEL, tapxy X Y, long LABEL, swipe LABEL DIR, swipe X1 Y1 X2 Y2, show, png FILE, quit");
+                            break;
+                    }
+                }
+                catch (Exception e) when (e is ArgumentException or FormatException or IndexOutOfRangeException)
+                {
+                    output.WriteLine(e.Message);
+                }
+            }
+        }
+    }
+}
