@@ -40,9 +40,9 @@ namespace DroidLib
         public Droid_IME_CoreHandler(Context context)
         {
             this.context = context;
+            holdView = new HoldView(this);
             setTheme(Theme_Droid.GetTheme());
             readSizes();
-            holdView = new HoldView(this);
             pinyinBoard = new PinyinBoard(context);
             boardArea = new SHLayout(context);
             pathView = new PathView(context);
@@ -198,17 +198,17 @@ namespace DroidLib
             ChineseBoardFactory factory;
             if (set.getBoolean(ParameterPool.IS_USING_12KEY))
             {
-                model = CrossIMECoreHandler.InputModel.InputModel12Key;
+                model = CrossIMECoreHandler.InputModel.BraraNo_12Key;
                 factory = new ChineseBoardFactoryFor12Key(context);
             }
             else if (set.getBoolean(ParameterPool.IS_USE_QWERTY_MODE))
             {
-                model = CrossIMECoreHandler.InputModel.InputModelQwerty;
+                model = CrossIMECoreHandler.InputModel.BraraNo_Qwerty;
                 factory = new ChineseBoardFactoryForQwerty(context);
             }
             else
             {
-                model = CrossIMECoreHandler.InputModel.InputModelPinYin;
+                model = CrossIMECoreHandler.InputModel.BraraNo_26Key;
                 factory = isProtrait() ? new ChineseBoardFactory(context) : set.getInt(ParameterPool.HORIZONTAL_BOARD_MODEL) switch
                 {
                     ParameterPool.HorizontalBoardRightHand => new HorizontalRightHandChineseBoardFactory(context),
@@ -284,12 +284,20 @@ namespace DroidLib
 
         public void setTheme(IThemePath theme) => setTheme(new Theme_Droid(theme));
 
-        private void setTheme(Theme_Droid theme)
+        private async void setTheme(Theme_Droid theme)
         {
             Theme = theme;
             (context as IThemEnble_Droid)?.setTheme(theme);
             chineseBoard = null;
             englishBoard = null;
+            try
+            {
+                holdView.SetBackgroundColor(await theme.getThemeItem(ThemeColorItem.BACKGROUD_COLOR));
+            }
+            catch (Exception e)
+            {
+                ErrorReporter.Report(e);
+            }
         }
 
         /// <summary>

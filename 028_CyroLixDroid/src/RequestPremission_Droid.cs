@@ -16,11 +16,11 @@ namespace CyroLix.Droid
         {
             switch (kind)
             {
-                case RequestPermissionEnum.MicrophoneRecord:
+                case RequestPermissionEnum.RecordAudio:
                     // The check's boolean result is dropped; this only triggers the request flow.
                     PermissionAbout.isGrantRecordAudio(DroidLib.MainContext.ActivityContext);
                     break;
-                case RequestPermissionEnum.Storage:
+                case RequestPermissionEnum.ExternalRW:
                     PermissionAbout.isGrantExternalRW(DroidLib.MainContext.ActivityContext);
                     break;
             }

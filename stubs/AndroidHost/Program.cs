@@ -147,7 +147,7 @@ namespace AndroidHost
                 var texts = new List<string>();
                 view.Draw(new Canvas(bitmap) { TextDrawn = texts.Add });
                 var icon = view.GetType().GetProperty("IconItem")?.GetValue(view);
-                var label = texts.Count > 0 ? string.Join("", texts) : icon?.GetType().GetProperty("Name")?.GetValue(icon) as string;
+                var label = texts.Count > 0 ? string.Join(" ", texts) : icon?.GetType().GetProperty("Name")?.GetValue(icon) as string;
                 var location = new int[2];
                 view.GetLocationOnScreen(location);
                 if (!string.IsNullOrEmpty(label))
@@ -162,7 +162,7 @@ namespace AndroidHost
             var labels = Labels();
             var found = labels.FirstOrDefault(l => l.Label == label);
             if (found.Label == null)
-                found = labels.FirstOrDefault(l => string.Equals(l.Label, label, StringComparison.OrdinalIgnoreCase));
+                found = labels.FirstOrDefault(l => string.Equals(l.Label.Split(' ')[0], label, StringComparison.OrdinalIgnoreCase));
             return found.Label == null ? throw new ArgumentException("no key " + label) : found.Place;
         }
 

@@ -143,10 +143,12 @@ namespace Android.Views
 		// No vibrator here; the feedback counts as given.
 		public bool PerformHapticFeedback (FeedbackConstants feedbackConstant, FeedbackFlags flags) => true;
 
+		// Up the parent chain to the first view that has a layout requested already.
 		public virtual void RequestLayout ()
 		{
 			IsLayoutRequested = true;
-			(Parent as View)?.RequestLayout ();
+			if (Parent is View parent && !parent.IsLayoutRequested)
+				parent.RequestLayout ();
 		}
 
 		// ---- measure and layout ----
