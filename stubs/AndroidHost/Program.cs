@@ -127,8 +127,8 @@ namespace AndroidHost
         }
 
         /// <summary>
-        /// The views a person can tell apart on the screen: each shown view without children and
-        /// its label, the texts it draws, or the name of the icon it shows.
+        /// The views a person can tell apart on the screen: each view without children that shows
+        /// in the window and its label, the texts it draws, or the name of the icon it shows.
         /// </summary>
         public List<(string Label, Rect Place)> Labels()
         {
@@ -136,7 +136,7 @@ namespace AndroidHost
             using var bitmap = Bitmap.CreateBitmap(1, 1, Bitmap.Config.Argb8888);
             void visit(View view)
             {
-                if (view.Visibility != ViewStates.Visible || view.Width <= 0 || view.Height <= 0)
+                if (view.Visibility != ViewStates.Visible || !view.GetGlobalVisibleRect(new Rect()))
                     return;
                 if (view is ViewGroup group && group.ChildCount > 0)
                 {
