@@ -187,16 +187,16 @@ namespace DroidLib
         }
 
         /// <summary>
-        /// The Chinese board of the input model the settings choose (12-key, qwerty, else the
-        /// 26-key board; in landscape the model HORIZONTAL_BOARD_MODEL names), which the engine is
-        /// told to follow.
+        /// The Chinese board of the input model the settings choose (12-key, kept with the
+        /// keyboard's own settings; qwerty; else the 26-key board, in landscape the model
+        /// HORIZONTAL_BOARD_MODEL names), which the engine is told to follow.
         /// </summary>
         public void showChineseBoard(bool isBuffer)
         {
             var set = AppSet.Instance;
             CrossIMECoreHandler.InputModel model;
             ChineseBoardFactory factory;
-            if (set.getBoolean(ParameterPool.IS_USING_12KEY))
+            if (IMESet.Instance.getBoolean(ParameterPool.IS_USING_12KEY))
             {
                 model = CrossIMECoreHandler.InputModel.BraraNo_12Key;
                 factory = new ChineseBoardFactoryFor12Key(context);
