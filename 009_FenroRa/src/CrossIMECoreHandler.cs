@@ -18,8 +18,7 @@ namespace FenroRa
     {
         public enum InputModel
         {
-            BraraNo_26Key, BraraNo_12Key, BraraNo_Qwerty,
-            InputModelPinYin = BraraNo_26Key, InputModel12Key = BraraNo_12Key, InputModelQwerty = BraraNo_Qwerty
+            BraraNo_26Key, BraraNo_12Key, BraraNo_Qwerty
         }
 
         //本包使用的设备，如果是手机端，则为MobileCoreHandler.Instance;如果是PC，则为PCCoreHandler.Instance；如果是UnityPC，则为UnityCoreHandler.Instance。

@@ -71,7 +71,7 @@ namespace LorreTia
             IBaseWordInfomation c = null;
             try
             {
-                c = new Ci().fromWordStructure(word);
+                c = (IBaseWordInfomation)new Ci().fromWordStructure(word);
                 BraraNoConnetionFactory.MainDataBase.Insert(c);
                 DEBUG(string.Format("insert success: {0}",c));
             }

@@ -59,12 +59,12 @@ namespace LorreTia
 		{
 			if (word.getWord().Length == 1)
 			{
-				temp = new FenroRa.Zi().fromWordStructure(word);
+				temp = (FenroRa.IBaseWordInfomation)new FenroRa.Zi().fromWordStructure(word);
 				tableName = "zi";
 			}
 			else
 			{
-				temp = new FenroRa.Ci().fromWordStructure(word);
+				temp = (FenroRa.IBaseWordInfomation)new FenroRa.Ci().fromWordStructure(word);
 				tableName = "ci";
 			}
 		}

@@ -70,7 +70,7 @@ namespace LorreTia
 
         public CoreHandler()
         {
-            currentInputModel = InputModel.InputModelPinYin;
+            currentInputModel = InputModel.BraraNo_26Key;
             handler = new PinYinOrBiHuaHandler();
             wordOperater = new ChineseWordOperater(handler);
         }
@@ -93,25 +93,25 @@ namespace LorreTia
 
             switch (inputModel)
             {
-                case InputModel.InputModelPinYin:
+                case InputModel.BraraNo_26Key:
                 {
-                    // wordOperater keeps the handler it was built with in the constructor and is
-                    // not rebuilt here.
                     handler = new PinYinOrBiHuaHandler();
                     break;
                 }
-                case InputModel.InputModel12Key:
+                case InputModel.BraraNo_12Key:
                 {
                     handler = new HandlerFor12Key();
                     break;
                 }
-                case InputModel.InputModelQwerty:
+                case InputModel.BraraNo_Qwerty:
                 {
                     handler = new HandlerForQwerty();
                     break;
                 }
 
             }
+            // The typed code a picked word learns is read from the handler in use.
+            wordOperater = new ChineseWordOperater(handler);
 
         }
 
@@ -648,7 +648,7 @@ namespace LorreTia
                 // "More" on the symbol area with association text opens the full association list
                 // instead of the base panel.
                 if (AssociateContent != null &&
-                    functionAreaState == FunctionAreaState.FunctionAreaStateSymbol)
+                    functionAreaState == FunctionAreaState.ShowWordShowing)
                 {
                     await showAllAssociateWord();
                     return;
@@ -788,6 +788,7 @@ namespace LorreTia
             ChineseWordsSQliteLayer.isOpen2Gram = !AppSet.Instance.getBoolean(ParameterPool
                 .IS_CLOSE_2GRAM_SENTENCE);
             ChineseWordsSQliteLayer.isOpenEnglish = AppSet.Instance.getBoolean("IS_CHINESE_ENGLISH_MIX_INPUT");
+            BlurPinYins.setBlurPinYinPairs(AppSet.Instance.getStr(ParameterPool.BLUR_KEY));
 
             var value = AppSet.Instance.getInt(ParameterPool.PREVENT_CIRCLE_RR);
             // A stored 0 means unset and gives 1.2. Other values are percentages, so 150 becomes

@@ -861,6 +861,14 @@ namespace LorreTia
             return stringBuilder.ToString();
         }
 
+        /// <summary>
+        /// The built commands as SQL, each with the default limit.
+        /// </summary>
+        public override List<String> getCommandList()
+        {
+            return getBuildCommandList().Select(command => generateSQLCommond(command, MAX_ONE_WORDLINE_NUMBER)).Where(sql => sql != null).ToList();
+        }
+
         protected virtual string getLimitSQLCommand(StringBuilder temp)
         {
             temp.Append("  order by fre desc ");

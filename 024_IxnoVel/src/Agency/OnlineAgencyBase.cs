@@ -32,8 +32,12 @@ namespace IxnoVel.Agency
             StoreContent = "";
         }
     }
+    /// <summary>
+    /// The settings pages name the same values Upload and Clear.
+    /// </summary>
     public enum ChangedWork
     {
-        None, AfterOpened, AfterClosed
+        None, AfterOpened, AfterClosed,
+        Upload = AfterOpened, Clear = AfterClosed
     }
 }

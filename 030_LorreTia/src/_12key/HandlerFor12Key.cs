@@ -79,7 +79,7 @@ namespace LorreTia._12key
                 //router,对操作进行分流
                 KeyInfoImpFor12Key ski12 = keyInfo as KeyInfoImpFor12Key;
                 //平动，高权值，能生成直接结果的场合
-                if (ski12.Direction == DirectionFor12Key.FLAT)
+                if (ski12.Direction == DirectionFor12Key.None)
                 {
                     //分类操作
                     switch (keyInfo.getMainType())
@@ -117,14 +117,14 @@ namespace LorreTia._12key
             char shengMuChar = '0';
             switch (info12Key.Direction)
             {
-                case DirectionFor12Key.LEFT:
-                case DirectionFor12Key.LEFT_TOP:
+                case DirectionFor12Key.InsideLeft:
+                case DirectionFor12Key.OutsideLeft:
                     {
                         shengMuChar = info12Key.getLeftKeyInfo()[0];
                     }
                     break;
-                case DirectionFor12Key.RIGHT:
-                case DirectionFor12Key.RIGHT_TOP:
+                case DirectionFor12Key.InsideRight:
+                case DirectionFor12Key.OutsideRight:
                     {
                         shengMuChar = info12Key.getRightKeyInfo()[0];
                     }

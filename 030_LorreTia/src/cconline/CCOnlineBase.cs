@@ -60,14 +60,14 @@ namespace LorreTia.cconline
             switch (GetNeedChangedWork())
             {
                 //需要从从开启
-                case ChangedWork.FROM_CLOSE_TO_OPENE:
+                case ChangedWork.AfterOpened:
                     {
                         //　做本地处理
                         await DoAfterOpened();
                         break;
                     }
                 //需要从开启到关闭
-                case ChangedWork.FROM_OPENE_TO_CLOSE:
+                case ChangedWork.AfterClosed:
                     {
                         //　做本地处理
                         await DoAfterClosed();

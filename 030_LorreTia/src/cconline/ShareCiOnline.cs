@@ -107,7 +107,7 @@ namespace LorreTia.cconline
             var contents = tranform(BraraNoConnetionFactory.MainDataBase.Query<Ci>(string.Format("select * from ci where attr = {0};", 2)));
             if (await agency.Upload(contents))
             {
-                agency.NeedChangedWork = ChangedWork.NONE;
+                agency.NeedChangedWork = ChangedWork.None;
             }
         }
 
@@ -118,7 +118,7 @@ namespace LorreTia.cconline
             // resets StoreLastTime to 0.
             BraraNoConnetionFactory.MainDataBase.Execute(string.Format("delete from ci where attr={0};", 7));
             agency.StoreLastTime = 0;
-            agency.NeedChangedWork = ChangedWork.NONE;
+            agency.NeedChangedWork = ChangedWork.None;
         }
 
         protected override void AfterUpdate()

@@ -112,7 +112,7 @@ namespace LorreTia.cconline
             // them; local attr 2 rows are kept.
             agency.CleanStoreContentForAdd();
             agency.CleanStoreContentForDelete();
-            agency.NeedChangedWork = ChangedWork.NONE;
+            agency.NeedChangedWork = ChangedWork.None;
         }
 
         protected override async Task DoAfterOpened()
@@ -133,7 +133,7 @@ namespace LorreTia.cconline
             var result = await agency.UploadForAdd(contents);
             if(result)
             {
-                agency.NeedChangedWork = ChangedWork.NONE;
+                agency.NeedChangedWork = ChangedWork.None;
             }
             DEBUG("UserCiOnline.doAfterOpened end ; result = " + result.ToString());
         }
