@@ -1,7 +1,7 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Text;
-using System.Threading;
 using FenroRa;
 using FenroRa.theme.item;
 using Xunit;
@@ -15,24 +15,29 @@ namespace BraraNo.Tests.Core
     class RecordingCoreHandler : BaseCoreHandler
     {
         public readonly StringBuilder Text = new StringBuilder();
-        public volatile List<WordStructure> Words;
         public bool IsAssociateShown;
-        readonly SemaphoreSlim shown = new SemaphoreSlim(0);
+        readonly BlockingCollection<List<WordStructure>> shown = new BlockingCollection<List<WordStructure>>();
 
         void Show(List<WordStructure> words)
         {
-            Words = words;
-            shown.Release();
+            shown.Add(words);
         }
 
         /// <summary>
-        /// The candidates shown last, once the lookups still running have shown theirs.
+        /// The first candidates shown from now on that hold the word; lookups run on other threads
+        /// and a key's lookup may show before the next key's. Without it, the last list shown.
         /// </summary>
-        public List<WordStructure> NextWords()
+        public List<WordStructure> NextWords(string word)
         {
-            Assert.True(shown.Wait(TimeSpan.FromSeconds(10)), "no candidates shown");
-            while (shown.Wait(TimeSpan.FromMilliseconds(500))) { }
-            return Words;
+            List<WordStructure> words = null;
+            while (shown.TryTake(out var next, TimeSpan.FromSeconds(10)))
+            {
+                words = next;
+                if (words.Exists(w => w.getWord() == word))
+                    break;
+            }
+            Assert.NotNull(words);
+            return words;
         }
 
         public override void dismissKeyboard() { }

@@ -24,7 +24,7 @@ namespace BraraNo.Tests.Core
 
         static WordStructure Pick(RecordingCoreHandler platform, string word)
         {
-            var picked = platform.NextWords().First(w => w.getWord() == word);
+            var picked = platform.NextWords(word).First(w => w.getWord() == word);
             picked.inputBy(Core);
             return picked;
         }
@@ -47,7 +47,7 @@ namespace BraraNo.Tests.Core
             var platform = CoreData.Start();
             CoreData.Touch("ni");
             CoreData.Touch("hao");
-            var words = platform.NextWords();
+            var words = platform.NextWords("你好");
             Assert.Equal("你好", words.First(w => w is Ci || w is Zi).getWord());
             Assert.Contains(words, w => w.getWord() == "你");
         }
@@ -62,7 +62,7 @@ namespace BraraNo.Tests.Core
                 Core.onShowKeyboard();
                 CoreData.Touch("li");
                 CoreData.Touch("hao");
-                Assert.Contains(platform.NextWords(), w => w.getWord() == "你好");
+                Assert.Contains(platform.NextWords("你好"), w => w.getWord() == "你好");
             }
             finally
             {
@@ -86,7 +86,7 @@ namespace BraraNo.Tests.Core
             Assert.Equal("wh", created.getShengmu());
 
             CoreData.Touch("wo");
-            Assert.True(platform.NextWords().First(w => w.getWord() == "我").getFrequency() > frequency);
+            Assert.True(platform.NextWords("我").First(w => w.getWord() == "我").getFrequency() > frequency);
         }
 
         [Fact]
@@ -99,7 +99,7 @@ namespace BraraNo.Tests.Core
             Assert.True(platform.IsAssociateShown);
             // The association board asks the core for its words.
             Core.showSomeAssociateWord(null).Wait();
-            var words = platform.NextWords();
+            var words = platform.NextWords("我们");
             Assert.Contains(words, w => w.getWord() == "我们");
             Assert.All(words, w => Assert.StartsWith("我", w.getWord()));
         }
@@ -109,12 +109,12 @@ namespace BraraNo.Tests.Core
         {
             var platform = CoreData.Start();
             CoreData.Touch("n");
-            Assert.Contains(platform.NextWords(), w => w.getWord() == "女");
+            Assert.Contains(platform.NextWords("女"), w => w.getWord() == "女");
             // 你 (2124123) and 年 (200101) begin with 丿; 女 (420) does not.
             Core.inputBiHua(new StrokeButton { Content = "丿" });
-            Assert.Equal(new[] { "你", "年" }, platform.NextWords().Select(w => w.getWord()));
+            Assert.Equal(new[] { "你", "年" }, platform.NextWords("年").Select(w => w.getWord()));
             Core.inputBiHua(new StrokeButton { Content = "丨" });
-            Assert.Equal(new[] { "你" }, platform.NextWords().Select(w => w.getWord()));
+            Assert.Equal(new[] { "你" }, platform.NextWords("你").Select(w => w.getWord()));
         }
 
         [Fact]
@@ -124,7 +124,7 @@ namespace BraraNo.Tests.Core
             AppSet.Instance.save("IS_ENGLISH_ASSOCIATE", true);
             Core.inputLetter("t");
             Core.inputLetter("h");
-            var words = platform.NextWords();
+            var words = platform.NextWords("th");
             Assert.Equal("th", words[0].getWord());
             Assert.All(words, w => Assert.StartsWith("th", w.getWord()));
             words.First(w => w.getWord() == "the").inputBy(Core);
@@ -138,7 +138,7 @@ namespace BraraNo.Tests.Core
             Core.setChineseInputModel(CrossIMECoreHandler.InputModel.BraraNo_12Key);
             foreach (string touch in new[] { "n", "i", "h", "ao" })
                 CoreData.Touch(touch, KeyFactoryFor12Key.Instance);
-            var words = platform.NextWords();
+            var words = platform.NextWords("你好");
             Assert.Equal("你好", words[0].getWord());
             words[0].inputBy(Core);
             Assert.Equal("nhiF", Until(() => Row("你好").getSpecial(), spe => spe == "nhiF"));
