@@ -862,11 +862,11 @@ namespace LorreTia
         }
 
         /// <summary>
-        /// The built commands as SQL, each with the default limit.
+        /// The built commands as SQL text, for callers that add their own limit.
         /// </summary>
         public override List<String> getCommandList()
         {
-            return getBuildCommandList().Select(command => generateSQLCommond(command, MAX_ONE_WORDLINE_NUMBER)).Where(sql => sql != null).ToList();
+            return getBuildCommandList().Select(command => command(info)?.ToString()).Where(sql => sql != null).ToList();
         }
 
         protected virtual string getLimitSQLCommand(StringBuilder temp)
