@@ -861,6 +861,14 @@ namespace LorreTia
             return stringBuilder.ToString();
         }
 
+        /// <summary>
+        /// The built commands as SQL text, for callers that add their own limit.
+        /// </summary>
+        public override List<String> getCommandList()
+        {
+            return getBuildCommandList().Select(command => command(info)?.ToString()).Where(sql => sql != null).ToList();
+        }
+
         protected virtual string getLimitSQLCommand(StringBuilder temp)
         {
             temp.Append("  order by fre desc ");
