@@ -1,68 +1,53 @@
 using System;
+using System.Diagnostics;
 using System.IO;
-using System.Runtime.CompilerServices;
-using System.Threading;
+using System.Linq;
 using Xunit;
 
 namespace BraraNo.Tests.Keyboard
 {
     /// <summary>
-    /// The keyboard service as AndroidHost starts it, typing Chinese on the 26-key board into the
-    /// host's text box.
+    /// The keyboard service as AndroidHost starts it (its own process, so the app's process-wide
+    /// state stays its own), typing Chinese on the 26-key board into the host's text box.
     /// </summary>
-    [Collection("engine")]
     public class TypingTests
     {
+        /// <summary>
+        /// Runs `AndroidHost ime` on a fresh data folder with the commands and gives what each
+        /// `show` printed (the first comes at the start), each from its "editor: " line on.
+        /// </summary>
+        static string[] Run(params string[] commands)
+        {
+            var start = new ProcessStartInfo(Environment.GetEnvironmentVariable("DOTNET_HOST_PATH") ?? "dotnet")
+            {
+                WorkingDirectory = AppContext.BaseDirectory,
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+            };
+            start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "AndroidHost.dll"));
+            start.ArgumentList.Add("ime");
+            start.Environment["BRARANO_ANDROID_DATA"] = Path.Combine(Path.GetTempPath(), "braranoandroid-" + Guid.NewGuid().ToString("N"));
+            using var host = Process.Start(start);
+            host.StandardInput.Write(string.Join("\n", commands.Append("quit")) + "\n");
+            host.StandardInput.Close();
+            var output = host.StandardOutput.ReadToEnd();
+            Assert.True(host.WaitForExit(60000), output);
+            return output.Split("editor: ").Skip(1).ToArray();
+        }
+
         [Fact]
         public void PinyinGivesCandidatesAndThePickedWordGoesToTheTextBox()
         {
-            var context = SynchronizationContext.Current;
-            var home = Environment.GetEnvironmentVariable("HOME");
-            try
-            {
-                var keyboard = AndroidHost.Keyboard.Start();
-                void tap(string label)
-                {
-                    var key = keyboard.Find(label);
-                    keyboard.Tap(key.CenterX(), key.CenterY());
-                }
-                tap("n");
-                tap("i");
-                tap("h");
-                // The final "ao" is one stroke on this board: from A on to O.
-                var a = keyboard.Find("a");
-                var o = keyboard.Find("o");
-                keyboard.Swipe(a.CenterX(), a.CenterY(), o.CenterX(), o.CenterY());
-                var rows = keyboard.Show().Split(Environment.NewLine);
-                Assert.Equal("ni  hao", rows[1]);
-                Assert.Contains("你好", rows[2].Split("  "));
+            // The final "ao" is one stroke on this board: from A on to O, its right neighbour.
+            var shown = Run("tap n", "tap i", "tap h", "swipe a right", "show",
+                "tap 你好", "show", "tap delete", "show", "tap space", "tap enter", "show");
 
-                tap("你好");
-                Assert.Equal("你好", keyboard.Editor.Text);
-                tap("delete");
-                Assert.Equal("你", keyboard.Editor.Text);
-                tap("space");
-                tap("enter");
-                Assert.Equal("你 \n", keyboard.Editor.Text);
-            }
-            finally
-            {
-                SynchronizationContext.SetSynchronizationContext(context);
-                Environment.SetEnvironmentVariable("HOME", home);
-            }
-        }
-    }
-
-    static class AndroidData
-    {
-        /// <summary>
-        /// The Android stand-in keeps the app's data of a test run in a fresh temporary folder.
-        /// </summary>
-        [ModuleInitializer]
-        internal static void UseTemporaryFolder()
-        {
-            if (Environment.GetEnvironmentVariable("BRARANO_ANDROID_DATA") == null)
-                Environment.SetEnvironmentVariable("BRARANO_ANDROID_DATA", Path.Combine(Path.GetTempPath(), "braranoandroid-" + Guid.NewGuid().ToString("N")));
+            var rows = shown[1].Split('\n');
+            Assert.Equal("ni  hao", rows[1]);
+            Assert.Contains("你好", rows[2].Split("  "));
+            Assert.StartsWith("你好|\n", shown[2]);
+            Assert.StartsWith("你|\n", shown[3]);
+            Assert.StartsWith("你 \n|\n", shown[4]);
         }
     }
 }
