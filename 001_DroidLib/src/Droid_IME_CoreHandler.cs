@@ -61,6 +61,9 @@ namespace DroidLib
             var set = AppSet.Instance;
             string suffix = isProtrait() ? "" : "_H";
             boardHeight = set.getInt(ParameterPool.KeyBoardHeight + suffix);
+            // The set board's height stepper starts from the stored height.
+            if (boardHeight == 0)
+                set.save(ParameterPool.KeyBoardHeight + suffix, boardHeight = getKeyboardOriginHeight());
             boardLeft = set.getInt(ParameterPool.KeyBoardLeft + suffix);
             boardRight = set.getInt(ParameterPool.KeyBoardRight + suffix);
             boardDown = set.getInt(ParameterPool.KeyBoardDown + suffix);
@@ -258,7 +261,7 @@ namespace DroidLib
 
         public override void showSetBoard() => setBoard(new SetBoard(context));
 
-        public override void showInputSatistic() => setBoard(new InputStatisticBoard(context));
+        public override void showInputSatistic() => setBoard(new InputStatisticChartBoard(context));
 
         public void showClipBoard() => setBoard(new ClipBoard(context));
 
@@ -308,6 +311,7 @@ namespace DroidLib
             setTheme(Theme_Droid.GetTheme());
             await Theme.reloadFoneFilePath();
             showFunctionBoard(false);
+            CrossIMECoreHandler.Instance?.showCurrentBoard();
         }
 
         public void invalidateThemeItem(ThemeItem item) => Theme.invalidate(item);

@@ -55,6 +55,7 @@ namespace DroidLib
                 }
                 refreshData();
             };
+            refreshData();
         }
 
         public async void refreshData()

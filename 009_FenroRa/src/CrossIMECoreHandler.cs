@@ -459,6 +459,7 @@ namespace FenroRa
                     {
                         PlatformCoreHandler.adjustTextPosition(-1);
                     }
+                    InputStatistician.Instance.statistic(content.Length);
                 };
             }
             catch(Exception e)

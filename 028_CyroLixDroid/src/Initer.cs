@@ -43,7 +43,7 @@ namespace CyroLix.Droid
 
             CrossIMECoreHandler.initCoreHandler = () => { return new LorreTia.CoreHandler(); };
 
-            new OperationIniter().Init();
+            new DroidOperationIniter().Init();
 
             SHDebug.Instance = new DroidDebug();
             IsInit = true;

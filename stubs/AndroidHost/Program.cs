@@ -11,8 +11,10 @@ using Android.Content;
 using Android.Graphics;
 using Android.InputMethodServices;
 using Android.OS;
+using Android.Text;
 using Android.Views;
 using Android.Views.InputMethods;
+using Android.Widget;
 
 namespace AndroidHost
 {
@@ -114,14 +116,30 @@ namespace AndroidHost
 
         public void Swipe(float x1, float y1, float x2, float y2)
         {
-            Touch(MotionEventActions.Down, x1, y1);
+            Touch(MotionEventActions.Down, fingerX = x1, fingerY = y1);
+            MoveTo(x2, y2);
+            Lift();
+        }
+
+        float fingerX, fingerY;
+
+        /// <summary>
+        /// The finger, held down, slides to the point.
+        /// </summary>
+        public void MoveTo(float x2, float y2)
+        {
+            float x1 = fingerX, y1 = fingerY;
             for (int i = 1; i <= 10 && (x1 != x2 || y1 != y2); i++)
             {
                 clock += 10;
-                Touch(MotionEventActions.Move, x1 + (x2 - x1) * i / 10, y1 + (y2 - y1) * i / 10);
+                Touch(MotionEventActions.Move, fingerX = x1 + (x2 - x1) * i / 10, fingerY = y1 + (y2 - y1) * i / 10);
             }
+        }
+
+        public void Lift()
+        {
             clock += 50;
-            Touch(MotionEventActions.Up, x2, y2);
+            Touch(MotionEventActions.Up, fingerX, fingerY);
             clock += 100;
             Pump();
         }
@@ -147,7 +165,9 @@ namespace AndroidHost
                 var texts = new List<string>();
                 view.Draw(new Canvas(bitmap) { TextDrawn = texts.Add });
                 var icon = view.GetType().GetProperty("IconItem")?.GetValue(view);
-                var label = texts.Count > 0 ? string.Join(" ", texts) : icon?.GetType().GetProperty("Name")?.GetValue(icon) as string;
+                texts.RemoveAll(string.IsNullOrEmpty);
+                var label = texts.Count > 0 ? string.Join(" ", texts) : view is CompoundButton button ? (button.Checked ? "on" : "off")
+                    : icon?.GetType().GetProperty("Name")?.GetValue(icon) as string;
                 var location = new int[2];
                 view.GetLocationOnScreen(location);
                 if (!string.IsNullOrEmpty(label))
@@ -167,15 +187,103 @@ namespace AndroidHost
         }
 
         /// <summary>
+        /// Where text shows in the row of the key labelled row, right of that key: on the first
+        /// view there that draws it, in its share of the view when the view draws several texts
+        /// (the "+" of "− 0 +").
+        /// </summary>
+        public (float X, float Y) FindInRow(string row, string text)
+        {
+            var start = Find(row);
+            foreach (var (label, place) in Labels().Where(l => l.Place.Top == start.Top && l.Place.Left >= start.Right).OrderBy(l => l.Place.Left))
+            {
+                var words = label.Split(' ');
+                int i = Array.IndexOf(words, text);
+                if (i >= 0)
+                    return (place.Left + place.Width() * (2 * i + 1f) / (2 * words.Length), place.CenterY());
+            }
+            throw new ArgumentException("no " + text + " beside " + row);
+        }
+
+        /// <summary>
         /// The text box with its cursor, then the labels on the screen row by row, top to bottom:
-        /// the pinyin bar, the candidates or the function board, the current board's keys.
+        /// the pinyin bar, the candidates or the function board, the current board's keys (or that
+        /// the keyboard is hidden), then the activities the app started and the keyboard picker
+        /// if the system showed it since the last time.
         /// </summary>
         public string Show()
         {
             var lines = new List<string> { "editor: " + Editor };
-            foreach (var row in Labels().GroupBy(l => l.Place.Top).OrderBy(g => g.Key))
-                lines.Add(string.Join("  ", row.OrderBy(l => l.Place.Left).Select(l => l.Label)));
+            if (!Service.IsInputViewShown)
+                lines.Add("(keyboard hidden)");
+            else
+                foreach (var row in Labels().GroupBy(l => l.Place.Top).OrderBy(g => g.Key))
+                    lines.Add(string.Join("  ", row.OrderBy(l => l.Place.Left).Select(l => l.Label)));
+            lock (ContextImpl.StartedActivities)
+            {
+                lines.AddRange(ContextImpl.StartedActivities.Select(i => "started: " + i.Action + " " + i.Data));
+                ContextImpl.StartedActivities.Clear();
+            }
+            if (InputMethodManager.PickerShown)
+                lines.Add("shown: input method picker");
+            InputMethodManager.PickerShown = false;
             return string.Join(Environment.NewLine, lines);
+        }
+
+        /// <summary>
+        /// A text box whose content is of that class gets the focus: the system starts input on
+        /// it and shows the keyboard.
+        /// </summary>
+        public void Input(InputTypes type)
+        {
+            var info = Service.CurrentInputEditorInfo;
+            Service.OnFinishInput();
+            info.InputType = type;
+            Service.OnStartInput(info, false);
+            Service.OnStartInputView(info, false);
+            Reshow();
+        }
+
+        void Reshow()
+        {
+            Service.ShowWindow(true);
+            Service.OnWindowShown();
+            Pump();
+        }
+
+        /// <summary>
+        /// The device turns (landscape and portrait swap the screen's sides) or its night mode
+        /// changes; the system tells the keyboard and shows it again.
+        /// </summary>
+        public void ChangeConfiguration(bool rotate, bool night)
+        {
+            var config = Service.Resources.Configuration;
+            var metrics = Service.Resources.DisplayMetrics;
+            if (rotate)
+            {
+                (metrics.WidthPixels, metrics.HeightPixels) = (metrics.HeightPixels, metrics.WidthPixels);
+                config.Orientation = config.Orientation == Android.Content.Res.Orientation.Landscape
+                    ? Android.Content.Res.Orientation.Portrait : Android.Content.Res.Orientation.Landscape;
+            }
+            if (night)
+                config.UiMode = config.UiMode == Android.Content.Res.UiMode.NightYes ? Android.Content.Res.UiMode.NightNo : Android.Content.Res.UiMode.NightYes;
+            Service.OnConfigurationChanged(config);
+            Reshow();
+        }
+
+        /// <summary>
+        /// The settings app saves a setting where the keyboard reads it (true, false, a whole
+        /// number, else text; "\n" is a new line).
+        /// </summary>
+        public static void Settings(string key, string value)
+        {
+            var edit = ContextImpl.Instance.GetSharedPreferences("setting", FileCreationMode.Private).Edit();
+            if (bool.TryParse(value, out var b))
+                edit.PutBoolean(key, b);
+            else if (int.TryParse(value, out var i))
+                edit.PutInt(key, i);
+            else
+                edit.PutString(key, value);
+            edit.Commit();
         }
 
         public void Png(string file)
@@ -187,7 +295,9 @@ namespace AndroidHost
         }
 
         /// <summary>
-        /// tap LABEL | tapxy X Y | long LABEL | swipe LABEL up|down|left|right | swipe X1 Y1 X2 Y2 |
+        /// tap LABEL | tap LABEL TEXT | tapxy X Y | long LABEL | swipe LABEL up|down|left|right | swipe X1 Y1 X2 Y2 |
+        /// down LABEL | move LABEL | up |
+        /// input text|number|datetime|phone | set KEY VALUE | clip TEXT | rotate | night | wait MS |
         /// show | png FILE | quit
         /// </summary>
         public void Run(TextReader input, TextWriter output)
@@ -210,8 +320,31 @@ namespace AndroidHost
                         case "png":
                             Png(a[1]);
                             break;
+                        case "input":
+                            Input(Enum.Parse<InputTypes>("Class" + a[1], true));
+                            break;
+                        case "set":
+                            Settings(a[1], string.Join(" ", a.Skip(2)).Replace("\\n", "\n"));
+                            break;
+                        case "clip":
+                            ((ClipboardManager)ContextImpl.Instance.GetSystemService(Context.ClipboardService)).PrimaryClip =
+                                ClipData.NewPlainText(null, string.Join(" ", a.Skip(1)));
+                            Pump();
+                            break;
+                        case "wait":
+                            for (var until = DateTime.Now.AddMilliseconds(int.Parse(a[1])); DateTime.Now < until;)
+                                Pump();
+                            break;
+                        case "rotate":
+                        case "night":
+                            ChangeConfiguration(a[0] == "rotate", a[0] == "night");
+                            break;
                         case "tapxy":
                             Tap(float.Parse(a[1]), float.Parse(a[2]));
+                            break;
+                        case "tap" when a.Length == 3 && !Labels().Any(l => l.Label == a[1] + " " + a[2]):
+                            var (x, y) = FindInRow(a[1], a[2]);
+                            Tap(x, y);
                             break;
                         case "tap":
                         case "long":
@@ -220,6 +353,19 @@ namespace AndroidHost
                                 Tap(key.CenterX(), key.CenterY());
                             else
                                 LongPress(key.CenterX(), key.CenterY());
+                            break;
+                        case "down":
+                            var place = Find(string.Join(" ", a.Skip(1)));
+                            Touch(MotionEventActions.Down, fingerX = place.CenterX(), fingerY = place.CenterY());
+                            Pump();
+                            break;
+                        case "move":
+                            place = Find(string.Join(" ", a.Skip(1)));
+                            MoveTo(place.CenterX(), place.CenterY());
+                            Pump();
+                            break;
+                        case "up":
+                            Lift();
                             break;
                         case "swipe" when a.Length == 5:
                             Swipe(float.Parse(a[1]), float.Parse(a[2]), float.Parse(a[3]), float.Parse(a[4]));
@@ -230,7 +376,7 @@ namespace AndroidHost
                             Swipe(from.CenterX(), from.CenterY(), from.CenterX() + dx * from.Width(), from.CenterY() + dy * from.Height());
                             break;
                         default:
-                            output.WriteLine("commands: tap LABEL, tapxy X Y, long LABEL, swipe LABEL DIR, swipe X1 Y1 X2 Y2, show, png FILE, quit");
+                            output.WriteLine("commands: tap LABEL, tap LABEL TEXT, tapxy X Y, long LABEL, swipe LABEL DIR, swipe X1 Y1 X2 Y2, down LABEL, move LABEL, up, input TYPE, set KEY VALUE, clip TEXT, rotate, night, wait MS, show, png FILE, quit");
                             break;
                     }
                 }

@@ -51,12 +51,17 @@ namespace Android.InputMethodServices
 		{
 		}
 
+		// Whether the keyboard's window shows.
+		public bool IsInputViewShown { get; private set; }
+
 		public virtual void ShowWindow (bool showInput)
 		{
+			IsInputViewShown = true;
 		}
 
 		public virtual void HideWindow ()
 		{
+			IsInputViewShown = false;
 		}
 
 		public virtual void OnWindowShown ()

@@ -10,6 +10,7 @@ namespace Android.Views.InputMethods
 	public class EditorConnection : Java.Lang.Object, IInputConnection
 	{
 		readonly StringBuilder text = new StringBuilder ();
+		bool shift;
 
 		public string Text => text.ToString ();
 		public int SelectionStart { get; private set; }
@@ -50,9 +51,12 @@ namespace Android.Views.InputMethods
 			return true;
 		}
 
-		// Keys a text box handles: delete, enter, space, cursor moves, home and end of the line.
+		// Keys a text box handles: delete, enter, space, cursor moves (while Shift is held they move
+		// the selection's end), home and end of the line.
 		public bool SendKeyEvent (KeyEvent e)
 		{
+			if (e.KeyCode == Keycode.ShiftLeft)
+				shift = e.Action == KeyEventActions.Down;
 			if (e.Action != KeyEventActions.Down)
 				return true;
 			int caret = SelectionEnd;
@@ -64,9 +68,9 @@ namespace Android.Views.InputMethods
 			case Keycode.Space:
 				return CommitText (" ", 1);
 			case Keycode.DpadLeft:
-				return MoveTo (Min != Max ? Min : caret - CharBefore (caret));
+				return MoveTo (Min != Max && !shift ? Min : caret - CharBefore (caret));
 			case Keycode.DpadRight:
-				return MoveTo (Min != Max ? Max : caret + (caret < text.Length && char.IsHighSurrogate (text [caret]) ? 2 : 1));
+				return MoveTo (Min != Max && !shift ? Max : caret + (caret < text.Length && char.IsHighSurrogate (text [caret]) ? 2 : 1));
 			case Keycode.DpadUp:
 			case Keycode.DpadDown:
 				return MoveTo (LineMove (caret, e.KeyCode == Keycode.DpadUp));
@@ -84,7 +88,7 @@ namespace Android.Views.InputMethods
 
 		bool MoveTo (int to)
 		{
-			Select (to, to);
+			Select (shift ? SelectionStart : to, to);
 			return true;
 		}
 

@@ -20,9 +20,12 @@ namespace Android.Views.InputMethods
 
 		public IList<InputMethodInfo> EnabledInputMethodList => new List<InputMethodInfo> { AppKeyboard };
 
-		// With one keyboard there is nothing to pick.
+		// The system's list of keyboards to pick from (here, the one), for a host to show.
+		public static bool PickerShown { get; set; }
+
 		public void ShowInputMethodPicker ()
 		{
+			PickerShown = true;
 		}
 	}
 }

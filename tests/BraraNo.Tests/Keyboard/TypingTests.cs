@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -16,7 +17,13 @@ namespace BraraNo.Tests.Keyboard
         /// Runs `AndroidHost ime` on a fresh data folder with the commands and gives what each
         /// `show` printed (the first comes at the start), each from its "editor: " line on.
         /// </summary>
-        static string[] Run(params string[] commands)
+        internal static string[] Run(params string[] commands) => Run(null, commands);
+
+        /// <summary>
+        /// The same with these environment variables set for it (BRARANO_ANDROID_DATA among them
+        /// gives the data folder).
+        /// </summary>
+        internal static string[] Run(Dictionary<string, string> environment, params string[] commands)
         {
             var start = new ProcessStartInfo(Environment.GetEnvironmentVariable("DOTNET_HOST_PATH") ?? "dotnet")
             {
@@ -27,6 +34,8 @@ namespace BraraNo.Tests.Keyboard
             start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "AndroidHost.dll"));
             start.ArgumentList.Add("ime");
             start.Environment["BRARANO_ANDROID_DATA"] = Path.Combine(Path.GetTempPath(), "braranoandroid-" + Guid.NewGuid().ToString("N"));
+            foreach (var variable in environment ?? new Dictionary<string, string>())
+                start.Environment[variable.Key] = variable.Value;
             using var host = Process.Start(start);
             host.StandardInput.Write(string.Join("\n", commands.Append("quit")) + "\n");
             host.StandardInput.Close();
