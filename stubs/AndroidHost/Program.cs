@@ -272,12 +272,14 @@ namespace AndroidHost
 
         /// <summary>
         /// The settings app saves a setting where the keyboard reads it (true, false, a whole
-        /// number, else text; "\n" is a new line).
+        /// number, else text, and text in quotes; "\n" is a new line).
         /// </summary>
         public static void Settings(string key, string value)
         {
             var edit = ContextImpl.Instance.GetSharedPreferences("setting", FileCreationMode.Private).Edit();
-            if (bool.TryParse(value, out var b))
+            if (value.Length > 1 && value[0] == '"' && value[^1] == '"')
+                edit.PutString(key, value[1..^1]);
+            else if (bool.TryParse(value, out var b))
                 edit.PutBoolean(key, b);
             else if (int.TryParse(value, out var i))
                 edit.PutInt(key, i);
