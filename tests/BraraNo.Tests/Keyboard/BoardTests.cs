@@ -14,6 +14,23 @@ namespace BraraNo.Tests.Keyboard
     {
         internal static string[] Rows(string shown) => shown.Split('\n');
 
+        internal static string Png() => Path.Combine(Path.GetTempPath(), "keyboard-" + Guid.NewGuid().ToString("N") + ".png");
+
+        /// <summary>
+        /// How many pixels of the rectangle differ between the two drawings (which it deletes).
+        /// </summary>
+        internal static int Changed(string before, string after, int left, int top, int right, int bottom)
+        {
+            int changed = 0;
+            using (SkiaSharp.SKBitmap one = SkiaSharp.SKBitmap.Decode(before), two = SkiaSharp.SKBitmap.Decode(after))
+                for (int x = left; x < right; x++)
+                    for (int y = top; y < bottom; y++)
+                        changed += one.GetPixel(x, y) != two.GetPixel(x, y) ? 1 : 0;
+            File.Delete(before);
+            File.Delete(after);
+            return changed;
+        }
+
         [Fact]
         public void NumberBoardTypesCalculatesAndOpensForNumberFields()
         {
@@ -70,7 +87,7 @@ namespace BraraNo.Tests.Keyboard
         [Fact]
         public void FunctionBoardSwitchesBoardsHidesAndKeysRepeat()
         {
-            string before = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png"), after = before + ".png";
+            string before = Png(), after = Png();
             var shown = Run("tap english", "show", "tap chinese", "tap nextkeyboardbutton", "show",
                 "tap number", "tap 1", "tap 2", "tap 3", "tap 4", "long delete", "long enter", "show",
                 "tap chinese", "set LineWidth 12", "png " + before, "down A", "move O", "png " + after, "up",
@@ -83,15 +100,7 @@ namespace BraraNo.Tests.Keyboard
             Assert.Matches(@"^1?2?\n\n+\|\n", shown[3]);
             Assert.Contains("(keyboard hidden)", shown[4]);
             // The finger's trail from A on to O is drawn between the two keys.
-            using var one = SkiaSharp.SKBitmap.Decode(before);
-            using var two = SkiaSharp.SKBitmap.Decode(after);
-            int changed = 0;
-            for (int x = 400; x < 460; x++)
-                for (int y = 420; y < 445; y++)
-                    changed += one.GetPixel(x, y) != two.GetPixel(x, y) ? 1 : 0;
-            Assert.True(changed > 100, changed.ToString());
-            File.Delete(before);
-            File.Delete(after);
+            Assert.InRange(Changed(before, after, 400, 420, 460, 445), 100, int.MaxValue);
         }
     }
 }

@@ -25,19 +25,31 @@ namespace BraraNo.Tests.Keyboard
             Assert.Contains("W  Z  U  I  V  C  S", shown[4]);
         }
 
-        [Fact]
-        public void PrepositionPathsWorkOnlyBehindTheLicence()
+        /// <summary>
+        /// The settings app saves a path (from A on to its right neighbour gives "ang") and turns on
+        /// the black keys; the keyboard takes them up the next time it shows. The finger then
+        /// goes down on A, and the pinyin of the path is typed.
+        /// </summary>
+        static (string[] Shown, int BlackKeys) TypeLicensedKeys(Dictionary<string, string> environment)
         {
-            // The settings app saves a path: from A on to its right neighbour gives "ang". The
-            // keyboard takes it up the next time it shows.
-            string[] commands = { "set IS_USE_PREPOSITION_PATH true", "set CURRENT_PREPOSITION_PATH a2=ang",
-                "set PREPOSITION_CHANGE_COUNT 1", "tap down", "input text", "swipe a right", "show" };
+            string before = Png(), held = Png();
+            var shown = Run(environment, "set IS_USE_PREPOSITION_PATH true", "set CURRENT_PREPOSITION_PATH a2=ang",
+                "set PREPOSITION_CHANGE_COUNT 1", "set IS_SHOW_BLACK_KEY true", "tap down", "input text",
+                "png " + before, "down A", "png " + held, "up", "tap delete", "swipe a right", "show");
+            // The black keys show in dashed frames on the bottom rows, the first at the left.
+            return (shown, Changed(before, held, 10, 800, 145, 925));
+        }
 
-            var refused = Run(commands);
-            var licensed = Run(new Dictionary<string, string> { ["DOTNET_STARTUP_HOOKS"] = typeof(StartupHook).Assembly.Location }, commands);
+        [Fact]
+        public void PrepositionPathsAndBlackKeysWorkOnlyBehindTheLicence()
+        {
+            var refused = TypeLicensedKeys(null);
+            var licensed = TypeLicensedKeys(new Dictionary<string, string> { ["DOTNET_STARTUP_HOOKS"] = typeof(StartupHook).Assembly.Location });
 
-            Assert.Equal("ao", Rows(refused[1])[1]);
-            Assert.Equal("ang", Rows(licensed[1])[1]);
+            Assert.Equal("ao", Rows(refused.Shown[1])[1]);
+            Assert.Equal(0, refused.BlackKeys);
+            Assert.Equal("ang", Rows(licensed.Shown[1])[1]);
+            Assert.InRange(licensed.BlackKeys, 100, int.MaxValue);
         }
     }
 }

@@ -32,7 +32,7 @@ namespace BraraNo.Tests.Keyboard
         {
             const string email = "keyboard@mail.example";
             await server.NewAccount(email);
-            string data = Path.Combine(Path.GetTempPath(), "braranoandroid-" + Guid.NewGuid().ToString("N"));
+            string data = Path.Combine(Path.GetTempPath(), "braranoandroid-" + Guid.NewGuid().ToString("N")), before = Png(), held = Png();
             // A user word made by two picks; then the settings app logs in, holds a binding code,
             // joins word sharing, turns on the user word sync and saves a preposition path.
             var shown = Run(new Dictionary<string, string> { ["BRARANO_ANDROID_DATA"] = data, ["BRARANO_SERVER"] = "http://127.0.0.1" },
@@ -42,15 +42,17 @@ namespace BraraNo.Tests.Keyboard
                 "set KEY_FOR_IS_INJOIN_SHARE_CI true", "set IxnoVel.Agency.ShareCiOnlineAgency.NeedChangedWorkKey 1",
                 "set KEY_FOR_IS_AUTOSYNC_USER_CI_V2 true", "set IxnoVel.Agency.UserCiOnlineAgency.NeedChangedWorkKey 1",
                 "set IS_USE_PREPOSITION_PATH true", "set CURRENT_PREPOSITION_PATH a2=ang", "set PREPOSITION_CHANGE_COUNT 1",
-                "tap down", "input text", "wait 3000", "swipe a right", "show");
+                "set IS_SHOW_BLACK_KEY true", "tap down", "input text", "wait 3000", "swipe a right", "show",
+                "tap 到", "png " + before, "down A", "png " + held, "up");
 
             // The server refused the code (the check went on to move the binding to a new device
-            // id), so the licensed path stays off.
+            // id), so the licensed path and black keys stay off.
             var settings = JObject.Parse(File.ReadAllText(Path.Combine(data, "shared_prefs", "setting.json")));
             Directory.Delete(data, true);
             Assert.False(string.IsNullOrEmpty((string)settings["SUBSCRIBE_60"]));
             Assert.Equal("123456", (string)settings["SUBSCRIBE_3"]);
             Assert.Equal("ao", Rows(shown[1])[1]);
+            Assert.Equal(0, Changed(before, held, 10, 800, 145, 925));
             // The shared words went up as the user joined; the user words wait for a licence.
             Assert.Contains(File.ReadAllLines(Path.Combine(server.DataDir, "share.txt")), l => l.StartsWith("我好 "));
             Assert.Equal(0, (int)settings["IxnoVel.Agency.ShareCiOnlineAgency.NeedChangedWorkKey"]);

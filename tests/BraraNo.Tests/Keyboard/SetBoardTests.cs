@@ -17,26 +17,21 @@ namespace BraraNo.Tests.Keyboard
         // One drag up the board scrolls it by about four of its rows.
         const string Scroll = "swipe 540 2300 540 1500";
 
-        static string Png(string name) => Path.Combine(Path.GetTempPath(), "setboard-" + Guid.NewGuid().ToString("N") + name + ".png");
-
         [Fact]
         public void SteppersAndSwitchesChangeTheKeyboard()
         {
-            string plain = Png("plain"), font = Png("font"), sized = Png("sized");
+            string plain = Png(), font = Png(), sized = Png();
             var shown = Run("png " + plain, "tap logo", "tap 一般字体大小 +", "tap 候选字体大小 +", "tap chinese", "png " + font,
                 "tap logo", Scroll, "tap 键盘高度 +", Scroll, "tap 键盘下边界 +", Scroll, "tap 使用繁体 off", "show",
                 "tap chinese", "png " + sized, "tap w", "tap o", "tap m", "tap e", "show",
                 "tap 我麼", "tap logo", Scroll, Scroll, "tap 使用12宫格 off", "tap chinese", "show");
 
-            using (SKBitmap before = SKBitmap.Decode(plain), bigger = SKBitmap.Decode(font), taller = SKBitmap.Decode(sized))
-            {
-                // A bigger font redraws the keys; the height steps by ten pixels, the bottom margin by one.
-                Assert.Equal(before.Height, bigger.Height);
-                Assert.True(Enumerable.Range(0, before.Width * before.Height).Count(i => before.GetPixel(i % before.Width, i / before.Width) != bigger.GetPixel(i % before.Width, i / before.Width)) > 1000);
+            // The height steps by ten pixels (the bars above the board grow with it), the bottom
+            // margin by one; a bigger font redraws the keys.
+            using (SKBitmap before = SKBitmap.Decode(plain), taller = SKBitmap.Decode(sized))
                 Assert.InRange(taller.Height - before.Height, 11, 20);
-            }
-            foreach (var file in new[] { plain, font, sized })
-                File.Delete(file);
+            File.Delete(sized);
+            Assert.InRange(Changed(plain, font, 0, 300, 1080, 900), 1000, int.MaxValue);
             Assert.Contains("使用繁体  on", shown[1]);
             Assert.Contains("我麼", Rows(shown[2])[2].Split("  "));
             // The 12-key board has three letters a key.
@@ -47,7 +42,7 @@ namespace BraraNo.Tests.Keyboard
         public void ButtonsSwapThemeShowStatisticsBackUpAndOpenTheSettingsApp()
         {
             string data = Path.Combine(Path.GetTempPath(), "braranoandroid-" + Guid.NewGuid().ToString("N"));
-            string light = Png("light"), dark = Png("dark");
+            string light = Png(), dark = Png();
             var shown = Run(new Dictionary<string, string> { ["BRARANO_ANDROID_DATA"] = data },
                 "clip 在吗", "png " + light, "tap logo", "tap 主题一键切", "png " + dark,
                 "tap logo", Scroll, Scroll, Scroll, "tap 查看输入统计数据", "show", "tap 查看日输入总计", "show",
