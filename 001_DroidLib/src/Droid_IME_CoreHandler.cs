@@ -311,7 +311,7 @@ namespace DroidLib
             setTheme(Theme_Droid.GetTheme());
             await Theme.reloadFoneFilePath();
             showFunctionBoard(false);
-            CrossIMECoreHandler.Instance?.showCurrentBoard();
+            CrossIMECoreHandler.Instance?.showBoard(CrossIMECoreHandler.Instance.CurrentBoard);
         }
 
         public void invalidateThemeItem(ThemeItem item) => Theme.invalidate(item);
