@@ -1,7 +1,7 @@
 using GalvoRioApiShareLib;
 using Newtonsoft.Json.Linq;
 using System;
-using SuiHanNetLib;
+using BraraNoNetLib;
 using EvlaBex;
 using System.Net.Http;
 using System.Threading.Tasks;

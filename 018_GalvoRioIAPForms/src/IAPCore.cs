@@ -1,6 +1,6 @@
 using GalvoRioApiShareLib;
 using Newtonsoft.Json.Linq;
-using SuiHanNetLib;
+using BraraNoNetLib;
 using EvlaBex;
 using System;
 using System.Net.Http;

@@ -13,7 +13,6 @@ using Xamarin.Forms.Xaml;
 
 namespace CyroLix
 {
-    [XamlFilePath("AboutPage.xaml")]
     public partial class AboutPage : ContentPage
     {
         public AboutPage()

@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 namespace CyroLix
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("BlurSetPage.xaml")]
     public partial class BlurSetPage : ContentPage
     {
         public BlurSetPage()

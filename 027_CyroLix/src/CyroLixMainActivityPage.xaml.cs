@@ -1,5 +1,4 @@
 using SkiaSharp;
-using SkiaSharp.Views.Forms;
 using CyroLix.NewInterface;
 using FenroRa;
 using System;

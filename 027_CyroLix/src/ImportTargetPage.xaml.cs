@@ -10,11 +10,9 @@ using static FenroRa.CikuTranformer;
 using CyroLix.Operater;
 using Newtonsoft.Json;
 using BrivaDex.ViewModel;
-using FenroRa.inenum;
 using System;
 using static FenroRa.BraraNoConnetionFactory;
 
-using CyroLix.Document;
 
 using DrataLia;
 using System.Threading.Tasks;

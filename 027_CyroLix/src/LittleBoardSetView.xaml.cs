@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace CyroLix
 {
-    [XamlFilePath("custom/LittleBoardSetView.xaml")]
     public partial class LittleBoardSetView : ContentView
     {
         private const int ROW = 2;

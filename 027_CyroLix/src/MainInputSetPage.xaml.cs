@@ -1,6 +1,5 @@
 using Xamarin.Forms;
 using CyroLix.Model;
-using CyroLix.View;
 using Xamarin.Forms.Xaml;
 
 namespace CyroLix

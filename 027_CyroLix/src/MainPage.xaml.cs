@@ -8,7 +8,6 @@ using FenroRa;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;
-using TinyPinyin;
 
 namespace CyroLix
 {

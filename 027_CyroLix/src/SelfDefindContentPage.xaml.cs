@@ -10,20 +10,16 @@ using FenroRa;
 using FenroRa.content;
 using FenroRa.FormatImportAndExport;
 
-using static FenroRa.ParamSetter;
 using FenroRa.base_interface;
 using DrataLia;
 using System.Threading.Tasks;
 using CyroLix.Operater;
-using CyroLix.OperateModel;
 using System.Text.RegularExpressions;
 using Newtonsoft.Json;
 using BrivaDex.ViewModel;
 using System.Resources;
-using FenroRa.conf;
 using CyroLix.Model;
 
-using TinyPinyin.Core;
 using CyroLix.NewInterface;
 
 namespace CyroLix {

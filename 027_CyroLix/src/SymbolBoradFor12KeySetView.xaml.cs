@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace CyroLix
 {
-    [XamlFilePath("custom/SymbolBoradFor12KeySetView.xaml")]
     public partial class SymbolBoradFor12KeySetView : ContentView
     {
         private static readonly string TAG= typeof(SymbolBoradFor12KeySetView).FullName;

@@ -7,7 +7,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Device = Xamarin.Forms.Device;
-using SuiHanNetLib;
+using BraraNoNetLib;
 
 namespace GalvoRioIAPForms.UI
 {

@@ -1,4 +1,4 @@
-using SuiHanNetLib;
+using BraraNoNetLib;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;

@@ -1,6 +1,6 @@
 using SkiaSharp;
 using SkiaSharp.Views.Forms;
-using BraraNoGLForSkia;
+using SuiHanGLForSkia;
 using FenroRa;
 using Xamarin.Forms;
 

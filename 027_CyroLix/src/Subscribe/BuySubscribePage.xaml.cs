@@ -3,7 +3,7 @@ using System.Data.SqlTypes;
 using CyroLix.Subscribe.Model;
 using CyroLix.Subscribe.ViewModel;
 using FenroRa;
-using SuiHanNetLib;
+using BraraNoNetLib;
 using EvlaBex;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

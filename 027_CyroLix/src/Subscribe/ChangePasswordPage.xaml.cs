@@ -1,6 +1,6 @@
 using System;
 using System.Threading.Tasks;
-using SuiHanNetLib;
+using BraraNoNetLib;
 using Xamarin.Forms;
 
 namespace CyroLix.Subscribe

@@ -1,5 +1,5 @@
 using FenroRa.helper;
-using SuiHanNetLib;
+using BraraNoNetLib;
 using System;
 using System.Threading.Tasks;
 using System.Windows.Input;

@@ -490,7 +490,7 @@ namespace CyroLix.Subscribe
 
             if (isiOS)
             {
-                await Navigation.PushAsync(new CyroLixInAppPurchaseLib.UI.BuySubscribePage(), true);
+                await Navigation.PushAsync(new GalvoRioIAPForms.UI.BuySubscribePage(), true);
             }
         }
 
@@ -502,7 +502,7 @@ namespace CyroLix.Subscribe
             }
             if (isiOS)
             {
-                await Navigation.PushAsync(new CyroLixInAppPurchaseLib.UI.BuyMultiSupportPage(), true);
+                await Navigation.PushAsync(new GalvoRioIAPForms.UI.BuyMultiSupportPage(), true);
             }
         }
 

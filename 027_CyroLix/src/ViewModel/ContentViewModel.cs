@@ -26,7 +26,7 @@ namespace CyroLix.ViewModel
 			// Each load appends fetched names to the existing list without clearing it.
 			IsBusy = true;
 
-			SuiHanNetLib.DonationClient donationClient = new SuiHanNetLib.DonationClient();
+			BraraNoNetLib.DonationClient donationClient = new BraraNoNetLib.DonationClient();
 			System.Collections.Generic.List<String> colection =  await donationClient.getAllDonationContent();
 
 			for (int i=0; i< colection.Count; i++)

@@ -42,7 +42,7 @@ namespace CyroLix.ViewModel
                 Items.Add(new Item {
                     ImageName = "method.png",
                     Text = "启用方法",
-                    PageType = typeof(NewInterface.SetMethodPage)
+                    PageType = typeof(SetMethodPage)
                 });
             }
             Items.Add(new Item {

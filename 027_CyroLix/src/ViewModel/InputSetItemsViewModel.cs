@@ -30,12 +30,12 @@ namespace CyroLix.ViewModel
             {
                 ImageName="input_set.png",
                 Text="输入设置",
-                PageType=typeof(NewInterface.InputSetPage)
+                PageType=typeof(InputSetPage)
             });
             Items.Add(new Item {
                 ImageName="content.png",
                 Text="管理内容",
-                PageType=typeof(NewInterface.SelfDefindContentPage)
+                PageType=typeof(SelfDefindContentPage)
             });
             Items.Add(new Item {
                 ImageName = "file_space.png",

@@ -85,7 +85,7 @@ namespace CyroLix.ViewModel
                     Text = "开启长按空格使用语音功能",
                     Key = "IS_USING_SPEECH_INPUT",
                     WhenSwitchToOn= (o) => {
-                        DependencyService.Get<IRequestPermission>().show(RequestPermissionEnum.RECORD_AUDIO);
+                        DependencyService.Get<IRequestPermission>().show(RequestPermissionEnum.RecordAudio);
                     }
                 });
                 Items.Add(new InputSetSwitchItem {

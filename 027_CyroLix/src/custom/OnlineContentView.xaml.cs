@@ -6,7 +6,6 @@ using System.Net.Http;
 using Xamarin.Essentials;
 using System.Net.Http.Headers;
 using Newtonsoft.Json;
-using DrataLia.Model;
 using Xamarin.Forms.Xaml;
 
 namespace CyroLix.custom

@@ -4,8 +4,6 @@ using FenroRa.theme.item;
 using CyroLix.NewInterface.SelfDefindUI.ItemView;
 using CyroLix.NewInterface.SelfDefindUI.Model;
 using Xamarin.Essentials;
-using FenroRa.util;
-using Amporis.Xamarin.Forms.ColorPicker;
 
 namespace CyroLix.NewInterface.SelfDefindUI
 {

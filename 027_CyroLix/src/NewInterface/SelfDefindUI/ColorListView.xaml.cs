@@ -2,7 +2,8 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using FenroRa.theme.item;
-using Amporis.Xamarin.Forms.ColorPicker;
+using System.Threading.Tasks;
+using BrivaDex.View;
 using CyroLix.NewInterface.SelfDefindUI.ItemView;
 
 namespace CyroLix.NewInterface.SelfDefindUI
@@ -37,14 +38,7 @@ namespace CyroLix.NewInterface.SelfDefindUI
                 // The current colour is read first so the dialog opens with it preselected.
                 var color = await item.Theme.getThemeItem(colorItem);
 
-                var defaultColor = await ColorPickerDialog.Show(ColorPickerParent, "选择颜色",
-                color, new ColorDialogSettings()
-                {
-                    OkButtonText = "确定",
-                    CancelButtonText = "取消"
-                });
-                // Whatever the dialog returns is saved, including when it is dismissed with the
-                // cancel button.
+                var defaultColor = await PickColor(color);
                 item.Theme.saveItem(colorItem, defaultColor);
                 var model = GetItemModel(colorItem);
                 // Both the tapped view and its backing model are refreshed so the row shows the
@@ -54,5 +48,26 @@ namespace CyroLix.NewInterface.SelfDefindUI
             }
         }
 
+        /// <summary>
+        /// Shows the colour picker over ColorPickerParent, starting from color; the task ends when
+        /// a colour is confirmed, and a cancelled picker leaves it waiting, so nothing is saved.
+        /// </summary>
+        Task<Color> PickColor(Color color)
+        {
+            var picked = new TaskCompletionSource<Color>();
+            var picker = new ColorPickerView { afterPickColor = (target, c) => picked.TrySetResult(c) };
+            picker.initColor(color);
+            picker.PropertyChanged += (s, e) =>
+            {
+                if (e.PropertyName == IsVisibleProperty.PropertyName && !picker.IsVisible)
+                {
+                    ColorPickerParent.Children.Remove(picker);
+                }
+            };
+            AbsoluteLayout.SetLayoutBounds(picker, new Rectangle(0.5, 0.5, 0.8, 0.9));
+            AbsoluteLayout.SetLayoutFlags(picker, AbsoluteLayoutFlags.All);
+            ColorPickerParent.Children.Add(picker);
+            return picked.Task;
+        }
     }
 }

@@ -27,18 +27,18 @@ namespace CyroLix.Subscribe.GalvoRio
         {
             // Callbacks are set before the call so a fast response still finds them; they replace
             // any handlers set earlier by another page.
-            AccountCore.OnCreateBraraNoAccountSuccess = async () =>
+            AccountCore.OnCreateSuiHanAccountSuccess = async () =>
             {
                 await DisplayAlert("通知", "绑定邮箱成功！", "确定");
                 // After the alert is dismissed this page is taken off the stack, returning the
                 // user to the previous page.
                 Navigation.RemovePage(this);
             };
-            AccountCore.OnCreateBraraNoAccountFail = () =>
+            AccountCore.OnCreateSuiHanAccountFail = () =>
             {
                 DisplayAlert("通知", "绑定邮箱失败！可能原因：邮箱已被占用、验证码错误等。", "确定");
             };
-            AccountCore.CreateBraraNoAccount(email, password, verifyCode);
+            AccountCore.CreateSuiHanAccount(email, password, verifyCode);
         }
     }
 }

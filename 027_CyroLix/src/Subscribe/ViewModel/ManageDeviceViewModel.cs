@@ -1,4 +1,3 @@
-using CyroLix.Services;
 using System;
 using System.Threading.Tasks;
 using Xamarin.Forms;

@@ -1,5 +1,4 @@
 using BrivaDex.Model;
-using CyroLix.Services;
 using CyroLix.ViewModel;
 using FenroRa;
 using BraraNoNetLib;

@@ -79,8 +79,8 @@ namespace CyroLix.Subscribe.ViewModel
             {
                 // iOS uses the in-app purchase library's pages, while Android uses the local page
                 // types with the same titles.
-                Items.Add(new Item { Text = "购买订阅", PageType = typeof(CyroLixInAppPurchaseLib.UI.BuySubscribePage) });
-                Items.Add(new Item { Text = "购买多设备支持", PageType = typeof(CyroLixInAppPurchaseLib.UI.BuyMultiSupportPage) });
+                Items.Add(new Item { Text = "购买订阅", PageType = typeof(GalvoRioIAPForms.UI.BuySubscribePage) });
+                Items.Add(new Item { Text = "购买多设备支持", PageType = typeof(GalvoRioIAPForms.UI.BuyMultiSupportPage) });
             }
         }
     }

@@ -15,9 +15,9 @@ namespace CyroLix.NewInterface.SelfDefindUI.Model
         /// </summary>
         public static readonly BindableProperty EnableProperty = BindableProperty.Create(nameof(Enable), typeof(bool), typeof(ThemeItemModel), true);
 
-        private SelfDefindUI.BoardView board;
+        private BoardView board;
 
-        public ThemeItemModel(SelfDefindUI.BoardView board)
+        public ThemeItemModel(BoardView board)
         {
             this.board = board;
         }
