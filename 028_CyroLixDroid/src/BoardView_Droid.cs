@@ -1,11 +1,12 @@
 using Android.Content;
 using Android.Graphics;
 using Android.Views;
-using Microcharts;
 using FenroRa;
 using System;
 using System.ComponentModel;
 using Xamarin.Forms.Platform.Android;
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(CyroLix.BoardView), typeof(CyroLix.Droid.BoardView_Droid))]
 
 namespace CyroLix.Droid
 {

@@ -1,6 +1,7 @@
 // AndroidHost: plays Android's part for the app, which runs on no Android here (DESIGN.md). `ime`
 // starts the keyboard service the manifest binds, as the system does, lays its window out at the
 // bottom of a phone-sized screen and reads typed commands (README); it prints what a person sees.
+// `app` starts the settings app (App.cs).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -25,8 +26,48 @@ namespace AndroidHost
                 Keyboard.Start().Run(Console.In, Console.Out);
                 return 0;
             }
-            Console.Error.WriteLine("usage: AndroidHost ime");
+            if (args.Length > 0 && args[0] == "app")
+            {
+                App.Start().Run(Console.In, Console.Out);
+                return 0;
+            }
+            Console.Error.WriteLine("usage: AndroidHost ime|app");
             return 1;
+        }
+
+        /// <summary>
+        /// The main thread's message loop, and the app's documents in its own data folder.
+        /// </summary>
+        public static void Prepare()
+        {
+            SynchronizationContext.SetSynchronizationContext(new SyncContext());
+            Environment.SetEnvironmentVariable("HOME", ContextImpl.DataFolder);
+            Directory.CreateDirectory(System.IO.Path.Combine(ContextImpl.DataFolder, "Documents"));
+        }
+
+        /// <summary>
+        /// Reads commands a line each until quit or the input ends; handle is given the words and
+        /// the text from a word on, and answers false for a command it does not know.
+        /// </summary>
+        public static void Loop(TextReader input, TextWriter output, string usage, Func<string[], Func<int, string>, bool> handle)
+        {
+            for (string line; (line = input.ReadLine()) != null;)
+            {
+                var a = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                if (a.Length == 0)
+                    continue;
+                if (a[0] == "quit")
+                    return;
+                try
+                {
+                    if (!handle(a, from => string.Join(" ", a.Skip(from))))
+                        output.WriteLine(usage);
+                }
+                catch (Exception e) when (e is ArgumentException or FormatException or IndexOutOfRangeException or InvalidCastException)
+                {
+                    output.WriteLine(e.Message);
+                }
+            }
         }
     }
 
@@ -44,10 +85,7 @@ namespace AndroidHost
 
         public static Keyboard Start()
         {
-            // The main thread's message loop, and the app's documents in its own data folder.
-            SynchronizationContext.SetSynchronizationContext(new SyncContext());
-            Environment.SetEnvironmentVariable("HOME", ContextImpl.DataFolder);
-            Directory.CreateDirectory(System.IO.Path.Combine(ContextImpl.DataFolder, "Documents"));
+            Program.Prepare();
             var imm = (InputMethodManager)ContextImpl.Instance.GetSystemService(Context.InputMethodService);
             var type = Type.GetType(imm.EnabledInputMethodList[0].ServiceName + ", CyroLixDroid", true);
             var keyboard = new Keyboard { Service = (InputMethodService)Activator.CreateInstance(type) };
@@ -193,52 +231,40 @@ namespace AndroidHost
         public void Run(TextReader input, TextWriter output)
         {
             output.WriteLine(Show());
-            for (string line; (line = input.ReadLine()) != null;)
+            Program.Loop(input, output, "commands: tap LABEL, tapxy X Y, long LABEL, swipe LABEL DIR, swipe X1 Y1 X2 Y2, show, png FILE, quit", (a, rest) =>
             {
-                var a = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-                try
+                switch (a[0])
                 {
-                    switch (a.FirstOrDefault())
-                    {
-                        case null:
-                            break;
-                        case "quit":
-                            return;
-                        case "show":
-                            output.WriteLine(Show());
-                            break;
-                        case "png":
-                            Png(a[1]);
-                            break;
-                        case "tapxy":
-                            Tap(float.Parse(a[1]), float.Parse(a[2]));
-                            break;
-                        case "tap":
-                        case "long":
-                            var key = Find(string.Join(" ", a.Skip(1)));
-                            if (a[0] == "tap")
-                                Tap(key.CenterX(), key.CenterY());
-                            else
-                                LongPress(key.CenterX(), key.CenterY());
-                            break;
-                        case "swipe" when a.Length == 5:
-                            Swipe(float.Parse(a[1]), float.Parse(a[2]), float.Parse(a[3]), float.Parse(a[4]));
-                            break;
-                        case "swipe":
-                            var from = Find(a[1]);
-                            int dx = a[2] == "left" ? -1 : a[2] == "right" ? 1 : 0, dy = a[2] == "up" ? -1 : a[2] == "down" ? 1 : 0;
-                            Swipe(from.CenterX(), from.CenterY(), from.CenterX() + dx * from.Width(), from.CenterY() + dy * from.Height());
-                            break;
-                        default:
-                            output.WriteLine("commands: tap LABEL, tapxy X Y, long LABEL, swipe LABEL DIR, swipe X1 Y1 X2 Y2, show, png FILE, quit");
-                            break;
-                    }
+                    case "show":
+                        output.WriteLine(Show());
+                        break;
+                    case "png":
+                        Png(a[1]);
+                        break;
+                    case "tapxy":
+                        Tap(float.Parse(a[1]), float.Parse(a[2]));
+                        break;
+                    case "tap":
+                    case "long":
+                        var key = Find(rest(1));
+                        if (a[0] == "tap")
+                            Tap(key.CenterX(), key.CenterY());
+                        else
+                            LongPress(key.CenterX(), key.CenterY());
+                        break;
+                    case "swipe" when a.Length == 5:
+                        Swipe(float.Parse(a[1]), float.Parse(a[2]), float.Parse(a[3]), float.Parse(a[4]));
+                        break;
+                    case "swipe":
+                        var from = Find(a[1]);
+                        int dx = a[2] == "left" ? -1 : a[2] == "right" ? 1 : 0, dy = a[2] == "up" ? -1 : a[2] == "down" ? 1 : 0;
+                        Swipe(from.CenterX(), from.CenterY(), from.CenterX() + dx * from.Width(), from.CenterY() + dy * from.Height());
+                        break;
+                    default:
+                        return false;
                 }
-                catch (Exception e) when (e is ArgumentException or FormatException or IndexOutOfRangeException)
-                {
-                    output.WriteLine(e.Message);
-                }
-            }
+                return true;
+            });
         }
     }
 }

@@ -21,6 +21,8 @@ namespace Android.App
 		public string Title { get; private set; }
 		public string Message { get; private set; }
 		public View View { get; private set; }
+		// The list of choices, each a button whose Which is its place in the list.
+		public List<Button> Items { get; } = new List<Button> ();
 
 		public Button GetButton (DialogButtonType whichButton) => buttons.TryGetValue (whichButton, out var b) ? b : null;
 
@@ -57,16 +59,28 @@ namespace Android.App
 			public Builder SetNegativeButton (string text, EventHandler<DialogClickEventArgs> handler)
 				=> SetButton (DialogButtonType.Negative, text, handler);
 
-			// A button press calls its handler, then closes the dialog.
+			public Builder SetItems (string [] items, EventHandler<DialogClickEventArgs> handler)
+			{
+				for (int i = 0; i < items.Length; i++)
+					dialog.Items.Add (NewButton ((DialogButtonType) i, items [i], handler));
+				return this;
+			}
+
 			Builder SetButton (DialogButtonType which, string text, EventHandler<DialogClickEventArgs> handler)
+			{
+				dialog.buttons [which] = NewButton (which, text, handler);
+				return this;
+			}
+
+			// A button press calls its handler, then closes the dialog.
+			Button NewButton (DialogButtonType which, string text, EventHandler<DialogClickEventArgs> handler)
 			{
 				var button = new Button (dialog.Context) { Text = text };
 				button.Click += (sender, e) => {
 					handler?.Invoke (dialog, new DialogClickEventArgs (which));
 					dialog.Dismiss ();
 				};
-				dialog.buttons [which] = button;
-				return this;
+				return button;
 			}
 
 			public AlertDialog Create () => dialog;

@@ -12,6 +12,10 @@ namespace Android.Net
 		public static Uri FromParts (string scheme, string ssp, string fragment)
 			=> new StringUri (scheme + ":" + System.Uri.EscapeDataString (ssp ?? "") + (fragment == null ? "" : "#" + System.Uri.EscapeDataString (fragment)));
 
+		// The path of a file:// or content:// URI, unescaped, and its last part.
+		public string Path => new System.Uri (ToString ()).LocalPath;
+		public string LastPathSegment => System.IO.Path.GetFileName (Path);
+
 		sealed class StringUri : Uri
 		{
 			readonly string text;

@@ -1,5 +1,6 @@
 // Stand-in for Xamarin.Forms.Forms of the Android platform: starts Forms in an activity, headless:
-// the platform services and system resources are the stand-in's, and no renderer draws the pages.
+// the platform services and system resources are the stand-in's, and no renderer draws the pages;
+// the renderers the app exports are registered, for the views that have one.
 using Android.Content;
 using Android.OS;
 using Xamarin.Forms.Internals;
@@ -20,6 +21,7 @@ namespace Xamarin.Forms
 			Device.PlatformServices = new PlatformServices ();
 			Device.SetIdiom (TargetIdiom.Phone);
 			DependencyService.Register<ISystemResourcesProvider, ResourcesProvider> ();
+			Registrar.RegisterAll (new [] { typeof (ExportRendererAttribute) });
 			IsInitialized = true;
 		}
 	}
