@@ -231,7 +231,14 @@ namespace DroidLib
 
         public override void showChineseBoard() => showChineseBoard(true);
 
-        public override void showChineseAssociateBoard() => showChineseBoard(true);
+        /// <summary>
+        /// The Chinese board, with the words that follow what was just typed as candidates.
+        /// </summary>
+        public override void showChineseAssociateBoard()
+        {
+            showChineseBoard(true);
+            _ = CrossIMECoreHandler.Instance?.showSomeAssociateWord(getTextBeforeCursor());
+        }
 
         public override void showEnglishBoard(bool isBuffer)
         {

@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.Json;
 using System.Threading;
 using Android.App;
 using Android.Content;
@@ -87,8 +88,13 @@ namespace AndroidHost
             }
         }
 
+        /// <summary>
+        /// A touch comes in its own frame: what the last one changed is laid out first.
+        /// </summary>
         void Touch(MotionEventActions action, float x, float y)
         {
+            if (Root.IsLayoutRequested)
+                Pump();
             if (action == MotionEventActions.Down)
                 downTime = clock;
             var e = MotionEvent.Obtain(downTime, clock, action, x, y, 0);
@@ -178,6 +184,32 @@ namespace AndroidHost
             return string.Join(Environment.NewLine, lines);
         }
 
+        /// <summary>
+        /// Writes a value (JSON: true, 12, "text") into the app's preferences of that name, as the
+        /// settings app does, then hides and shows the keyboard as when a person comes back to the
+        /// text box: the keyboard reads its settings again.
+        /// </summary>
+        public void Set(string name, string key, string json)
+        {
+            var value = JsonDocument.Parse(json).RootElement;
+            var editor = ContextImpl.Instance.GetSharedPreferences(name, FileCreationMode.Private).Edit();
+            _ = value.ValueKind switch
+            {
+                JsonValueKind.True or JsonValueKind.False => editor.PutBoolean(key, value.GetBoolean()),
+                JsonValueKind.Number => editor.PutInt(key, value.GetInt32()),
+                _ => editor.PutString(key, value.GetString()),
+            };
+            editor.Commit();
+            Service.HideWindow();
+            Service.OnWindowHidden();
+            Service.OnFinishInput();
+            Service.OnStartInput(Service.CurrentInputEditorInfo, false);
+            Service.OnStartInputView(Service.CurrentInputEditorInfo, false);
+            Service.ShowWindow(true);
+            Service.OnWindowShown();
+            Pump();
+        }
+
         public void Png(string file)
         {
             using var bitmap = Bitmap.CreateBitmap(Root.Width, Root.Height, Bitmap.Config.Argb8888);
@@ -188,7 +220,7 @@ namespace AndroidHost
 
         /// <summary>
         /// tap LABEL | tapxy X Y | long LABEL | swipe LABEL up|down|left|right | swipe X1 Y1 X2 Y2 |
-        /// show | png FILE | quit
+        /// set NAME KEY VALUE | show | png FILE | quit
         /// </summary>
         public void Run(TextReader input, TextWriter output)
         {
@@ -206,6 +238,9 @@ namespace AndroidHost
                             return;
                         case "show":
                             output.WriteLine(Show());
+                            break;
+                        case "set":
+                            Set(a[1], a[2], string.Join(" ", a.Skip(3)));
                             break;
                         case "png":
                             Png(a[1]);
@@ -230,11 +265,11 @@ namespace AndroidHost
                             Swipe(from.CenterX(), from.CenterY(), from.CenterX() + dx * from.Width(), from.CenterY() + dy * from.Height());
                             break;
                         default:
-                            output.WriteLine("commands: tap LABEL, tapxy X Y, long LABEL, swipe LABEL DIR, swipe X1 Y1 X2 Y2, show, png FILE, quit");
+                            output.WriteLine("commands: tap LABEL, tapxy X Y, long LABEL, swipe LABEL DIR, swipe X1 Y1 X2 Y2, set NAME KEY VALUE, show, png FILE, quit");
                             break;
                     }
                 }
-                catch (Exception e) when (e is ArgumentException or FormatException or IndexOutOfRangeException)
+                catch (Exception e) when (e is ArgumentException or FormatException or IndexOutOfRangeException or JsonException)
                 {
                     output.WriteLine(e.Message);
                 }

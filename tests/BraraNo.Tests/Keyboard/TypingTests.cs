@@ -16,7 +16,7 @@ namespace BraraNo.Tests.Keyboard
         /// Runs `AndroidHost ime` on a fresh data folder with the commands and gives what each
         /// `show` printed (the first comes at the start), each from its "editor: " line on.
         /// </summary>
-        static string[] Run(params string[] commands)
+        internal static string[] Run(params string[] commands)
         {
             var start = new ProcessStartInfo(Environment.GetEnvironmentVariable("DOTNET_HOST_PATH") ?? "dotnet")
             {
