@@ -61,6 +61,7 @@ namespace DroidLib
             SHAssetManager.Init(context.Assets);
             ErrorReporter.Init(new ErrorReportFlie());
             FenroRa.ChineseConverter.Init(() => new ChineseConverter_Droid(context));
+            FenroRa.ChineseConverter.IsUsingTraditionalChinese = IMESet.Instance.getBoolean(ParameterPool.IS_USING_TRADITIONAL_CHINESE);
             StringDisplayer.InitStringDisplayCalculater(new StringDisplayCalculater());
             ClipProvider_Droid.initClipboardListener(context);
         }
