@@ -38,7 +38,7 @@ namespace BraraNo.Tests.Keyboard
         public void CandidatesPageOpenMoreTurnTraditionalAndTakeWordOperations()
         {
             var shown = Run("set setting IS_OPEN_QUICK_OPERATE_FOR_TRADITION_SIMPLE_CHINESE true",
-                "tap j", "tap i", "show", "swipe 机 left", "show", "swipe 记 right", "tap down", "show", "tap up", "tap 机",
+                "tap j", "tap i", "show", "swipe 机 left", "show", "swipe 记 right", "tap down", "show", "tap up", "show", "tap 机",
                 "tap t", "tap a", "tap m", "swipe e down", "long 她们", "tap 删除", "long 它们", "tap 前置", "show",
                 "swipe 它们 up", "show");
 
@@ -48,9 +48,11 @@ namespace BraraNo.Tests.Keyboard
             // The table of all candidates under the key that closes it.
             Assert.Equal(new[] { "up" }, Row(shown[3], 2));
             Assert.Contains("记", Row(shown[3], 4));
-            Assert.Equal("它们", Row(shown[4], 2)[0]);
-            Assert.DoesNotContain("她们", Row(shown[4], 2));
-            Assert.StartsWith("机它們|", shown[5]);
+            Assert.Equal("机", Row(shown[4], 2)[0]);
+            Assert.Contains("W  Z  U  I  V  C  S", shown[4]);
+            Assert.Equal("它们", Row(shown[5], 2)[0]);
+            Assert.DoesNotContain("她们", Row(shown[5], 2));
+            Assert.StartsWith("机它們|", shown[6]);
         }
 
         [Fact]
