@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.Json;
 using System.Threading;
 using Android.App;
 using Android.Content;
@@ -63,7 +64,7 @@ namespace AndroidHost
                     if (!handle(a, from => string.Join(" ", a.Skip(from))))
                         output.WriteLine(usage);
                 }
-                catch (Exception e) when (e is ArgumentException or FormatException or IndexOutOfRangeException or InvalidCastException)
+                catch (Exception e) when (e is ArgumentException or FormatException or IndexOutOfRangeException or InvalidCastException or JsonException)
                 {
                     output.WriteLine(e.Message);
                 }
@@ -125,8 +126,13 @@ namespace AndroidHost
             }
         }
 
+        /// <summary>
+        /// A touch comes in its own frame: what the last one changed is laid out first.
+        /// </summary>
         void Touch(MotionEventActions action, float x, float y)
         {
+            if (Root.IsLayoutRequested)
+                Pump();
             if (action == MotionEventActions.Down)
                 downTime = clock;
             var e = MotionEvent.Obtain(downTime, clock, action, x, y, 0);
@@ -216,6 +222,32 @@ namespace AndroidHost
             return string.Join(Environment.NewLine, lines);
         }
 
+        /// <summary>
+        /// Writes a value (JSON: true, 12, "text") into the app's preferences of that name, as the
+        /// settings app does, then hides and shows the keyboard as when a person comes back to the
+        /// text box: the keyboard reads its settings again.
+        /// </summary>
+        public void Set(string name, string key, string json)
+        {
+            var value = JsonDocument.Parse(json).RootElement;
+            var editor = ContextImpl.Instance.GetSharedPreferences(name, FileCreationMode.Private).Edit();
+            _ = value.ValueKind switch
+            {
+                JsonValueKind.True or JsonValueKind.False => editor.PutBoolean(key, value.GetBoolean()),
+                JsonValueKind.Number => editor.PutInt(key, value.GetInt32()),
+                _ => editor.PutString(key, value.GetString()),
+            };
+            editor.Commit();
+            Service.HideWindow();
+            Service.OnWindowHidden();
+            Service.OnFinishInput();
+            Service.OnStartInput(Service.CurrentInputEditorInfo, false);
+            Service.OnStartInputView(Service.CurrentInputEditorInfo, false);
+            Service.ShowWindow(true);
+            Service.OnWindowShown();
+            Pump();
+        }
+
         public void Png(string file)
         {
             using var bitmap = Bitmap.CreateBitmap(Root.Width, Root.Height, Bitmap.Config.Argb8888);
@@ -226,17 +258,20 @@ namespace AndroidHost
 
         /// <summary>
         /// tap LABEL | tapxy X Y | long LABEL | swipe LABEL up|down|left|right | swipe X1 Y1 X2 Y2 |
-        /// show | png FILE | quit
+        /// set NAME KEY VALUE | show | png FILE | quit
         /// </summary>
         public void Run(TextReader input, TextWriter output)
         {
             output.WriteLine(Show());
-            Program.Loop(input, output, "commands: tap LABEL, tapxy X Y, long LABEL, swipe LABEL DIR, swipe X1 Y1 X2 Y2, show, png FILE, quit", (a, rest) =>
+            Program.Loop(input, output, "commands: tap LABEL, tapxy X Y, long LABEL, swipe LABEL DIR, swipe X1 Y1 X2 Y2, set NAME KEY VALUE, show, png FILE, quit", (a, rest) =>
             {
                 switch (a[0])
                 {
                     case "show":
                         output.WriteLine(Show());
+                        break;
+                    case "set":
+                        Set(a[1], a[2], rest(3));
                         break;
                     case "png":
                         Png(a[1]);
