@@ -21,6 +21,7 @@ namespace BraraNoNetLib
             { "verifycode wrong", "验证码不正确。" },
             { "account exists", "该帐号已存在。" },
             { "refused", "服务器拒绝了该操作，可能是未购买订阅或设备数已满。" },
+            { "clear too often", "每7天只能清除一次绑定，请稍后再试。" },
         };
 
         public string Account { get; }

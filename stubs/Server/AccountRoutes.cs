@@ -91,10 +91,30 @@ namespace BraraNoServer
 
             // The licence server: no binding code is ever valid and no device is ever bound.
             post("/check_binding_code", body => "0");
-            foreach (string route in new[] { "/binding_device", "/unbinding_device", "/clear_binding_device", "/confirm_binding_device" })
+            foreach (string route in new[] { "/binding_device", "/confirm_binding_device" })
             {
                 post(route, body => store.Login(body) != null ? "refused" : "account wrong");
             }
+            // With no device ever bound, unbinding leaves this device unbound as asked.
+            post("/unbinding_device", body => store.Login(body) != null ? "success" : "account wrong");
+            // Clearing an account's bindings is allowed once in 7 days.
+            post("/clear_binding_device", body =>
+            {
+                if (store.Login(body) == null)
+                {
+                    return "account wrong";
+                }
+                JObject accounts = store.Read<JObject>("accounts.json");
+                JToken account = accounts[body["ACCOUNT"].ToString()];
+                long now = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+                if (now - (long?)account["LAST_CLEAR"] < TimeSpan.FromDays(7).TotalMilliseconds)
+                {
+                    return "clear too often";
+                }
+                account["LAST_CLEAR"] = now;
+                store.Write("accounts.json", accounts);
+                return "success";
+            });
 
             app.MapGet("/prices", (string kind) =>
             {

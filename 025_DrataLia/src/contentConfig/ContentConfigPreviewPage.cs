@@ -32,8 +32,9 @@ namespace DrataLia.contentConfig
             Config temp = await client.getInfoByID(config.ID);
             string xml = await client.downloadFile(temp.FILE, null, true);
             // The download result is used as a local file path; its whole text becomes the entry's
-            // content.
+            // content, shown as the preview.
             temp.CONTENT = System.IO.File.ReadAllText(xml);
+            temp.PREVIEW = temp.CONTENT;
             return temp;
         }
     }

@@ -9,6 +9,8 @@ using CyroLix.Shell;
 using DroidLib;
 using FenroRa;
 using FenroRa.base_interface;
+using GalvoRioApiShareLib;
+using GalvoRioIAPForms;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
@@ -55,6 +57,9 @@ namespace com.cyrolix
             DependencyService.Register<IShare, Share_Droid>();
             DependencyService.Register<IThemeFilesDirectoryPath, ThemeFileDirectoryPath_Droid>();
             DependencyService.Register<IThemePath, IThemePath_Droid>();
+            // The vendor's sign-in and in-app purchase services.
+            AccountCore.CreateManagerFunc = () => new AccountManager();
+            IAPCore.CreateIAPerFunc = () => new IAPer();
             LoadApplication(app = new BraraNoApp());
             OpenSentFile(Intent);
         }
@@ -68,6 +73,8 @@ namespace com.cyrolix
         protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
         {
             base.OnActivityResult(requestCode, resultCode, data);
+            AccountCore.CheckSignInResult(requestCode, data);
+            IAPCore.CheckPurchaseResult(requestCode, data);
             bool picked = resultCode == Result.Ok && data?.Data != null;
             if (requestCode == ParameterPool.PickImageId)
             {
