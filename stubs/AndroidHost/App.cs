@@ -204,7 +204,7 @@ namespace AndroidHost
             }
             else
             {
-                var thing = Things().Where(t => t.Text == text || t.Text == "[" + text + "]").Skip(nth - 1).FirstOrDefault();
+                var thing = Things().Where(t => t.Text.Trim() == text || t.Text == "[" + text + "]").Skip(nth - 1).FirstOrDefault();
                 (thing.Tap ?? throw new ArgumentException("nothing to tap: " + text)).Invoke();
             }
             Pump();
