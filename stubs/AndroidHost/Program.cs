@@ -1,10 +1,12 @@
 // AndroidHost: plays Android's part for the app, which runs on no Android here (DESIGN.md). `ime`
 // starts the keyboard service the manifest binds, as the system does, lays its window out at the
 // bottom of a phone-sized screen and reads typed commands (README); it prints what a person sees.
+// `app` starts the settings app (App.cs).
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.Json;
 using System.Threading;
 using Android.App;
 using Android.Content;
@@ -27,8 +29,48 @@ namespace AndroidHost
                 Keyboard.Start().Run(Console.In, Console.Out);
                 return 0;
             }
-            Console.Error.WriteLine("usage: AndroidHost ime");
+            if (args.Length > 0 && args[0] == "app")
+            {
+                App.Start().Run(Console.In, Console.Out);
+                return 0;
+            }
+            Console.Error.WriteLine("usage: AndroidHost ime|app");
             return 1;
+        }
+
+        /// <summary>
+        /// The main thread's message loop, and the app's documents in its own data folder.
+        /// </summary>
+        public static void Prepare()
+        {
+            SynchronizationContext.SetSynchronizationContext(new SyncContext());
+            Environment.SetEnvironmentVariable("HOME", ContextImpl.DataFolder);
+            Directory.CreateDirectory(System.IO.Path.Combine(ContextImpl.DataFolder, "Documents"));
+        }
+
+        /// <summary>
+        /// Reads commands a line each until quit or the input ends; handle is given the words and
+        /// the text from a word on, and answers false for a command it does not know.
+        /// </summary>
+        public static void Loop(TextReader input, TextWriter output, string usage, Func<string[], Func<int, string>, bool> handle)
+        {
+            for (string line; (line = input.ReadLine()) != null;)
+            {
+                var a = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                if (a.Length == 0)
+                    continue;
+                if (a[0] == "quit")
+                    return;
+                try
+                {
+                    if (!handle(a, from => string.Join(" ", a.Skip(from))))
+                        output.WriteLine(usage);
+                }
+                catch (Exception e) when (e is ArgumentException or FormatException or IndexOutOfRangeException or InvalidCastException or JsonException)
+                {
+                    output.WriteLine(e.Message);
+                }
+            }
         }
     }
 
@@ -46,10 +88,7 @@ namespace AndroidHost
 
         public static Keyboard Start()
         {
-            // The main thread's message loop, and the app's documents in its own data folder.
-            SynchronizationContext.SetSynchronizationContext(new SyncContext());
-            Environment.SetEnvironmentVariable("HOME", ContextImpl.DataFolder);
-            Directory.CreateDirectory(System.IO.Path.Combine(ContextImpl.DataFolder, "Documents"));
+            Program.Prepare();
             var imm = (InputMethodManager)ContextImpl.Instance.GetSystemService(Context.InputMethodService);
             var type = Type.GetType(imm.EnabledInputMethodList[0].ServiceName + ", CyroLixDroid", true);
             var keyboard = new Keyboard { Service = (InputMethodService)Activator.CreateInstance(type) };
@@ -89,8 +128,13 @@ namespace AndroidHost
             }
         }
 
+        /// <summary>
+        /// A touch comes in its own frame: what the last one changed is laid out first.
+        /// </summary>
         void Touch(MotionEventActions action, float x, float y)
         {
+            if (Root.IsLayoutRequested)
+                Pump();
             if (action == MotionEventActions.Down)
                 downTime = clock;
             var e = MotionEvent.Obtain(downTime, clock, action, x, y, 0);
@@ -271,21 +315,29 @@ namespace AndroidHost
         }
 
         /// <summary>
-        /// The settings app saves a setting where the keyboard reads it (true, false, a whole
-        /// number, else text, and text in quotes; "\n" is a new line).
+        /// Writes a value (JSON: true, 12, "text") into the app's preferences of that name, as the
+        /// settings app does, then hides and shows the keyboard as when a person comes back to the
+        /// text box: the keyboard reads its settings again.
         /// </summary>
-        public static void Settings(string key, string value)
+        public void Set(string name, string key, string json)
         {
-            var edit = ContextImpl.Instance.GetSharedPreferences("setting", FileCreationMode.Private).Edit();
-            if (value.Length > 1 && value[0] == '"' && value[^1] == '"')
-                edit.PutString(key, value[1..^1]);
-            else if (bool.TryParse(value, out var b))
-                edit.PutBoolean(key, b);
-            else if (int.TryParse(value, out var i))
-                edit.PutInt(key, i);
-            else
-                edit.PutString(key, value);
-            edit.Commit();
+            var value = JsonDocument.Parse(json).RootElement;
+            var editor = ContextImpl.Instance.GetSharedPreferences(name, FileCreationMode.Private).Edit();
+            _ = value.ValueKind switch
+            {
+                JsonValueKind.True or JsonValueKind.False => editor.PutBoolean(key, value.GetBoolean()),
+                JsonValueKind.Number => editor.PutInt(key, value.GetInt32()),
+                _ => editor.PutString(key, value.GetString()),
+            };
+            editor.Commit();
+            Service.HideWindow();
+            Service.OnWindowHidden();
+            Service.OnFinishInput();
+            Service.OnStartInput(Service.CurrentInputEditorInfo, false);
+            Service.OnStartInputView(Service.CurrentInputEditorInfo, false);
+            Service.ShowWindow(true);
+            Service.OnWindowShown();
+            Pump();
         }
 
         public void Png(string file)
@@ -297,96 +349,83 @@ namespace AndroidHost
         }
 
         /// <summary>
-        /// tap LABEL | tap LABEL TEXT | tapxy X Y | long LABEL | swipe LABEL up|down|left|right | swipe X1 Y1 X2 Y2 |
-        /// down LABEL | move LABEL | up |
-        /// input text|number|datetime|phone | set KEY VALUE | clip TEXT | rotate | night | wait MS |
-        /// show | png FILE | quit
+        /// tap LABEL | tap LABEL TEXT | tapxy X Y | long LABEL | swipe LABEL up|down|left|right |
+        /// swipe X1 Y1 X2 Y2 | down LABEL | move LABEL | up | input text|number|datetime|phone |
+        /// set NAME KEY VALUE | clip TEXT | rotate | night | wait MS | show | png FILE | quit
         /// </summary>
         public void Run(TextReader input, TextWriter output)
         {
             output.WriteLine(Show());
-            for (string line; (line = input.ReadLine()) != null;)
+            Program.Loop(input, output, "commands: tap LABEL, tap LABEL TEXT, tapxy X Y, long LABEL, swipe LABEL DIR, swipe X1 Y1 X2 Y2, down LABEL, move LABEL, up, "
+                + "input TYPE, set NAME KEY VALUE, clip TEXT, rotate, night, wait MS, show, png FILE, quit", (a, rest) =>
             {
-                var a = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-                try
+                switch (a[0])
                 {
-                    switch (a.FirstOrDefault())
-                    {
-                        case null:
-                            break;
-                        case "quit":
-                            return;
-                        case "show":
-                            output.WriteLine(Show());
-                            break;
-                        case "png":
-                            Png(a[1]);
-                            break;
-                        case "input":
-                            Input(Enum.Parse<InputTypes>("Class" + a[1], true));
-                            break;
-                        case "set":
-                            Settings(a[1], string.Join(" ", a.Skip(2)).Replace("\\n", "\n"));
-                            break;
-                        case "clip":
-                            ((ClipboardManager)ContextImpl.Instance.GetSystemService(Context.ClipboardService)).PrimaryClip =
-                                ClipData.NewPlainText(null, string.Join(" ", a.Skip(1)));
+                    case "show":
+                        output.WriteLine(Show());
+                        break;
+                    case "set":
+                        Set(a[1], a[2], rest(3));
+                        break;
+                    case "png":
+                        Png(a[1]);
+                        break;
+                    case "input":
+                        Input(Enum.Parse<InputTypes>("Class" + a[1], true));
+                        break;
+                    case "clip":
+                        ((ClipboardManager)ContextImpl.Instance.GetSystemService(Context.ClipboardService)).PrimaryClip = ClipData.NewPlainText(null, rest(1));
+                        Pump();
+                        break;
+                    case "wait":
+                        for (var until = DateTime.Now.AddMilliseconds(int.Parse(a[1])); DateTime.Now < until;)
                             Pump();
-                            break;
-                        case "wait":
-                            for (var until = DateTime.Now.AddMilliseconds(int.Parse(a[1])); DateTime.Now < until;)
-                                Pump();
-                            break;
-                        case "rotate":
-                        case "night":
-                            ChangeConfiguration(a[0] == "rotate", a[0] == "night");
-                            break;
-                        case "tapxy":
-                            Tap(float.Parse(a[1]), float.Parse(a[2]));
-                            break;
-                        case "tap" when a.Length == 3 && !Labels().Any(l => l.Label == a[1] + " " + a[2]):
-                            var (x, y) = FindInRow(a[1], a[2]);
-                            Tap(x, y);
-                            break;
-                        case "tap":
-                        case "long":
-                            var key = Find(string.Join(" ", a.Skip(1)));
-                            if (a[0] == "tap")
-                                Tap(key.CenterX(), key.CenterY());
-                            else
-                                LongPress(key.CenterX(), key.CenterY());
-                            break;
-                        case "down":
-                            var place = Find(string.Join(" ", a.Skip(1)));
-                            Touch(MotionEventActions.Down, fingerX = place.CenterX(), fingerY = place.CenterY());
-                            Pump();
-                            break;
-                        case "move":
-                            place = Find(string.Join(" ", a.Skip(1)));
-                            MoveTo(place.CenterX(), place.CenterY());
-                            Pump();
-                            break;
-                        case "up":
-                            Lift();
-                            break;
-                        case "swipe" when a.Length == 5:
-                            Swipe(float.Parse(a[1]), float.Parse(a[2]), float.Parse(a[3]), float.Parse(a[4]));
-                            break;
-                        case "swipe":
-                            var from = Find(a[1]);
-                            int dx = a[2] == "left" ? -1 : a[2] == "right" ? 1 : 0, dy = a[2] == "up" ? -1 : a[2] == "down" ? 1 : 0;
-                            Swipe(from.CenterX(), from.CenterY(), from.CenterX() + dx * from.Width(), from.CenterY() + dy * from.Height());
-                            break;
-                        default:
-                            output.WriteLine("commands: tap LABEL, tap LABEL TEXT, tapxy X Y, long LABEL, swipe LABEL DIR, swipe X1 Y1 X2 Y2, down LABEL, move LABEL, up, input TYPE, set KEY VALUE, clip TEXT, rotate, night, wait MS, show, png FILE, quit");
-                            break;
-                    }
+                        break;
+                    case "rotate":
+                    case "night":
+                        ChangeConfiguration(a[0] == "rotate", a[0] == "night");
+                        break;
+                    case "tapxy":
+                        Tap(float.Parse(a[1]), float.Parse(a[2]));
+                        break;
+                    case "tap" when a.Length == 3 && !Labels().Any(l => l.Label == rest(1)):
+                        var (x, y) = FindInRow(a[1], a[2]);
+                        Tap(x, y);
+                        break;
+                    case "tap":
+                    case "long":
+                        var key = Find(rest(1));
+                        if (a[0] == "tap")
+                            Tap(key.CenterX(), key.CenterY());
+                        else
+                            LongPress(key.CenterX(), key.CenterY());
+                        break;
+                    case "down":
+                        var place = Find(rest(1));
+                        Touch(MotionEventActions.Down, fingerX = place.CenterX(), fingerY = place.CenterY());
+                        Pump();
+                        break;
+                    case "move":
+                        place = Find(rest(1));
+                        MoveTo(place.CenterX(), place.CenterY());
+                        Pump();
+                        break;
+                    case "up":
+                        Lift();
+                        break;
+                    case "swipe" when a.Length == 5:
+                        Swipe(float.Parse(a[1]), float.Parse(a[2]), float.Parse(a[3]), float.Parse(a[4]));
+                        break;
+                    case "swipe":
+                        var from = Find(a[1]);
+                        int dx = a[2] == "left" ? -1 : a[2] == "right" ? 1 : 0, dy = a[2] == "up" ? -1 : a[2] == "down" ? 1 : 0;
+                        Swipe(from.CenterX(), from.CenterY(), from.CenterX() + dx * from.Width(), from.CenterY() + dy * from.Height());
+                        break;
+                    default:
+                        return false;
                 }
-                catch (Exception e) when (e is ArgumentException or FormatException or IndexOutOfRangeException)
-                {
-                    output.WriteLine(e.Message);
-                }
-            }
+                return true;
+            });
         }
     }
 }

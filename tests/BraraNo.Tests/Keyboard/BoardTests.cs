@@ -36,14 +36,14 @@ namespace BraraNo.Tests.Keyboard
         {
             var shown = Run("tap number", "tap 7", "tap *", "tap 6", "swipe = left", "show",
                 "tap -", "tap 2", "swipe = down", "tap %", "show",
-                "input number", "show", "set IS_AUTO_SHIFT_NUMBER_KEYBOARD true",
+                "tap chinese", "input number", "show", "set setting IS_AUTO_SHIFT_NUMBER_KEYBOARD true",
                 "tap chinese", "input number", "show", "tap chinese", "input datetime", "show",
                 "tap chinese", "input phone", "show", "input text", "show");
 
             Assert.StartsWith("42|\n", shown[1]);
             Assert.StartsWith("42-2=40%|\n", shown[2]);
             // Without the setting a number field leaves the board as it is.
-            Assert.Contains("return  /  0  .  enter", shown[3]);
+            Assert.Contains("W  Z  U  I  V  C  S", shown[3]);
             foreach (var field in shown.Skip(4).Take(3))
                 Assert.Contains("return  /  0  .  enter", field);
             Assert.Contains("W  Z  U  I  V  C  S", shown[7]);
@@ -90,7 +90,7 @@ namespace BraraNo.Tests.Keyboard
             string before = Png(), after = Png();
             var shown = Run("tap english", "show", "tap chinese", "tap nextkeyboardbutton", "show",
                 "tap number", "tap 1", "tap 2", "tap 3", "tap 4", "long delete", "long enter", "show",
-                "tap chinese", "set LineWidth 12", "png " + before, "down A", "move O", "png " + after, "up",
+                "tap chinese", "set setting LineWidth 12", "png " + before, "down A", "move O", "png " + after, "up",
                 "tap 到", "tap down", "show");
 
             Assert.Contains("a @  s *  d +  f -  g =  h /  j #  k (  l )", shown[1]);

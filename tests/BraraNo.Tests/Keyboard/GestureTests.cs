@@ -14,7 +14,7 @@ namespace BraraNo.Tests.Keyboard
         public void KeyGesturesRunTheOperationsTheSettingsBindToThem()
         {
             var shown = Run("tap n", "tap i", "swipe delete left", "show", "swipe space up", "show", "tap 返回",
-                "set SELFDEFINE_OPERATION 删除键.左滑=全选\\n空格键.上滑=空",
+                "set setting SELFDEFINE_OPERATION \"删除键.左滑=全选\\n空格键.上滑=空\"",
                 "tap number", "tap 1", "tap 2", "swipe delete left", "show", "tap chinese", "swipe space up", "show");
 
             // By default a left swipe on delete clears the pinyin and an up swipe on space opens
@@ -33,9 +33,8 @@ namespace BraraNo.Tests.Keyboard
         static (string[] Shown, int BlackKeys) TypeLicensedKeys(Dictionary<string, string> environment)
         {
             string before = Png(), held = Png();
-            var shown = Run(environment, "set IS_USE_PREPOSITION_PATH true", "set CURRENT_PREPOSITION_PATH a2=ang",
-                "set PREPOSITION_CHANGE_COUNT 1", "set IS_SHOW_BLACK_KEY true", "tap down", "input text",
-                "png " + before, "down A", "png " + held, "up", "tap delete", "swipe a right", "show");
+            var shown = Run(environment, "set setting IS_USE_PREPOSITION_PATH true", "set setting CURRENT_PREPOSITION_PATH \"a2=ang\"",
+                "set setting PREPOSITION_CHANGE_COUNT 1", "set setting IS_SHOW_BLACK_KEY true", "png " + before, "down A", "png " + held, "up", "tap delete", "swipe a right", "show");
             // The black keys show in dashed frames on the bottom rows, the first at the left.
             return (shown, Changed(before, held, 10, 800, 145, 925));
         }

@@ -16,8 +16,8 @@ namespace BraraNo.Tests.Keyboard
         public void RotationNightModeAndMessagesChangeTheKeyboard()
         {
             string day = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png"), dark = day + ".png";
-            var shown = Run("rotate", "show", "set HORIZONTAL_BOARD_MODEL 1", "input text", "show",
-                "set HORIZONTAL_BOARD_MODEL 2", "input text", "show", "rotate", "show",
+            var shown = Run("rotate", "show", "set setting HORIZONTAL_BOARD_MODEL 1", "show",
+                "set setting HORIZONTAL_BOARD_MODEL 2", "show", "rotate", "show",
                 "png " + day, "night", "png " + dark,
                 "tap logo", "swipe 540 2300 540 1500", "swipe 540 2300 540 1500", "swipe 540 2300 540 1500", "swipe 540 2300 540 1500",
                 "tap 清空剪切板", "show", "tap 取消", "show");

@@ -37,12 +37,12 @@ namespace BraraNo.Tests.Keyboard
             // joins word sharing, turns on the user word sync and saves a preposition path.
             var shown = Run(new Dictionary<string, string> { ["BRARANO_ANDROID_DATA"] = data, ["BRARANO_SERVER"] = "http://127.0.0.1" },
                 "tap w", "tap o", "tap h", "swipe a right", "tap 我", "tap 好",
-                "set SUBSCRIBE_9 " + Saved(email), "set SUBSCRIBE_8 " + Saved(Encrypt.Instance.ToHashCode("secret")),
-                "set SUBSCRIBE_3 \"123456\"", "set SUBSCRIBE_6 this-device", "set SUBSCRIBE_5 true",
-                "set KEY_FOR_IS_INJOIN_SHARE_CI true", "set IxnoVel.Agency.ShareCiOnlineAgency.NeedChangedWorkKey 1",
-                "set KEY_FOR_IS_AUTOSYNC_USER_CI_V2 true", "set IxnoVel.Agency.UserCiOnlineAgency.NeedChangedWorkKey 1",
-                "set IS_USE_PREPOSITION_PATH true", "set CURRENT_PREPOSITION_PATH a2=ang", "set PREPOSITION_CHANGE_COUNT 1",
-                "set IS_SHOW_BLACK_KEY true", "tap down", "input text", "wait 3000", "swipe a right", "show",
+                "set setting SUBSCRIBE_9 \"" + Saved(email) + "\"", "set setting SUBSCRIBE_8 \"" + Saved(Encrypt.Instance.ToHashCode("secret")) + "\"",
+                "set setting SUBSCRIBE_3 \"123456\"", "set setting SUBSCRIBE_6 \"this-device\"",
+                "set setting KEY_FOR_IS_INJOIN_SHARE_CI true", "set setting IxnoVel.Agency.ShareCiOnlineAgency.NeedChangedWorkKey 1",
+                "set setting KEY_FOR_IS_AUTOSYNC_USER_CI_V2 true", "set setting IxnoVel.Agency.UserCiOnlineAgency.NeedChangedWorkKey 1",
+                "set setting IS_USE_PREPOSITION_PATH true", "set setting CURRENT_PREPOSITION_PATH \"a2=ang\"", "set setting PREPOSITION_CHANGE_COUNT 1",
+                "set setting IS_SHOW_BLACK_KEY true", "set setting SUBSCRIBE_5 true", "wait 3000", "swipe a right", "show",
                 "tap 到", "png " + before, "down A", "png " + held, "up");
 
             // The server refused the code (the check went on to move the binding to a new device
