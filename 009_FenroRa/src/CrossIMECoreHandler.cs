@@ -459,7 +459,6 @@ namespace FenroRa
                     {
                         PlatformCoreHandler.adjustTextPosition(-1);
                     }
-                    InputStatistician.Instance.statistic(content.Length);
                 };
             }
             catch(Exception e)
