@@ -72,7 +72,7 @@ namespace CyroLix
                     }
                     else if (item.Url != null)
                     {
-                        await Browser.OpenAsync(item.Url);
+                        DependencyService.Get<IGoto>().gotoUrl(item.Url);
                     }
                     return;
                 }

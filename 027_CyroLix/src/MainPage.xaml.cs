@@ -28,7 +28,7 @@ namespace CyroLix
         {
             base.OnAppearing();
 
-            if (DeviceInfo.Platform == DevicePlatform.Android)
+            if (Device.RuntimePlatform.Equals(Device.Android))
             {
                 checkAndroid();
             }

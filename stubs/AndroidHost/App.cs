@@ -59,6 +59,21 @@ namespace AndroidHost
         }
 
         /// <summary>
+        /// Lets the app run, as for a person who waits, until what it shows changes or the seconds
+        /// given pass.
+        /// </summary>
+        public void Wait(double seconds)
+        {
+            string before = Screen();
+            for (var end = DateTime.Now.AddSeconds(seconds); DateTime.Now < end && Screen() == before;)
+                Pump();
+        }
+
+        string Screen()
+            => Page.Title + string.Join("\n", Things().Select(t => t.Kind + " " + t.Text)) + Dialog?.Title + Dialog?.Message
+                + ContextImpl.StartedActivities.Count + Toast.Shown.Count;
+
+        /// <summary>
         /// What the page shows, in order: each a kind, its text, the element and how a tap acts.
         /// </summary>
         public List<(string Kind, string Text, Element Element, Action Tap)> Things()
@@ -187,7 +202,7 @@ namespace AndroidHost
             var things = Things().Where(t => t.Kind == kind).ToList();
             if (int.TryParse(key, out int n) && n >= 1 && n <= things.Count)
                 return things[n - 1];
-            var found = things.FirstOrDefault(t => t.Text == key || kind == "switch" && Beside(t.Element) == key);
+            var found = things.FirstOrDefault(t => t.Text == key || kind == "switch" && Beside(t.Element) == key || t.Element is Picker p && p.Title == key);
             return found.Element != null ? found : throw new ArgumentException("no " + kind + " " + key);
         }
 
@@ -277,13 +292,26 @@ namespace AndroidHost
         }
 
         /// <summary>
+        /// Writes what the page's canvas view last painted into a PNG file.
+        /// </summary>
+        public void Png(string file)
+        {
+            var snapshot = Drawn(Page)?.Snapshot ?? throw new ArgumentException("nothing drawn");
+            using var data = snapshot.Encode(SkiaSharp.SKEncodedImageFormat.Png, 100);
+            File.WriteAllBytes(file, data.ToArray());
+        }
+
+        static SkiaSharp.Views.Forms.SKCanvasView Drawn(Element e)
+            => e as SkiaSharp.Views.Forms.SKCanvasView ?? ((IElementController)e).LogicalChildren.Select(Drawn).FirstOrDefault(c => c != null);
+
+        /// <summary>
         /// tap TEXT [N] | type N TEXT | toggle N|LABEL | pick N|TITLE ITEM | slide N VALUE | back |
-        /// open FILE | show | quit
+        /// open FILE | show | wait SECONDS | png FILE | contact NAME | quit
         /// </summary>
         public void Run(TextReader input, TextWriter output)
         {
             output.WriteLine(Show());
-            Program.Loop(input, output, "commands: tap TEXT [N], type N TEXT, toggle N|LABEL, pick N|TITLE ITEM, slide N VALUE, back, open FILE, show, quit", (a, rest) =>
+            Program.Loop(input, output, "commands: tap TEXT [N], type N TEXT, toggle N|LABEL, pick N|TITLE ITEM, slide N VALUE, back, open FILE, show, wait SECONDS, png FILE, contact NAME, quit", (a, rest) =>
             {
                 switch (a[0])
                 {
@@ -294,7 +322,7 @@ namespace AndroidHost
                         Tap(rest(1));
                         break;
                     case "type":
-                        Type(a[1], rest(2));
+                        Type(a[1], rest(2).Replace("\\n", "\n"));
                         break;
                     case "toggle":
                         Toggle(rest(1));
@@ -312,6 +340,16 @@ namespace AndroidHost
                         Open(rest(1));
                         break;
                     case "show":
+                        break;
+                    case "wait":
+                        Wait(double.Parse(a[1]));
+                        break;
+                    case "png":
+                        Png(rest(1));
+                        break;
+                    case "contact":
+                        lock (ContentResolver.Contacts)
+                            ContentResolver.Contacts.Add(rest(1));
                         break;
                     default:
                         return false;

@@ -10,9 +10,9 @@ namespace FenroRa.content
         protected async Task<ContentProvider> getContentProvider<E>(string key) where E : IWordStructureExchangeble, IContentInfomarion, new()
         {
             ContentStoreImp store = new ContentStoreImp(key);
-            ContentProvider provider = new ContentProvider(store);
             ContentHistoryMigrater<E> migrater = new ContentHistoryMigrater<E>(store);
             string[] migratedStrings = await migrater.migrate();
+            ContentProvider provider = new ContentProvider(store);
             if (migratedStrings.Length != 0) provider.add(migratedStrings);
             return provider;
         }

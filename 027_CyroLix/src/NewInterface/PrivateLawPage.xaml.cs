@@ -30,7 +30,7 @@ namespace CyroLix.NewInterface
         private async void Check_Clicked(object sender, EventArgs e)
         {
             //打开隐私政策
-            await Browser.OpenAsync("http://docs.example:4000/教程/隐私政策.html");
+            Xamarin.Forms.DependencyService.Get<FenroRa.IGoto>().gotoUrl("http://docs.example:4000/教程/隐私政策.html");
         }
     }
 }

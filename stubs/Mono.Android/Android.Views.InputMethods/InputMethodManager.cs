@@ -1,5 +1,5 @@
 // Stand-in for Android.Views.InputMethods.InputMethodManager: the keyboards of the system. On this
-// machine the app's own keyboard is the only one, enabled and chosen.
+// machine the app's own keyboard is the only one, enabled and chosen; the picker lists it.
 using System.Collections.Generic;
 
 namespace Android.Views.InputMethods
@@ -20,9 +20,13 @@ namespace Android.Views.InputMethods
 
 		public IList<InputMethodInfo> EnabledInputMethodList => new List<InputMethodInfo> { AppKeyboard };
 
-		// With one keyboard there is nothing to pick.
+		// The system's dialog of the enabled keyboards; the one here is already the chosen one.
 		public void ShowInputMethodPicker ()
 		{
+			var ids = new List<string> ();
+			foreach (var keyboard in EnabledInputMethodList)
+				ids.Add (keyboard.Id);
+			new Android.App.AlertDialog.Builder (Android.App.ContextImpl.Instance).SetTitle ("Choose input method").SetItems (ids.ToArray (), null).Show ();
 		}
 	}
 }

@@ -1,8 +1,8 @@
 // Stand-in for Xamarin.Forms.Platform.Android.FormsAppCompatActivity: the activity that shows a
-// Forms application. No renderer draws its pages: a page counts as shown on the platform once it
-// appears, when its views that have an exported renderer get one; its alerts and action sheets
-// become Android dialogs (Android.App.AlertDialog), whose buttons answer them, as Forms' popup
-// manager does.
+// Forms application. No renderer draws its pages: a page and its views count as shown on the
+// platform, and are laid out, once it appears, when those that have an exported renderer get one;
+// its alerts and action sheets become Android dialogs (Android.App.AlertDialog), whose buttons
+// answer them, as Forms' popup manager does.
 using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
@@ -18,6 +18,8 @@ namespace Xamarin.Forms.Platform.Android
 
 		void CreateRenderers (Element element)
 		{
+			if (element is VisualElement visual)
+				visual.IsPlatformEnabled = true;
 			var type = Registrar.Registered.GetHandlerType (element.GetType ());
 			if (type != null && typeof (IVisualElementRenderer).IsAssignableFrom (type) && !renderers.TryGetValue (element, out _)) {
 				var renderer = (IVisualElementRenderer) Activator.CreateInstance (type, this);
@@ -43,12 +45,12 @@ namespace Xamarin.Forms.Platform.Android
 					builder.SetNegativeButton (a.Cancel, (s, e) => a.SetResult (a.Cancel));
 				builder.Show ();
 			});
-			application.PageAppearing += (sender, page) => {
-				page.IsPlatformEnabled = true;
-				CreateRenderers (page);
-			};
+			application.PageAppearing += (sender, page) => CreateRenderers (page);
 			Application.Current = application;
 			application.MainPage.SendAppearing ();
+			// A Shell's first page appears with the Shell, before the application is loaded here.
+			if (application.MainPage is Shell shell)
+				CreateRenderers (shell.CurrentPage);
 		}
 	}
 }

@@ -20,9 +20,25 @@ namespace Xamarin.Forms
 				return;
 			Device.PlatformServices = new PlatformServices ();
 			Device.SetIdiom (TargetIdiom.Phone);
+			Device.Info = new ScreenInfo (activity.Resources.DisplayMetrics);
 			DependencyService.Register<ISystemResourcesProvider, ResourcesProvider> ();
 			Registrar.RegisterAll (new [] { typeof (ExportRendererAttribute) });
 			IsInitialized = true;
+		}
+
+		// The screen as Forms sees it, from the display's metrics.
+		class ScreenInfo : DeviceInfo
+		{
+			readonly Android.Util.DisplayMetrics metrics;
+
+			public ScreenInfo (Android.Util.DisplayMetrics metrics)
+			{
+				this.metrics = metrics;
+			}
+
+			public override Size PixelScreenSize => new Size (metrics.WidthPixels, metrics.HeightPixels);
+			public override Size ScaledScreenSize => new Size (metrics.WidthPixels / metrics.Density, metrics.HeightPixels / metrics.Density);
+			public override double ScalingFactor => metrics.Density;
 		}
 	}
 }

@@ -16,7 +16,14 @@ namespace BraraNo.Tests.App
         /// Runs `AndroidHost app` on a fresh data folder with the commands and gives what each
         /// command printed (the first comes at the start), each from its "page: " line on.
         /// </summary>
-        public static string[] Run(params string[] commands)
+        public static string[] Run(params string[] commands) => RunIn(NewDataFolder(), commands);
+
+        public static string NewDataFolder() => Path.Combine(Path.GetTempPath(), "braranoandroid-" + Guid.NewGuid().ToString("N"));
+
+        /// <summary>
+        /// Runs `AndroidHost app` as Run does, on the app data folder given.
+        /// </summary>
+        public static string[] RunIn(string data, params string[] commands)
         {
             var start = new ProcessStartInfo(Environment.GetEnvironmentVariable("DOTNET_HOST_PATH") ?? "dotnet")
             {
@@ -26,7 +33,7 @@ namespace BraraNo.Tests.App
             };
             start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "AndroidHost.dll"));
             start.ArgumentList.Add("app");
-            start.Environment["BRARANO_ANDROID_DATA"] = Path.Combine(Path.GetTempPath(), "braranoandroid-" + Guid.NewGuid().ToString("N"));
+            start.Environment["BRARANO_ANDROID_DATA"] = data;
             using var host = Process.Start(start);
             host.StandardInput.Write(string.Join("\n", commands.Append("quit")) + "\n");
             host.StandardInput.Close();

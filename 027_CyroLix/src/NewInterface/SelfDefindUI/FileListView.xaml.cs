@@ -1,5 +1,5 @@
 using System;
-using Xamarin.Essentials;
+using Plugin.FilePicker;
 using CyroLix.NewInterface.SelfDefindUI.Model;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -28,7 +28,7 @@ namespace CyroLix.NewInterface.SelfDefindUI
             {
                 if (view.ThemeItem is FenroRa.theme.item.ThemeFileItem fileItem)
                 {
-                    var picker = await FilePicker.PickAsync();
+                    var picker = await CrossFilePicker.Current.PickFile();
                     // PickFile returns null when the user cancels; the theme is then left
                     // unchanged.
                     if (null == picker)
@@ -37,7 +37,7 @@ namespace CyroLix.NewInterface.SelfDefindUI
                     }
 
                     // Only file items are handled; any other item kind is ignored without a pick.
-                    view.Theme.saveItem(fileItem, await picker.OpenReadAsync());
+                    view.Theme.saveItem(fileItem, picker.GetStream());
                     // Refreshing the model redraws the keyboard preview for the replaced item.
                     ThemeItemModel model = GetItemModel(fileItem);
                     model.refresh();
