@@ -18,6 +18,16 @@ namespace BraraNo.Tests.App
         /// </summary>
         public static string[] Run(params string[] commands) => RunIn(NewDataFolder(), commands);
 
+        /// <summary>
+        /// Runs as Run does, after agreeing to the first start's privacy consent; what the consent
+        /// steps printed is left out.
+        /// </summary>
+        public static string[] RunAgreed(params string[] commands)
+        {
+            var shown = Run(AppData.Consent.Concat(commands).ToArray());
+            return shown.Take(1).Concat(shown.Skip(1 + AppData.Consent.Length)).ToArray();
+        }
+
         public static string NewDataFolder() => Path.Combine(Path.GetTempPath(), "braranoandroid-" + Guid.NewGuid().ToString("N"));
 
         /// <summary>

@@ -34,9 +34,9 @@ namespace BraraNo.Tests.App.Subscribe
         {
             string email = "page@mail.example";
             string[] form = { "tap 账号", "tap 注册帐号", "type 1 " + email, "type 2 abc12345", "type 3 abc12345" };
-            Assert.Contains("dialog: 通知 — 验证码已发送到您的邮箱", Run(form.Append("tap 获取").ToArray()).Last());
+            Assert.Contains("dialog: 通知 — 验证码已发送到您的邮箱", RunAgreed(form.Append("tap 获取").ToArray()).Last());
 
-            var shown = Run(form.Concat(new[] { "type 4 " + server.IssuedCode(email), "toggle 1", "tap 完成注册", "tap 确定" })
+            var shown = RunAgreed(form.Concat(new[] { "type 4 " + server.IssuedCode(email), "toggle 1", "tap 完成注册", "tap 确定" })
                 .Concat(LogIn(email, "abc12345").Skip(1)).Concat(new[] { "tap 退出登陆", "tap 确定", "tap 账号" }).ToArray());
 
             Assert.Contains("dialog: 通知 — 账号注册成功。", shown[8]);
@@ -58,9 +58,9 @@ namespace BraraNo.Tests.App.Subscribe
             string email = "forgot@mail.example";
             await server.NewAccount(email);
             string[] form = { "tap 账号", "tap 忘记密码", "type 1 " + email, "type 2 new12345", "type 3 new12345" };
-            Run(form.Append("tap 获取").ToArray());
+            RunAgreed(form.Append("tap 获取").ToArray());
 
-            var shown = Run(form.Concat(new[] { "type 4 " + server.IssuedCode(email), "toggle 1", "tap 确认修改", "tap 确定" })
+            var shown = RunAgreed(form.Concat(new[] { "type 4 " + server.IssuedCode(email), "toggle 1", "tap 确认修改", "tap 确定" })
                 .Concat(LogIn(email, "new12345").Skip(1)).Concat(new[] { "tap 注销帐号", "tap 确定", "tap 确认注销" }).ToArray());
 
             Assert.StartsWith("修改密码", shown[2]);
@@ -75,7 +75,7 @@ namespace BraraNo.Tests.App.Subscribe
         {
             string email = "devices@mail.example";
             await server.NewAccount(email);
-            var shown = Run(LogIn(email).Concat(new[] { "tap 设备管理", "tap 绑定该设备", "tap 确定", "tap 解绑该设备", "tap 确定",
+            var shown = RunAgreed(LogIn(email).Concat(new[] { "tap 设备管理", "tap 绑定该设备", "tap 确定", "tap 解绑该设备", "tap 确定",
                 "tap 清除所有绑定", "tap 确定", "tap 确定", "tap 清除所有绑定", "tap 确定" }).ToArray());
 
             Assert.StartsWith("设备管理", shown[6]);

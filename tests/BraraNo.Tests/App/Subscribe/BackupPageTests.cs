@@ -26,7 +26,7 @@ namespace BraraNo.Tests.App.Subscribe
         {
             string email = "backup@mail.example";
             await server.NewAccount(email);
-            var shown = Run(AccountPageTests.LogIn(email).Concat(new[] { "tap 备份", "tap 确定", "tap 确定", "tap 还原 2", "tap 确定", "tap 确定",
+            var shown = RunAgreed(AccountPageTests.LogIn(email).Concat(new[] { "tap 备份", "tap 确定", "tap 确定", "tap 还原 2", "tap 确定", "tap 确定",
                 "toggle 自动同步个人词条", "tap 确定", "toggle 参与岁寒词条互助计划", "back", "tap 账号", "tap 否" }).ToArray());
 
             Assert.Contains("dialog: 提示 — 是否将我的岁寒配置文件(.shpz)备份到网络？", shown[6]);

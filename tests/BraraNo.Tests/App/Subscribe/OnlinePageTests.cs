@@ -46,7 +46,7 @@ namespace BraraNo.Tests.App.Subscribe
         [Fact]
         public async Task AnUploadedConfigIsListedPreviewedRefusedForDownloadAndDeletedByItsOwner()
         {
-            var shown = Run((await UploadFromFilePage("config@page.example", "分享.shpz", "前置路径=\na0=ai\n", "分享配置", "在线配置"))
+            var shown = RunAgreed((await UploadFromFilePage("config@page.example", "分享.shpz", "前置路径=\na0=ai\n", "分享配置", "在线配置"))
                 .Concat(new[] { "tap ⵗ", "tap 仅查看我的上传", "tap 分享配置", "tap 下载", "tap 确定", "tap 删除", "tap 确定", "tap 确定" }).ToArray());
 
             Assert.StartsWith("更新或新建", shown[9]);
@@ -64,7 +64,7 @@ namespace BraraNo.Tests.App.Subscribe
         [Fact]
         public async Task AnUploadedContentConfigIsPreviewedWithItsContentAndRefusedForImport()
         {
-            var shown = Run((await UploadFromFilePage("content@page.example", "短语.shnr", "常用短语=\n未分类=>在路上\n", "常用短语集", "在线内容"))
+            var shown = RunAgreed((await UploadFromFilePage("content@page.example", "短语.shnr", "常用短语=\n未分类=>在路上\n", "常用短语集", "在线内容"))
                 .Concat(new[] { "tap 常用短语集", "tap 导入" }).ToArray());
 
             Assert.Contains("dialog: 通知 — 配置文件上传成功。", shown[13]);
@@ -78,7 +78,7 @@ namespace BraraNo.Tests.App.Subscribe
         {
             string email = "theme@page.example";
             await server.NewAccount(email);
-            var shown = Run(AccountPageTests.LogIn(email).Concat(new[] { "back", "tap 设置", "tap 管理主题", "tap ⵗ", "tap 写入暗色主题", "tap 确定",
+            var shown = RunAgreed(AccountPageTests.LogIn(email).Concat(new[] { "back", "tap 设置", "tap 管理主题", "tap ⵗ", "tap 写入暗色主题", "tap 确定",
                 "tap 暗色主题.th", "tap ⵗ", "tap 上传主题", "tap 创建新的上传", "type 1 夜色", "tap 上传", "tap 确定",
                 "back", "back", "back", "tap 高级", "tap 在线主题", "tap ⵗ", "tap 查看最新上传", "tap 夜色", "tap 下载", "tap 确定",
                 "tap 删除", "tap 确定" }).ToArray());
@@ -100,7 +100,7 @@ namespace BraraNo.Tests.App.Subscribe
             File.WriteAllText(words, "ni'hao 你好\n");
             string zip = new Zipper().compressFile(words);
             Assert.True(await new CiClient().create(new CiInformationItem { NAME = "问候语", ACCOUNT = "ci@page.example", NUMBER = "1", FILE = zip, PREVIEW = "ni'hao 你好" }));
-            var shown = Run("tap 高级", "tap 在线词条", "tap 问候语", "tap 导入");
+            var shown = RunAgreed("tap 高级", "tap 在线词条", "tap 问候语", "tap 导入");
 
             Assert.Contains("label 问候语", shown[2]);
             Assert.Contains("label ni'hao 你好", shown[3]);
@@ -110,7 +110,7 @@ namespace BraraNo.Tests.App.Subscribe
         [Fact]
         public void TheYunGroupAndPrepositionPathSwitchesAreKept()
         {
-            var shown = Run("tap 高级", "tap 韵母键族", "tap 确定", "toggle 使用韵母键族", "back", "tap 前置路径", "toggle 使用前置路径", "back",
+            var shown = RunAgreed("tap 高级", "tap 韵母键族", "tap 确定", "toggle 使用韵母键族", "back", "tap 前置路径", "toggle 使用前置路径", "back",
                 "tap 韵母键族", "tap 确定", "back", "tap 前置路径");
 
             Assert.Contains("dialog: 通知 — 韵母键族功能及相关设置需要在登陆账号、购买订阅并绑定设备之后才能生效。", shown[2]);

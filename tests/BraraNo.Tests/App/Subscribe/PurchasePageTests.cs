@@ -29,7 +29,7 @@ namespace BraraNo.Tests.App.Subscribe
                 "{\"subscribe\":[{\"price\":990,\"number\":45}],\"multi_support\":[{\"price\":300,\"number\":3}]}");
             string email = "buyer@mail.example";
             await server.NewAccount(email);
-            var shown = Run(AccountPageTests.LogIn(email).Concat(new[] { "tap 购买订阅", "tap 9.9RMB/45天", "back", "tap 否",
+            var shown = RunAgreed(AccountPageTests.LogIn(email).Concat(new[] { "tap 购买订阅", "tap 9.9RMB/45天", "back", "tap 否",
                 "tap 购买多设备支持", "tap 确定", "tap 3RMB/365天支持3台设备" }).ToArray());
 
             Assert.StartsWith("购买订阅", shown[6]);
@@ -45,7 +45,7 @@ namespace BraraNo.Tests.App.Subscribe
         public void DonorsAreListedAndADonationEndsUnpaid()
         {
             File.WriteAllText(Path.Combine(server.DataDir, "donations.txt"), "王五 20元\n赵六 8元\n");
-            var shown = Run("tap 捐赠岁寒", "tap 捐赠", "tap ￥ 2 1");
+            var shown = RunAgreed("tap 捐赠岁寒", "tap 捐赠", "tap ￥ 2 1");
 
             Assert.Contains("item 王五 20元\nitem 赵六 8元", shown[1].Replace("\r", ""));
             Assert.StartsWith("选择金额", shown[2]);
