@@ -39,6 +39,8 @@ namespace com.cyrolix
             MainContext.InitWithActivity(this);
             // The dictionaries and settings the pages read, as the keyboard service sets them up.
             Initer.Init(this);
+            // The licence check, as the keyboard service answers it.
+            Authorizer.AuthorizeFunc = () => LorreTia.ActivitCodeChecker.isAuthorize;
             DependencyService.Register<IAppSet, AppSet_Droid>();
             DependencyService.Register<IActivateIME, ActivateIME_Droid>();
             DependencyService.Register<IDataBaseSwapPath, DatabaseImportSwapPath_Droid>();
