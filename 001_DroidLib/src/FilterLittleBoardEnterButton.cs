@@ -32,17 +32,7 @@ namespace DroidLib
         /// The pop-up's "filter" cell, drawn as the stroke icon, sits over this key.
         /// </summary>
         protected override void OnSetLittleBoardLayoutParament(ISHLayout layout)
-        {
-            var board = (FilterLittleBoard)layout;
-            for (int i = 0; i < board.ChildCount; i++)
-            {
-                if (board.GetChildAt(i) is FilterLittleButton button && button.IconItem == BIHUA_BUTTON)
-                {
-                    placeLittleBoard(layout, button);
-                    return;
-                }
-            }
-        }
+            => placeLittleBoard(layout, view => view is FilterLittleButton button && button.IconItem == BIHUA_BUTTON);
 
         /// <summary>
         /// The popup is built asynchronously, since its background colour comes from the theme.

@@ -65,11 +65,20 @@ namespace DroidLib
         }
 
         /// <summary>
-        /// Places the pop-up in the grandparent with its cells as large as this button and the
-        /// home cell right over it.
+        /// Places the pop-up in the grandparent with its cells as large as this button and its
+        /// home cell, the first child isHome picks, right over it.
         /// </summary>
-        protected void placeLittleBoard(ISHLayout layout, ISHLayout home)
+        protected void placeLittleBoard(ISHLayout layout, Func<View, bool> isHome)
         {
+            var board = (ViewGroup)layout;
+            ISHLayout home = null;
+            for (int i = 0; i < board.ChildCount && home == null; i++)
+            {
+                if (isHome(board.GetChildAt(i)))
+                    home = (ISHLayout)board.GetChildAt(i);
+            }
+            if (home == null)
+                return;
             var grand = (View)Parent.Parent;
             var cell = home.GetLayoutParament();
             float w = Width / cell.WidthRate, h = Height / cell.HeightRate;

@@ -39,17 +39,7 @@ namespace DroidLib
         /// The middle symbol of the lower row, the one the pop-up starts on, sits over this key.
         /// </summary>
         protected override void OnSetLittleBoardLayoutParament(ISHLayout layout)
-        {
-            var board = (SymbolLittleBoard)layout;
-            for (int i = 0; i < board.ChildCount; i++)
-            {
-                if (board.GetChildAt(i) is SymbolLittleButton button && button.getContent().Equals(bufferForContent[1][1]))
-                {
-                    placeLittleBoard(layout, button);
-                    return;
-                }
-            }
-        }
+            => placeLittleBoard(layout, view => view is SymbolLittleButton button && button.getContent().Equals(bufferForContent[1][1]));
 
         protected override Task<Android.Views.View> initLittleBoard()
         {
