@@ -14,20 +14,14 @@ namespace FenroRa
             return py?.Trim().ToLowerInvariant().Replace('ü', 'v');
         }
 
-        public static UnitStructure transToShengPY(string py)
-        {
-            py = normalize(py);
-            foreach (var group in PYInformation.ShengMu)
-                foreach (var unit in group)
-                    if (unit.name == py)
-                        return unit;
-            return UnitStructure.Null;
-        }
+        public static UnitStructure transToShengPY(string py) => find(PYInformation.ShengMu, py);
 
-        public static UnitStructure transToYunPY(string py)
+        public static UnitStructure transToYunPY(string py) => find(PYInformation.YunMu, py);
+
+        private static UnitStructure find(UnitStructure[][] table, string py)
         {
             py = normalize(py);
-            foreach (var group in PYInformation.YunMu)
+            foreach (var group in table)
                 foreach (var unit in group)
                     if (unit.name == py)
                         return unit;
