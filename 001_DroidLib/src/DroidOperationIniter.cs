@@ -34,10 +34,5 @@ namespace DroidLib
         {
             CrossIMECoreHandler.Instance?.inputText("\n");
         }
-
-        public override void Repeat()
-        {
-            CrossIMECoreHandler.Instance?.inputText("\n");
-        }
     }
 }

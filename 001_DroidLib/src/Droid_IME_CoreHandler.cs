@@ -191,8 +191,9 @@ namespace DroidLib
 
         /// <summary>
         /// The Chinese board of the input model the settings choose (12-key, kept with the
-        /// keyboard's own settings; qwerty; else the 26-key board, in landscape the model
-        /// HORIZONTAL_BOARD_MODEL names), which the engine is told to follow.
+        /// keyboard's own settings; qwerty; else the 26-key board, where the horizontal board is
+        /// on, in landscape or always, the model HORIZONTAL_BOARD_MODEL names), which the engine
+        /// is told to follow.
         /// </summary>
         public void showChineseBoard(bool isBuffer)
         {
@@ -212,7 +213,8 @@ namespace DroidLib
             else
             {
                 model = CrossIMECoreHandler.InputModel.BraraNo_26Key;
-                factory = isProtrait() ? new ChineseBoardFactory(context) : set.getInt(ParameterPool.HORIZONTAL_BOARD_MODEL) switch
+                bool horizontal = set.getBoolean(ParameterPool.IS_USE_HORIZONTAL_MODE) && (!isProtrait() || set.getBoolean(ParameterPool.IS_ALWAY_HORIZONTAL_MODE));
+                factory = !horizontal ? new ChineseBoardFactory(context) : set.getInt(ParameterPool.HORIZONTAL_BOARD_MODEL) switch
                 {
                     ParameterPool.HorizontalBoardRightHand => new HorizontalRightHandChineseBoardFactory(context),
                     ParameterPool.HorizontalBoardLeftHand => new HorizontalLeftHandChineseBoardFactory(context),
@@ -317,7 +319,11 @@ namespace DroidLib
         {
             setTheme(Theme_Droid.GetTheme());
             await Theme.reloadFoneFilePath();
-            showFunctionBoard(false);
+            // The pinyin and candidates the engine holds stay; the function board is built anew.
+            if (isShowingFunctionBoard())
+                showFunctionBoard(false);
+            else
+                functionBoard = null;
             CrossIMECoreHandler.Instance?.showBoard(CrossIMECoreHandler.Instance.CurrentBoard);
         }
 
@@ -396,6 +402,8 @@ namespace DroidLib
         {
             dismissMessage();
             stopAuto();
+            // The engine drops its input as the keyboard hides; the keyboard shows again without it.
+            CrossIMECoreHandler.Instance?.showFunctionBoard();
         }
 
         public override void OnRotate()

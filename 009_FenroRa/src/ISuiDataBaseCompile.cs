@@ -392,7 +392,7 @@ namespace FenroRa
             }
         }
 
-        public override void Execute(string v)
+        public override void Execute(string v, params object[] args)
         {
             try
             {
@@ -402,7 +402,7 @@ namespace FenroRa
                 {
                     scheduler.add(() => { 
 
-                        dataBase.Execute(v);
+                        dataBase.Execute(v, args);
                     });
                 }
             }
@@ -549,7 +549,7 @@ namespace FenroRa
         
         public abstract void Insert(object temp);
 
-        public abstract void Execute(string v);
+        public abstract void Execute(string v, params object[] args);
 
         public abstract System.Threading.Tasks.Task<T> FindWithQuery<T>(string query) where T : new();
 

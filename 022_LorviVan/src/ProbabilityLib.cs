@@ -1,7 +1,6 @@
 using FenroRa;
 using LorviVan.StructVersion;
 using System.Collections.Generic;
-using System.Globalization;
 
 namespace LorviVan
 {
@@ -33,9 +32,8 @@ namespace LorviVan
         /// </summary>
         public static void Refresh(string w1, string w2)
         {
-            getConnetion().Execute(string.Format(CultureInfo.InvariantCulture,
-                "insert or replace into hashtable(hashcode,probability) values({0},coalesce((select probability from hashtable where hashcode = {0}),0)+1);",
-                Hash.hashCode(w1, " ", w2)));
+            getConnetion().Execute("insert or replace into hashtable(hashcode,probability) values(?1,coalesce((select probability from hashtable where hashcode = ?1),0)+1);",
+                Hash.hashCode(w1, " ", w2));
         }
 
         public new Weight GetBigram(IBaseWordInfomation prev_phrase, IBaseWordInfomation succ_phrase)

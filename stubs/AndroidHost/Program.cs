@@ -1,4 +1,4 @@
-// AndroidHost: plays Android's part for the app, which runs on no Android here (DESIGN.md). `ime`
+// AndroidHost: plays Android's part for the app, which runs on no Android here (README). `ime`
 // starts the keyboard service the manifest binds, as the system does, lays its window out at the
 // bottom of a phone-sized screen and reads typed commands (README); it prints what a person sees.
 // `app` starts the settings app (App.cs).

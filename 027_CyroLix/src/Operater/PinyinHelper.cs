@@ -1,13 +1,14 @@
 using System.Collections.Generic;
 using System.Linq;
+using FenroRa;
 using FenroRa.sql.bihua;
 
 namespace CyroLix.Operater
 {
     /// <summary>
-    /// The pinyin of Chinese text, character by character, from the stroke dictionary's zi table
-    /// (a character with several readings takes its most frequent one); a character the table does
-    /// not hold is kept as it is.
+    /// The pinyin of Chinese text, character by character, from the zi tables of the stroke
+    /// dictionary and the main dictionary (a character with several readings takes its most
+    /// frequent one); a character neither table holds is kept as it is.
     /// </summary>
     public static class PinyinHelper
     {
@@ -22,6 +23,12 @@ namespace CyroLix.Operater
                 foreach (var zi in ZiWithBiHuaSQLiteLayer.Database.Query<ZiWithBiHua>("select * from zi order by fre;"))
                 {
                     table[zi.Str] = zi.Pinyin;
+                }
+                // The main dictionary's readings, those the keyboard types, come after and are kept.
+                foreach (var zi in BraraNoConnetionFactory.MainDataBase.Query<Zi>("select * from zi order by fre;"))
+                {
+                    if (PYInformation.reversal(zi.Sheng, zi.Yun) is string pinyin)
+                        table[zi.Str] = pinyin;
                 }
                 readings = table;
             }

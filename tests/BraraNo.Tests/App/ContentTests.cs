@@ -75,10 +75,11 @@ namespace BraraNo.Tests.App
         public void ContactsAreImportedAsWordsAndImportedWordsCleared()
         {
             string data = NewDataFolder();
-            var shown = RunFromContent(data, "contact 王明", "contact Bob", "tap 将联系人作为词条导入", "wait 5");
+            var shown = RunFromContent(data, "contact 李明", "contact Bob", "tap 将联系人作为词条导入", "wait 5");
             Assert.Contains("dialog: 通知 — 联系人导入完毕。", shown[3]);
+            // 李 has its reading in the main dictionary, not in the stroke one.
             using (var db = new SQLiteConnection(AppData.Database(data, "ciku1.db")))
-                Assert.Equal("王明", db.ExecuteScalar<string>("select str from ci where attr = 6;"));
+                Assert.Equal("李明", db.ExecuteScalar<string>("select str from ci where attr = 6;"));
             Assert.Equal(1, ImportedWords(data));
 
             shown = RunIn(data, "tap 设置", "tap 管理内容", "tap 清空所有导入词条", "tap 是");

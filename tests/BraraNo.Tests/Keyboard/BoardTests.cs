@@ -96,8 +96,8 @@ namespace BraraNo.Tests.Keyboard
             Assert.Contains("a @  s *  d +  f -  g =  h /  j #  k (  l )", shown[1]);
             Assert.Contains("W  Z  U  I  V  C  S", shown[2]);
             Assert.EndsWith("shown: input method picker", shown[2].TrimEnd());
-            // Held down, delete takes more than one character and enter gives more than one line.
-            Assert.Matches(@"^1?2?\n\n+\|\n", shown[3]);
+            // Held down, delete takes more than one character; enter gives one new line.
+            Assert.Matches(@"^1?2?\n\|\n", shown[3]);
             Assert.Contains("(keyboard hidden)", shown[4]);
             // The finger's trail from A on to O is drawn between the two keys.
             Assert.InRange(Changed(before, after, 400, 420, 460, 445), 100, int.MaxValue);

@@ -34,6 +34,8 @@ namespace BraraNo.Tests.Keyboard
             start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "AndroidHost.dll"));
             start.ArgumentList.Add("ime");
             start.Environment["BRARANO_ANDROID_DATA"] = Path.Combine(Path.GetTempPath(), "braranoandroid-" + Guid.NewGuid().ToString("N"));
+            // The servers are the stand-in on this machine, whatever the variable says outside.
+            start.Environment["BRARANO_SERVER"] = "http://127.0.0.1";
             foreach (var variable in environment ?? new Dictionary<string, string>())
                 start.Environment[variable.Key] = variable.Value;
             using var host = Process.Start(start);
@@ -49,7 +51,7 @@ namespace BraraNo.Tests.Keyboard
         {
             // The final "ao" is one stroke on this board: from A on to O, its right neighbour.
             var shown = Run("tap n", "tap i", "tap h", "swipe a right", "show",
-                "tap 你好", "show", "tap delete", "show", "tap space", "tap enter", "show");
+                "tap 你好", "show", "tap delete", "show", "tap space", "tap enter", "show", "tap n", "tap i", "input text", "show");
 
             var rows = shown[1].Split('\n');
             Assert.Equal("ni  hao", rows[1]);
@@ -57,6 +59,8 @@ namespace BraraNo.Tests.Keyboard
             Assert.StartsWith("你好|\n", shown[2]);
             Assert.StartsWith("你|\n", shown[3]);
             Assert.StartsWith("你 \n|\n", shown[4]);
+            // Shown again for another text box, the keyboard starts anew: no pinyin, the function board.
+            Assert.StartsWith("你 \n|\nchinese  english", shown[5]);
         }
     }
 }

@@ -1,3 +1,5 @@
+using System;
+
 namespace FenroRa.sql.bihua
 {
     public partial class ZiWithBiHua
@@ -29,10 +31,12 @@ namespace FenroRa.sql.bihua
             this.Fre = s.getInt(3);
         }
 
+        /// <summary>
+        /// The stroke table is only queried, like the English and associate layers.
+        /// </summary>
         public string getInsertSql()
         {
-            return string.Format("insert into zi(str,bihua,pinyin,fre)values('{0}','{1}','{2}',{3})",
-                SqlText.Escape(Str), SqlText.Escape(BiHua), SqlText.Escape(Pinyin), Fre);
+            throw new NotSupportedException();
         }
     }
 }
