@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using SQLite;
@@ -43,15 +44,22 @@ namespace BraraNo.Tests.App
             Assert.Equal(1, (int)AppData.Settings(data)["RESET_SPECIAL_CODE_COUNT"]);
         }
 
+        /// <summary>
+        /// The keyboard, started on the app's data, follows what the app's pages set.
+        /// </summary>
+        static string[] TypeOn(string data, params string[] commands)
+            => Keyboard.TypingTests.Run(new Dictionary<string, string> { ["BRARANO_ANDROID_DATA"] = data }, commands);
+
         [Fact]
-        public void BlurPairsAreKeptAsOneSetting()
+        public void BlurPairsSetInTheAppReachTheKeyboard()
         {
             string data = NewDataFolder();
             var shown = RunFromInputSettings(data, "tap 模糊音设置", "toggle zh = z", "toggle n = l", "back", "tap 模糊音设置");
 
-            Assert.Equal("00110000000", (string)AppData.Settings(data)["BLUR_KEY"]);
             Assert.Contains("switch 3: [x] zh = z", shown[4]);
             Assert.Contains("switch 4: [x] n = l", shown[4]);
+            // With n = l, "li" gives 你 too.
+            Assert.Contains("你", TypeOn(data, "tap l", "tap i", "show")[1].Split('\n')[2].Split("  "));
         }
 
         [Fact]
@@ -90,9 +98,8 @@ namespace BraraNo.Tests.App
             var shown = RunFromInputSettings(data, "toggle 使用横屏键盘", "tap 使用横屏键盘", "pick 选择键盘模式 左手式键盘", "toggle 总是使用横屏键盘");
 
             Assert.StartsWith("使用横屏键盘", shown[1]);
-            var settings = AppData.Settings(data);
-            Assert.Equal(2, (int)settings["HORIZONTAL_BOARD_MODEL"]);
-            Assert.True((bool)settings["IS_ALWAY_HORIZONTAL_MODE"]);
+            // The keyboard shows the left-hand board, in portrait too.
+            Assert.Contains("W  Z  U  I  V  C  S  =  1  2  3", TypeOn(data)[0]);
         }
     }
 }

@@ -44,6 +44,8 @@ namespace BraraNo.Tests.App
             start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "AndroidHost.dll"));
             start.ArgumentList.Add("app");
             start.Environment["BRARANO_ANDROID_DATA"] = data;
+            // The servers are the stand-in on this machine, whatever the variable says outside.
+            start.Environment["BRARANO_SERVER"] = "http://127.0.0.1";
             using var host = Process.Start(start);
             host.StandardInput.Write(string.Join("\n", commands.Append("quit")) + "\n");
             host.StandardInput.Close();

@@ -1,6 +1,11 @@
 using System;
 using System.IO;
 using FenroRa;
+using Xunit;
+
+// The engine and the sync agencies keep process-wide state (AppSet is a plain dictionary, the
+// connection factory, the core handler), so the test collections run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace BraraNo.Tests.Engine
 {

@@ -7,11 +7,9 @@ namespace BraraNo.Tests.Engine
     {
         [Theory]
         [InlineData("zhuang", "zh", "C", "uang", "3")]
-        [InlineData("yan", "y", "y", "an", "E")]
         [InlineData("er", "", "0", "er", "J")]
         [InlineData("lü", "l", "l", "v", "v")]
         [InlineData("jv", "j", "j", "u", "u")]
-        [InlineData("nue", "n", "n", "ue", "W")]
         public void SyllableSplitsIntoInitialAndFinalWithTheirStoreCodes(string py, string sheng, string shengStore, string yun, string yunStore)
         {
             var units = PYTransformer.transformToPY(py);

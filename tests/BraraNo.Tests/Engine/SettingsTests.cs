@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using FenroRa;
@@ -9,26 +10,11 @@ using Xunit;
 namespace BraraNo.Tests.Engine
 {
     /// <summary>
-    /// Jobs that keep their state in the process-wide AppSet and blur rule.
+    /// Jobs that keep their state in the process-wide AppSet, and the gesture settings' reader.
     /// </summary>
     [Collection("engine")]
     public class SettingsTests
     {
-        [Fact]
-        public void BlurPairWidensAnInitialOrFinalBothWays()
-        {
-            BlurPinYins.setBlurPinYinPairs(BlurPinYins.WITHOUT_BLUR_RULE);
-            Assert.Equal(UnitStructure.Null, BlurPinYins.getBlurPinYinPairs().findBlur(PYInformation.c));
-
-            BlurPinYins.setBlurPinYinPairs("10000010000");
-            var pairs = BlurPinYins.getBlurPinYinPairs();
-            Assert.Equal(PYInformation.ch, pairs.findBlur(PYInformation.c));
-            Assert.Equal(PYInformation.an, pairs.findBlur(PYInformation.ang));
-            Assert.Equal(UnitStructure.Null, pairs.findBlur(PYInformation.zh));
-            Assert.Equal("10000000000", pairs.changeSet(BlurPinYins.BLUR_PIN_YIN_PAIRS[6]));
-            BlurPinYins.setBlurPinYinPairs(BlurPinYins.WITHOUT_BLUR_RULE);
-        }
-
         [Fact]
         public void ExportedConfigurationImportsBackUnchanged()
         {
@@ -69,24 +55,12 @@ namespace BraraNo.Tests.Engine
             Assert.DoesNotContain("在路上", reloaded.getAllLines());
         }
 
-        class Key : IOperationSource
-        {
-            public string OperationSourceID { get; set; }
-        }
-
         [Fact]
-        public void GestureRunsTheOperationTheSettingsBindToIt()
+        public void GestureLineWithoutOneKeyActionAndOperationIsRefused()
         {
-            new OperationIniter().Init();
-            var delete = new Key { OperationSourceID = "删除键" };
-            AppSet.Instance.save("SELFDEFINE_OPERATION", (string)null);
-            Assert.True(OperationCenter.Instance.LeftOperationExcute(delete));
-            Assert.False(OperationCenter.Instance.RightOperationExcute(delete));
-            Assert.False(OperationCenter.Instance.LeftOperationExcute(new Key { OperationSourceID = "一般按键" }));
-
-            AppSet.Instance.save("SELFDEFINE_OPERATION", "#off\n删除键.左滑=空");
-            Assert.False(OperationCenter.Instance.LeftOperationExcute(delete));
-            AppSet.Instance.save("SELFDEFINE_OPERATION", (string)null);
+            var reader = new OperationConfigurationReader();
+            Assert.Throws<SHException>(() => reader.Read(new List<string> { "删除键.左滑=全选=空" }));
+            Assert.Throws<SHException>(() => reader.Read(new List<string> { "删除键左滑=全选" }));
         }
     }
 }

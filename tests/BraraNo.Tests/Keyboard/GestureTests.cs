@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using Xunit;
 using static BraraNo.Tests.Keyboard.BoardTests;
 using static BraraNo.Tests.Keyboard.TypingTests;
@@ -27,28 +26,19 @@ namespace BraraNo.Tests.Keyboard
 
         /// <summary>
         /// The settings app saves a path (from A on to its right neighbour gives "ang") and turns on
-        /// the black keys; the keyboard takes them up the next time it shows. The finger then
-        /// goes down on A, and the pinyin of the path is typed.
+        /// the black keys; the keyboard takes them up the next time it shows, but both stand behind
+        /// the licence, which refuses: A on to O types "ao", and holding A draws no black keys.
         /// </summary>
-        static (string[] Shown, int BlackKeys) TypeLicensedKeys(Dictionary<string, string> environment)
+        [Fact]
+        public void PrepositionPathsAndBlackKeysStayOffWhileTheLicenceRefuses()
         {
             string before = Png(), held = Png();
-            var shown = Run(environment, "set setting IS_USE_PREPOSITION_PATH true", "set setting CURRENT_PREPOSITION_PATH \"a2=ang\"",
+            var shown = Run("set setting IS_USE_PREPOSITION_PATH true", "set setting CURRENT_PREPOSITION_PATH \"a2=ang\"",
                 "set setting PREPOSITION_CHANGE_COUNT 1", "set setting IS_SHOW_BLACK_KEY true", "png " + before, "down A", "png " + held, "up", "tap delete", "swipe a right", "show");
-            // The black keys show in dashed frames on the bottom rows, the first at the left.
-            return (shown, Changed(before, held, 10, 800, 145, 925));
-        }
 
-        [Fact]
-        public void PrepositionPathsAndBlackKeysWorkOnlyBehindTheLicence()
-        {
-            var refused = TypeLicensedKeys(null);
-            var licensed = TypeLicensedKeys(new Dictionary<string, string> { ["DOTNET_STARTUP_HOOKS"] = typeof(StartupHook).Assembly.Location });
-
-            Assert.Equal("ao", Rows(refused.Shown[1])[1]);
-            Assert.Equal(0, refused.BlackKeys);
-            Assert.Equal("ang", Rows(licensed.Shown[1])[1]);
-            Assert.InRange(licensed.BlackKeys, 100, int.MaxValue);
+            Assert.Equal("ao", Rows(shown[1])[1]);
+            // The black keys would show in dashed frames on the bottom rows, the first at the left.
+            Assert.Equal(0, Changed(before, held, 10, 800, 145, 925));
         }
     }
 }

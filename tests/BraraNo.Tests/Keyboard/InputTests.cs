@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using SQLite;
 using Xunit;
 using static BraraNo.Tests.Keyboard.TypingTests;
 
@@ -20,8 +23,9 @@ namespace BraraNo.Tests.Keyboard
         [Fact]
         public void TwelveKeyAndQwertyBoardsTypeThroughTheirOwnHandlers()
         {
-            var shown = Run("set ime_setting IS_USING_12KEY true",
-                "tap BND", "tap I", "tap JHL", "swipe A right", "swipe JHL left", "show",
+            string data = Path.Combine(Path.GetTempPath(), "braranoandroid-" + Guid.NewGuid().ToString("N"));
+            var shown = Run(new Dictionary<string, string> { ["BRARANO_ANDROID_DATA"] = data }, "set ime_setting IS_USING_12KEY true",
+                "tap BND", "tap I", "tap JHL", "swipe A right", "swipe JHL left", "show", "tap delete", "tap 你好",
                 "set ime_setting IS_USING_12KEY false",
                 "set setting QWERTY_HINT \"[]、[]、[]、[]、[]、[]、sh、ch、[]、[]\\n[]、[]、[]、[]、[]、[]、[]、[]、[]、[]\\n[]、zh、[]、[]、[]、[]、[]、[]、[]、[]\"",
                 "set setting IS_USE_QWERTY_MODE true", "tap n", "tap i", "show");
@@ -32,6 +36,10 @@ namespace BraraNo.Tests.Keyboard
             Assert.Contains("Q  W  E  R  T  Y  U sh  I ch  O  P", shown[2]);
             Assert.Equal(new[] { "ni" }, Row(shown[2], 1));
             Assert.Contains("你", Row(shown[2], 2));
+            // The picked word keeps the code of the keys typed for it.
+            using (var db = new SQLiteConnection(Path.Combine(data, "Documents", "ciku.db")))
+                Assert.Equal("nhiF", db.ExecuteScalar<string>("select spe from ci where str = ?;", "你好"));
+            Directory.Delete(data, true);
         }
 
         [Fact]

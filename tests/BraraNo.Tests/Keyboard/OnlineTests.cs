@@ -35,7 +35,7 @@ namespace BraraNo.Tests.Keyboard
             string data = Path.Combine(Path.GetTempPath(), "braranoandroid-" + Guid.NewGuid().ToString("N")), before = Png(), held = Png();
             // A user word made by two picks; then the settings app logs in, holds a binding code,
             // joins word sharing, turns on the user word sync and saves a preposition path.
-            var shown = Run(new Dictionary<string, string> { ["BRARANO_ANDROID_DATA"] = data, ["BRARANO_SERVER"] = "http://127.0.0.1" },
+            var shown = Run(new Dictionary<string, string> { ["BRARANO_ANDROID_DATA"] = data },
                 "tap w", "tap o", "tap h", "swipe a right", "tap 我", "tap 好",
                 "set setting SUBSCRIBE_9 \"" + Saved(email) + "\"", "set setting SUBSCRIBE_8 \"" + Saved(Encrypt.Instance.ToHashCode("secret")) + "\"",
                 "set setting SUBSCRIBE_3 \"123456\"", "set setting SUBSCRIBE_6 \"this-device\"",

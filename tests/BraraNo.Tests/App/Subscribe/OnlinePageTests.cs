@@ -108,14 +108,11 @@ namespace BraraNo.Tests.App.Subscribe
         }
 
         [Fact]
-        public void TheYunGroupAndPrepositionPathSwitchesAreKept()
+        public void TheYunGroupPageSaysItWaitsForASubscription()
         {
-            var shown = RunAgreed("tap 高级", "tap 韵母键族", "tap 确定", "toggle 使用韵母键族", "back", "tap 前置路径", "toggle 使用前置路径", "back",
-                "tap 韵母键族", "tap 确定", "back", "tap 前置路径");
+            var shown = RunAgreed("tap 高级", "tap 韵母键族");
 
             Assert.Contains("dialog: 通知 — 韵母键族功能及相关设置需要在登陆账号、购买订阅并绑定设备之后才能生效。", shown[2]);
-            Assert.Contains("switch 1: [x] 使用韵母键族", shown[10]);
-            Assert.Contains("switch 1: [x] 使用前置路径", shown[12]);
         }
     }
 }

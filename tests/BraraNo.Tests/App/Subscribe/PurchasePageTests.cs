@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
@@ -29,16 +28,18 @@ namespace BraraNo.Tests.App.Subscribe
                 "{\"subscribe\":[{\"price\":990,\"number\":45}],\"multi_support\":[{\"price\":300,\"number\":3}]}");
             string email = "buyer@mail.example";
             await server.NewAccount(email);
-            var shown = RunAgreed(AccountPageTests.LogIn(email).Concat(new[] { "tap 购买订阅", "tap 9.9RMB/45天", "back", "tap 否",
+            // Orders are not taken from 0 to 1 o'clock Beijing time, by the server's clock: then a
+            // dialog says so, which the "tap 确定" after each price closes (at other hours there is
+            // no such button and the host prints no page for it).
+            var shown = RunAgreed(AccountPageTests.LogIn(email).Concat(new[] { "tap 购买订阅", "tap 9.9RMB/45天", "tap 确定", "back", "tap 否",
                 "tap 购买多设备支持", "tap 确定", "tap 3RMB/365天支持3台设备" }).ToArray());
 
             Assert.StartsWith("购买订阅", shown[6]);
             Assert.Contains("item \t\t9.9RMB/45天", shown[6]);
-            Assert.Contains("item \t\t3RMB/365天支持3台设备", shown[10]);
-            // Orders are not taken from 0 to 1 o'clock Beijing time.
-            string paid = DateTime.UtcNow.AddHours(8).Hour == 0 ? "北京时间凌晨0点到1点之间为系统维护时间" : "toast: 支付失败";
-            Assert.Contains(paid, shown[7]);
-            Assert.Contains(paid, shown[12]);
+            Assert.Contains("item \t\t3RMB/365天支持3台设备", shown[^3]);
+            const string unpaid = "toast: 支付失败|北京时间凌晨0点到1点之间为系统维护时间";
+            Assert.Matches(unpaid, shown[7]);
+            Assert.Matches(unpaid, shown[^1]);
         }
 
         [Fact]
