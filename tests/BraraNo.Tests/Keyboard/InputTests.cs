@@ -23,7 +23,7 @@ namespace BraraNo.Tests.Keyboard
         [Fact]
         public void TwelveKeyAndQwertyBoardsTypeThroughTheirOwnHandlers()
         {
-            string data = Path.Combine(Path.GetTempPath(), "braranoandroid-" + Guid.NewGuid().ToString("N"));
+            string data = App.ShellTests.NewDataFolder();
             var shown = Run(new Dictionary<string, string> { ["BRARANO_ANDROID_DATA"] = data }, "set ime_setting IS_USING_12KEY true",
                 "tap BND", "tap I", "tap JHL", "swipe A right", "swipe JHL left", "show", "tap delete", "tap 你好",
                 "set ime_setting IS_USING_12KEY false",

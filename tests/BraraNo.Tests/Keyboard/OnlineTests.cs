@@ -32,7 +32,7 @@ namespace BraraNo.Tests.Keyboard
         {
             const string email = "keyboard@mail.example";
             await server.NewAccount(email);
-            string data = Path.Combine(Path.GetTempPath(), "braranoandroid-" + Guid.NewGuid().ToString("N")), before = Png(), held = Png();
+            string data = App.ShellTests.NewDataFolder(), before = Png(), held = Png();
             // A user word made by two picks; then the settings app logs in, holds a binding code,
             // joins word sharing, turns on the user word sync and saves a preposition path.
             var shown = Run(new Dictionary<string, string> { ["BRARANO_ANDROID_DATA"] = data },

@@ -41,7 +41,7 @@ namespace BraraNo.Tests.Keyboard
         [Fact]
         public void ButtonsSwapThemeShowStatisticsBackUpAndOpenTheSettingsApp()
         {
-            string data = Path.Combine(Path.GetTempPath(), "braranoandroid-" + Guid.NewGuid().ToString("N"));
+            string data = App.ShellTests.NewDataFolder();
             string light = Png(), dark = Png();
             var shown = Run(new Dictionary<string, string> { ["BRARANO_ANDROID_DATA"] = data },
                 "clip 在吗", "png " + light, "tap logo", "tap 主题一键切", "png " + dark,

@@ -33,7 +33,7 @@ namespace BraraNo.Tests.Keyboard
             };
             start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "AndroidHost.dll"));
             start.ArgumentList.Add("ime");
-            start.Environment["BRARANO_ANDROID_DATA"] = Path.Combine(Path.GetTempPath(), "braranoandroid-" + Guid.NewGuid().ToString("N"));
+            start.Environment["BRARANO_ANDROID_DATA"] = App.ShellTests.NewDataFolder();
             // The servers are the stand-in on this machine, whatever the variable says outside.
             start.Environment["BRARANO_SERVER"] = "http://127.0.0.1";
             foreach (var variable in environment ?? new Dictionary<string, string>())
