@@ -151,11 +151,11 @@ namespace DroidLib.Bezier
             timedPointList.Add(curve.control1);
             timedPointList.Add(curve.control2);
             timedPointList.Add(curve.endPoint);
-            // Points are dropped one at a time, so the list need not begin on a segment end. The
-            // loop below groups from whatever point comes first.
+            // Points are dropped a whole segment (three points) at a time, so the list always
+            // begins on a segment end and the loop below groups complete triples.
             while (timedPointList.Count > maxPoint)
             {
-                timedPointList.RemoveAt(0);
+                timedPointList.RemoveRange(0, 3);
             }
             // Rewind empties the path but keeps its storage for the rebuild.
             path.Rewind();
