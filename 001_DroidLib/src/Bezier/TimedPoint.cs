@@ -23,9 +23,9 @@ namespace DroidLib.Bezier
             var v = distanceTo(start) / (timestamp - start.timestamp);
             // v != v is true only for NaN, as from 0/0 when the same spot repeats at the same
             // tick.
-            if (v != v)
+            if (v != v || float.IsInfinity(v))
             {
-                // Float is NaN
+                // Float is NaN or infinite
                 return 0;
             }
             return v;
