@@ -23,19 +23,18 @@ namespace DroidLib
                 BackgroundItem = ThemePictureItem.OPERATE_BUTTON_BACKGROUND,
                 dragOutsideToLeft = (sender) =>
                 {
-                    // Zero-width spaces are removed before splitting. Only the text after the last
+                    // Zero-width spaces are removed from the last line after splitting. Only the text after the last
                     // newline is evaluated, so a multi-line field gives just the current line.
                     // Regex.Split always returns at least one element, so b[b.Length - 1] is valid
                     // even for empty text.
-                    string[] b = Regex.Split(CrossIMECoreHandler.Instance.getTextBeforeCursor().Replace("\x200b", ""), @"\n");
-                    string oriStr = b[b.Length - 1];
+                    string[] b = Regex.Split(CrossIMECoreHandler.Instance.getTextBeforeCursor(), @"\n");
+                    string oriStr = b[b.Length - 1].Replace("\x200b", "");
                     string result = CrossIMECoreHandler.Instance.calculate(oriStr);
                     if (result != null)
                     {
-                        // The deletion count is the length after zero-width spaces are removed. If
-                        // the field held any, fewer characters are deleted than were really before
-                        // the cursor.
-                        CrossIMECoreHandler.Instance.inputDelete(oriStr.Length);
+                        // The deletion count is the length of the last line as it stands before the
+                        // cursor, zero-width spaces included.
+                        CrossIMECoreHandler.Instance.inputDelete(b[b.Length - 1].Length);
                         CrossIMECoreHandler.Instance.inputText(result);
                     }
                     else
