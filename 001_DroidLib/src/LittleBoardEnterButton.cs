@@ -14,6 +14,8 @@ namespace DroidLib
     {
         internal View view;
 
+        private Task<View> pendingBoard;
+
         protected abstract void OnSetLittleBoardLayoutParament(ISHLayout layout);
 
         protected abstract Task<View> initLittleBoard();
@@ -39,10 +41,23 @@ namespace DroidLib
         /// to it.
         /// </summary>
         internal async void initLittleBoard0(MotionEvent e) { 
-            if(view==null||needReInitLittleBoard())
+            e = MotionEvent.Obtain(e);
+            if(pendingBoard==null&&(view==null||needReInitLittleBoard()))
             {
                view?.Dispose(); 
-                view = await initLittleBoard(); 
+                pendingBoard = initLittleBoard(); 
+            }
+            if(pendingBoard!=null)
+            {
+                Task<View> board = pendingBoard;
+                try
+                {
+                    view = await board;
+                }
+                finally
+                {
+                    if(pendingBoard==board) pendingBoard = null;
+                }
             }
             if(e.Action== MotionEventActions.Down)
             {
@@ -52,6 +67,7 @@ namespace DroidLib
             // Forwarding Move, Up and Cancel lets a single drag that started on this button be
             // handled by the pop-up.
             view.OnTouchEvent(e);
+            e.Recycle();
         }
 
         protected  void showLittleBoard(Android.Views.View view)

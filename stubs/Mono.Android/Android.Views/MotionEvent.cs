@@ -31,5 +31,10 @@ namespace Android.Views
 			y += deltaY;
 		}
 
+		// Nothing is pooled here, so a recycled event is left to the garbage collector.
+		public void Recycle ()
+		{
+		}
+
 	}
 }
