@@ -120,6 +120,10 @@ namespace DroidLib
                 MainHandler.Instance.Post(async () =>
                 {
                     await System.Threading.Tasks.Task.Delay(10);
+                    if (!isShowing())
+                    {
+                        return;
+                    }
                     contentView.Visibility = ViewStates.Visible;
 
                     //测试
@@ -186,7 +190,7 @@ namespace DroidLib
                 // 把PopupWindow在parent上面显示,创建新的窗口不需要相对父窗口的位置,直接采用屏幕坐标,而且采用的是左上角.
 
                 int[] location = new int[2];
-                parent.GetLocationInWindow(location);
+                parent.GetLocationOnScreen(location);
                 lp.X = location[0] + xoff;
                 lp.Y = location[1] + yoff;
 
