@@ -130,6 +130,7 @@ namespace DroidLib
 
         public SHButton(Context context, IAttributeSet attrs) : base(context, attrs)
         {
+            init();
         }
 
         public SHButton(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
@@ -521,16 +522,18 @@ namespace DroidLib
                     var w = icon.Width;
                     var h = icon.Height;
                     //注：这里必须加根据实际设定的间距值进行相应的调整，否则图片会超出了源图，出现挤压的情况
-                    if (src == null)
+                    if (src == null || src.Width() != w || src.Height() != h)
+                    {
                         src = new Rect(0, 0, w, h);
+                        dst = null;
+                    }
 
 
                     // The margin is 10% of the shorter side. Example: a 200x100 key has a margin
                     // of 10.
                     var margin = (int)((Width > Height ? Height : Width) * 0.1);
-                    // The destination rect is cached until the size changes. src is cached from
-                    // the first icon and never reset, so a later icon with different dimensions is
-                    // cut with the old rect.
+                    // The destination rect is cached until the size changes. src and dst are
+                    // rebuilt when the icon's dimensions change.
                     if (dst == null)
                     {
                         //初始化一次即可
