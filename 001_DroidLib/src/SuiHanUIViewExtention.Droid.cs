@@ -106,12 +106,13 @@ namespace DroidLib
                     }
                 }
                 // Weight sum equals the entry count, so each label gets an equal share of the
-                // width. A recycled cell with more children than entries keeps its extra labels,
-                // which still take width.
+                // width. A recycled cell with more children than entries hides its extra labels,
+                // so they take no width.
                 WeightSum = contents.Length;
                 for(int i = 0; i < ChildCount; i = checked(i + 1))
                 {
                     (GetChildAt(i).LayoutParameters as LinearLayout.LayoutParams)!.Weight = 1f;
+                    GetChildAt(i)!.Visibility = i < contents.Length ? Android.Views.ViewStates.Visible : Android.Views.ViewStates.Gone;
                 }
             }
 
