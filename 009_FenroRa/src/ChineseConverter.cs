@@ -63,22 +63,25 @@ namespace FenroRa
 
         private string convertIgnoreSet(string str)
         {
-            if (converter == null)
+            IChineseConverter current = converter;
+            if (current == null)
             {
                 // Double-checked creation, so concurrent callers build the converter only once.
                 lock (converterCreateFunc)
                 {
-                    if (converter == null)
+                    current = converter;
+                    if (current == null)
                     {
-                        converter = converterCreateFunc();
+                        current = converterCreateFunc();
+                        converter = current;
                     }
                 }
             }
 
             // Conversions run one at a time on a single converter instance.
-            lock(converter)
+            lock(current)
             {
-                return converter.convert(str);
+                return current.convert(str);
             }
         }
     }
