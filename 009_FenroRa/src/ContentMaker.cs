@@ -66,6 +66,7 @@ namespace FenroRa
     public class SymbolsProvider : IContentProvider<IContentWithClass>
     {
         List<IContentWithClass> Contents = new List<IContentWithClass>();
+        private readonly TaskCompletionSource<bool> loaded = new TaskCompletionSource<bool>();
 
         public SymbolsProvider()
         {
@@ -73,23 +74,29 @@ namespace FenroRa
         }
 
         /// <summary>
-        /// async void means the constructor returns before the groups are loaded, so Contents can
-        /// be empty or partly filled when first read.
+        /// The constructor returns before the groups are loaded; getContentWithClass waits until
+        /// loading has finished.
         /// </summary>
         private async void initData()
         {
+            try
+            {
             var c = ((await new content.SymbolContentFactory().getContentProvider()).getContentsGroupByClass<SymbolStructure>());
             // Order sets page order: the recent group always comes first, then groups from the
             // symbol store, then the built-in groups.
             Contents.Add(SymbolsInfo.RECENT);
             Contents.AddRange(c);
             Contents.AddRange(SymbolsInfo.SYMBOLS);
+            loaded.SetResult(true);
+            }
+            catch (Exception e) { loaded.SetException(e); }
         }
 
         public async Task<List<IContentWithClass>> getContentWithClass()
         {
             // Returns the live list rather than a copy, so callers see groups added after
             // construction.
+            await loaded.Task;
             return Contents;
         }
     }
