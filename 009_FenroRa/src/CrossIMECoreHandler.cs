@@ -730,6 +730,7 @@ namespace FenroRa
                 string prefix = letters + "";
                 EnglishSQLCommander englishSQLCommander = new EnglishSQLCommander(prefix);
                 List<WordStructure> words = await englishSQLiteLayer.getSomeWordsAsync(englishSQLCommander);
+                if (prefix != letters + "") return;
                 List<WordStructure> result = prepareEnglish(prefix, words);
                 showSomeWord(result);
             }
@@ -792,9 +793,9 @@ namespace FenroRa
         public override void beginAuto(Action a, long start, long dultime)
         {
             // Waits start ms, then runs a every dultime ms until timeID changes. The id is read
-            // when the task starts, so a stopAuto called before then does not stop this loop.
+            // before the task starts, so any later stopAuto stops this loop.
+            int id = timeID;
             Task.Factory.StartNew(async () => {
-                int id = timeID;
                 await Task.Delay((int)start);
                 while (id == timeID)
                 {
