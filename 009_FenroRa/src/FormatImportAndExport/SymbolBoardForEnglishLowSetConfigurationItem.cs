@@ -38,12 +38,11 @@ namespace FenroRa.FormatImportAndExport
         internal override void check()
         {
             // Empty lines are dropped before joining. Rows must match the built-in line lengths;
-            // fewer than three rows would make matrix[1] or matrix[2] index out of range instead
-            // of giving this message.
+            // a missing row is reported with the message for that row.
             string[][] matrix = EnglishBoardInfo.StringToMatrix(Configs.ToArray().jointWith("\n"));
-            if (matrix[0].Length != EnglishBoardInfo.firstLine.Length) throw new SHException($"{this.ConfigurationItemName}的第一行符号数量不正确，数量应为{EnglishBoardInfo.firstLine.Length}；");
-            if (matrix[1].Length != EnglishBoardInfo.secondLine.Length) throw new SHException($"{this.ConfigurationItemName}的第二行符号数量不正确，数量应为{EnglishBoardInfo.secondLine.Length}；");
-            if (matrix[2].Length != EnglishBoardInfo.thirdLine.Length) throw new SHException($"{this.ConfigurationItemName}的第三行符号数量不正确，数量应为{EnglishBoardInfo.thirdLine.Length}；");
+            if (matrix[0]?.Length != EnglishBoardInfo.firstLine.Length) throw new SHException($"{this.ConfigurationItemName}的第一行符号数量不正确，数量应为{EnglishBoardInfo.firstLine.Length}；");
+            if (matrix[1]?.Length != EnglishBoardInfo.secondLine.Length) throw new SHException($"{this.ConfigurationItemName}的第二行符号数量不正确，数量应为{EnglishBoardInfo.secondLine.Length}；");
+            if (matrix[2]?.Length != EnglishBoardInfo.thirdLine.Length) throw new SHException($"{this.ConfigurationItemName}的第三行符号数量不正确，数量应为{EnglishBoardInfo.thirdLine.Length}；");
 
         }
     }

@@ -34,6 +34,8 @@ namespace BraraNo.Tests.Engine
             Assert.Equal(CostumKeyFactory.MatrixToString(KeyFactory.Instance.KeyMatrix).Trim(), AppSet.Instance.getStr("CURRENT_BJ").Trim());
             Assert.Equal(Lines(exported), Lines(factory.getExporter().exportConfiguration()));
             Assert.Throws<FenroRa.PrepositionPath.PrepositionPathException>(() => factory.getImporter().importConfiguration("前置路径=\na0=\n"));
+            // A missing row gets the section's own message.
+            Assert.Throws<SHException>(() => factory.getImporter().importConfiguration("小写英文键盘的符号=\nq w e r t y u i o p\n"));
         }
 
         static string[] Lines(string text) => text.Split('\n').Where(l => l.Trim().Length > 0).ToArray();
