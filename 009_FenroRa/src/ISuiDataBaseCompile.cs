@@ -375,7 +375,7 @@ namespace FenroRa
                 {
                     scheduler.add(() => {
 
-                        dataBase.Insert(temp);
+                        getWritableSQLiteConnection()?.Insert(temp);
                     });
                 }
             }
@@ -402,7 +402,7 @@ namespace FenroRa
                 {
                     scheduler.add(() => { 
 
-                        dataBase.Execute(v, args);
+                        getWritableSQLiteConnection()?.Execute(v, args);
                     });
                 }
             }
@@ -498,12 +498,14 @@ namespace FenroRa
         /// </summary>
         public override void Dispose()
         {
-            if (dataBase != null && dataBase.IsInTransaction)
-            {
-                dataBase.Commit();
-            }
-            dataBase?.Dispose();
-            dataBase = null;
+            scheduler.add(() => {
+                if (dataBase != null && dataBase.IsInTransaction)
+                {
+                    dataBase.Commit();
+                }
+                dataBase?.Dispose();
+                dataBase = null;
+            });
         }
 
     }
