@@ -147,10 +147,9 @@ namespace FenroRa
                     }
                     else
                     {
-                        // An empty cell passes this test because every string contains the empty
-                        // string, and then ToCharArray()[0] throws IndexOutOfRangeException. The
-                        // vowel 'v' is not accepted here.
-                        if (!"aoeiu".Contains(t))
+                        // An empty cell is checked separately because every string contains the
+                        // empty string. The vowel 'v' is not accepted here.
+                        if (t.Length == 0 || !"aoeiu".Contains(t))
                         {
                             throw new KeyGenerateException(string.Format("韵母键族的第{0}行第{1}列键位值不为韵母。", i + 1, j + 1));
                         }

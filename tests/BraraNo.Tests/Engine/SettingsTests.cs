@@ -34,8 +34,10 @@ namespace BraraNo.Tests.Engine
             Assert.Equal(CostumKeyFactory.MatrixToString(KeyFactory.Instance.KeyMatrix).Trim(), AppSet.Instance.getStr("CURRENT_BJ").Trim());
             Assert.Equal(Lines(exported), Lines(factory.getExporter().exportConfiguration()));
             Assert.Throws<FenroRa.PrepositionPath.PrepositionPathException>(() => factory.getImporter().importConfiguration("前置路径=\na0=\n"));
-            // A missing row gets the section's own message.
+            // A missing row or an empty cell gets the section's own message.
             Assert.Throws<SHException>(() => factory.getImporter().importConfiguration("小写英文键盘的符号=\nq w e r t y u i o p\n"));
+            string yun = new CostumKeyFactory().YunMatrixToString(KeyFactory.Instance.SecondeKeyTypeMatrix).ToString();
+            Assert.Throws<KeyGenerateException>(() => factory.getImporter().importConfiguration("韵母键族=\n、" + yun.Substring(2)));
         }
 
         static string[] Lines(string text) => text.Split('\n').Where(l => l.Trim().Length > 0).ToArray();
