@@ -33,7 +33,7 @@ namespace FenroRa
 
         public override string ToString()
         {
-            return string.Format("时间:" + Time + "\n主题名:" + ThemeName + "\n版本号:" + Version + "\n联系方式:" + Email + "\n简介:" + Brief, Array.Empty<object>());
+            return "时间:" + Time + "\n主题名:" + ThemeName + "\n版本号:" + Version + "\n联系方式:" + Email + "\n简介:" + Brief;
         }
     }
     /// <summary>
@@ -71,8 +71,17 @@ namespace FenroRa
                 var data = await item.getItemFromBase(conn);
                 if (data == null) return default(T);
                 var image = ByteToImage((byte[])data, item);
-                // Add throws if the key already exists, e.g. when two concurrent misses for one
-                // item both finish the await.
+                // A concurrent miss for the same item may have added it during the await; keep
+                // that entry and release the duplicate.
+                WeakBufferItem<T> existing;
+                if (BufferDictionary.TryGetValue(item, out existing))
+                {
+                    if (image.Image is IDisposable)
+                    {
+                        ((IDisposable)image.Image).Dispose();
+                    }
+                    return existing.update().bufferObject;
+                }
                 BufferDictionary.Add(item, new WeakBufferItem<T>(item, image.Image));
                 return image.Image;
             }
