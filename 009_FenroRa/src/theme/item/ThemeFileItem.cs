@@ -20,17 +20,19 @@ public class ThemeFileItem:ThemeItem {
     /// 1,200,000-byte font gives full chunks 0 and 1 and a 151,424-byte chunk 2.
     /// </summary>
     public override void addItemToBase(SQLite.SQLiteConnection conn, object data) {
-        // Clearing first stops chunks of a longer earlier file from surviving.
-        conn.Execute("delete from piecefile where key =?;", Name);
-        
         var stream = new BufferedStream((Stream) data);
         try {
             conn.BeginTransaction();
+            // Clearing first stops chunks of a longer earlier file from surviving.
+            conn.Execute("delete from piecefile where key =?;", Name);
             var i = 0;
             var readBytes = -1;
             do {
                 var buffer = new byte[PART_SIZE];
-                readBytes = stream.Read(buffer, 0, PART_SIZE);
+                readBytes = 0;
+                int n;
+                while (readBytes < PART_SIZE && (n = stream.Read(buffer, readBytes, PART_SIZE - readBytes)) > 0)
+                    readBytes += n;
                 // Trimming the short last chunk keeps padding zeros out of the rebuilt file.
                 if (readBytes < PART_SIZE) {
                     var orig = new byte[readBytes];
@@ -41,12 +43,11 @@ public class ThemeFileItem:ThemeItem {
 
                 conn.Insert(file);
             } while (readBytes == PART_SIZE);
+            conn.Commit();
         }
         catch (Exception ex) {
+            conn.Rollback();
             ErrorReporter.Report(ex);
-        }
-        finally {
-            conn.Commit();
         }
     }
 
