@@ -1137,7 +1137,7 @@ namespace Com.Evletia.Crasheye.Dao.Base {
 		static int n_Delete_Ljava_io_Serializable_ (IntPtr jnienv, IntPtr native__this, IntPtr native_id)
 		{
 			global::Com.Evletia.Crasheye.Dao.Base.BaseDao __this = global::Java.Lang.Object.GetObject<global::Com.Evletia.Crasheye.Dao.Base.BaseDao> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Java.Lang.Object id = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_id, JniHandleOwnership.DoNotTransfer);
+			global::Java.IO.ISerializable id = global::Java.Lang.Object.GetObject<global::Java.IO.ISerializable> (native_id, JniHandleOwnership.DoNotTransfer);
 			var __ret = __this.Delete (id);
 			return __ret;
 		}
