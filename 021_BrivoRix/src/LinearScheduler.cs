@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.ExceptionServices;
 
 namespace BrivoRix
 {
@@ -29,6 +30,7 @@ namespace BrivoRix
 		private void startExcuteAction()
 		{
 			Boolean result = true;
+			ExceptionDispatchInfo error = null;
 			lock (lockObject)
 			{
 				result = queue.IsEmpty();
@@ -37,13 +39,21 @@ namespace BrivoRix
 			{
 				// The action stays queued while it runs, so concurrent add calls see a non-empty
 				// queue and only enqueue.
-				queue.Peek()?.Invoke();
+				try
+				{
+					queue.Peek()?.Invoke();
+				}
+				catch (Exception e)
+				{
+					error = error ?? ExceptionDispatchInfo.Capture(e);
+				}
 				lock (lockObject)
 				{
 					queue.Dequeue();
 					result = queue.IsEmpty();
 				}
 			}
+			error?.Throw();
 		}
 	}
 }

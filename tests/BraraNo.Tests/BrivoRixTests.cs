@@ -39,5 +39,15 @@ namespace BraraNo.Tests
             });
             Assert.Equal(new[] { "first", "second" }, order);
         }
+
+        [Fact]
+        public void ActionThatThrowsDoesNotStopTheLaterOnes()
+        {
+            var scheduler = new LinearScheduler();
+            Assert.Throws<System.InvalidOperationException>(() => scheduler.add(() => throw new System.InvalidOperationException()));
+            bool ran = false;
+            scheduler.add(() => ran = true);
+            Assert.True(ran);
+        }
     }
 }
