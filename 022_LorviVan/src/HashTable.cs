@@ -1,5 +1,6 @@
 using SQLite;
 using System;
+using System.Globalization;
 using FenroRa.sql;
 
 namespace LorviVan
@@ -36,7 +37,7 @@ namespace LorviVan
         {
             // Values are written as quoted literals and rely on SQLite type affinity to store them
             // as numbers.
-            return string.Format("insert into hashtable(hashcode,probability)values(\"{0}\",\"{1}\")",
+            return string.Format(CultureInfo.InvariantCulture, "insert into hashtable(hashcode,probability)values(\"{0}\",\"{1}\")",
                 this.HashCode, this.Probability);
         }
     }
