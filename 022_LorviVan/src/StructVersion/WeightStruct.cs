@@ -63,6 +63,7 @@ namespace LorviVan.StructVersion
                     setValue(weight2.trueWeight);
                     return;
                 }
+                setValue(0);
             }
             else if (WeightManager.Instance.BinaryNextWeightDict.TryGetValue(key, out BinaryNextWeightStruct binaryNextWeight))
             {
