@@ -37,9 +37,10 @@ namespace LorviVan
                         {
                             setValue(nextWeight2.TrueWeight);
                         }
-                        // This always runs after a fallback is copied, so trueWeight ends as
-                        // 1e-100 whenever a fallback exists.
-                        setValue(infinitesimal);
+                        // This runs only when no fallback value was copied. The links are still
+                        // set in that case, and trueWeight ends as 1e-100.
+                        if (nextWeight1 != null || nextWeight2 != null)
+                            setValue(infinitesimal);
                     }
 
                     return trueWeight;
@@ -85,9 +86,10 @@ namespace LorviVan
                         setValue(nextWeight2.TrueWeight);
                     }
                 }
-                // Runs last and overwrites any fallback value that was just copied. The log weight
-                // therefore ends near -230.26.
-                setValue(infinitesimal);
+                // Runs only when no fallback value was copied. The log weight then ends near
+                // -230.26.
+                if (nextWeight1 != null || nextWeight2 != null)
+                    setValue(infinitesimal);
             }
             return calculateWeight;
         }
