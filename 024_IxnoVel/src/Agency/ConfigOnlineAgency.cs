@@ -47,8 +47,9 @@ namespace IxnoVel.Agency
             {
                 return false;
             }
-            var result = await Upload(StoreContent);
-            if (result)
+            var content = StoreContent;
+            var result = await Upload(content);
+            if (result && StoreContent == content)
             {
                 // Pending text is cleared only after the server returns a positive last time, so a
                 // failure keeps it for a retry.
