@@ -152,11 +152,11 @@ namespace IxnoVel.Agency
                 {
                     return new List<String>();
                 }
+                // The fetch starts from the stored id, not the new max.
+                var contents = await client.GetContents(oldLastTime);
                 // The stored time moves only when the caller calls FinishGetNewContents, so a
                 // failure before that fetches the same data again.
                 _TempLastTime = MaxId;
-                // The fetch starts from the stored id, not the new max.
-                var contents = await client.GetContents(oldLastTime);
                 return contents.Contents;
             }
             catch (Exception e)
@@ -171,7 +171,10 @@ namespace IxnoVel.Agency
         /// </summary>
         public void FinishGetNewContents()
         {
-            StoreLastTime = _TempLastTime;
+            if (_TempLastTime > StoreLastTime)
+            {
+                StoreLastTime = _TempLastTime;
+            }
         }
     }
 }

@@ -63,6 +63,11 @@ namespace BraraNo.Tests.Net
             Assert.Equal(new[] { "我好 wh XF", "你们 nm iI" }, await other.GetNewContents());
             other.FinishGetNewContents();
             Assert.Empty(await other.GetNewContents());
+            // A restarted app with nothing new keeps the sync point.
+            var restarted = new UserCiOnlineAgency();
+            Assert.Empty(await restarted.GetNewContents());
+            restarted.FinishGetNewContents();
+            Assert.Empty(await restarted.GetNewContents());
 
             agency.AcceptContentForDelete(new List<string> { "我好 wh XF" });
             Assert.True(await agency.Upload());
