@@ -70,15 +70,23 @@ namespace DrataLia
             if (isBusy)
                 return;
             isBusy = true;
+            try
+            {
             // Fetch the full entry by ID; the list row may not carry everything the detail page
             // needs.
             item = await this.client.getInfoByID(item.ID);
+            if (item == null)
+                return;
             // The loaded entry's content is replaced with the new content, so the detail page
             // opens as an update of this entry.
             item.CONTENT = newContent;
             var detailPage = createDetailPage(item, false);
 			await Navigation.PushAsync(detailPage);
-            isBusy = false;
+            }
+            finally
+            {
+                isBusy = false;
+            }
 		}
 
         protected virtual ConfigDetailPage createDetailPage(structrue.Config item, bool isCreate)

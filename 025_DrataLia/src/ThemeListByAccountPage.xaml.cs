@@ -72,15 +72,20 @@ namespace DrataLia
                 isBusy = true;
             }
 
+            try
+            {
             // Fetches the full record by ID because the list item is not passed to the detail page
             // as is.
             item = await this.client.getInfoByID(item.ID);
+            if (item == null)
+                return;
             var page = new ThemeDetailPage(item, this.imageData, this.filePath, false);
             await Navigation.PushAsync(page);
-
-            // If the fetch or navigation throws, isBusy stays true and later selections are
-            // ignored.
-            isBusy = false;
+            }
+            finally
+            {
+                isBusy = false;
+            }
         }
 
         private void CreateNewUpload(object sender, System.EventArgs e)

@@ -18,9 +18,9 @@ namespace DrataLia.client
 
         public override async Task<Config> getInfoByID(int id)
         {
-            // getJObject returns null on failure, and fromJson would then throw on the ID lookup.
+            // getJObject returns null on failure, and so does this.
             JObject json = await getJObject("/v2/get_config_by_id/?id=" + id);
-            return fromJson(json);
+            return json == null ? null : fromJson(json);
         }
 
         public override async Task<List<Config>> getInfos(string condition = "", int start = 0)

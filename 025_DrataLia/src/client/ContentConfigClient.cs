@@ -23,7 +23,7 @@ namespace DrataLia.client
         public override async Task<Config> getInfoByID(int id)
         {
             JObject json = await getJObject("/v2/get_content_config_by_id/?id=" + id);
-            return fromJson(json);
+            return json == null ? null : fromJson(json);
         }
 
         public override async Task<List<Config>> getInfos(string condition = "", int start = 0)

@@ -21,7 +21,7 @@ namespace DrataLia.client
         public override async Task<Theme> getInfoByID(int id)
         {
             JObject json = await getJObject("/v2/get_theme_by_id/?id=" + id);
-            return fromJson(json);
+            return json == null ? null : fromJson(json);
         }
 
         public override async Task<List<Theme>> getInfos(string condition = "", int start = 0)
