@@ -1,5 +1,6 @@
 using Newtonsoft.Json.Linq;
 using DrataLia.structrue;
+using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 
@@ -25,9 +26,8 @@ namespace DrataLia.client
 
         public override async Task<List<Config>> getInfos(string condition = "", int start = 0)
         {
-            // The condition goes into the query string without encoding, so characters such as &
-            // or # in it change the request.
-            JArray token = await getJArray("/v2/get_configs/?condition=" + condition + "&start=" + start);
+            // The condition is encoded before it goes into the query string.
+            JArray token = await getJArray("/v2/get_configs/?condition=" + Uri.EscapeDataString(condition ?? "") + "&start=" + start);
             return toList(token);
         }
 
