@@ -1,5 +1,6 @@
 using Newtonsoft.Json.Linq;
 using DrataLia.structrue;
+using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 
@@ -28,7 +29,7 @@ namespace DrataLia.client
 
         public override async Task<List<Config>> getInfos(string condition = "", int start = 0)
         {
-            JArray token = await getJArray("/v2/get_content_configs/?condition=" + condition + "&start=" + start);
+            JArray token = await getJArray("/v2/get_content_configs/?condition=" + Uri.EscapeDataString(condition ?? "") + "&start=" + start);
             return toList(token);
         }
 
