@@ -26,7 +26,7 @@ namespace DrataLia.client
 
         public override async Task<List<Theme>> getInfos(string condition = "", int start = 0)
         {
-            JArray token = await getJArray("/v2/get_themes/?condition=" + condition + "&start=" + start);
+            JArray token = await getJArray("/v2/get_themes/?condition=" + System.Uri.EscapeDataString(condition ?? "") + "&start=" + start);
             return toList(token);
         }
 
