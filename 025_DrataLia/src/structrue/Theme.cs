@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Xamarin.Forms;
 using System.IO.Compression;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 namespace DrataLia.structrue{
@@ -179,6 +180,7 @@ namespace DrataLia.structrue{
         public long PageCount { get; set; }
         public long TotalCount { get; set; }
         public bool HasNextPage { get; set; }
+        [JsonProperty]
         public List<Theme> ThemeList { get; private set; }
 
         private ThemeNodes() { }
