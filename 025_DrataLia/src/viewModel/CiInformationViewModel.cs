@@ -26,11 +26,11 @@ namespace DrataLia.viewModel
                 // A new client is created here, so the client passed to the constructor is not
                 // used.
                 var infos = await (new CiClient().getInfos("", 0));
+                Items.Clear();
                 foreach (var info in infos)
                 {
 
-                    // Items are appended without clearing, so repeated loads add the same entries
-                    // again.
+                    // Items are cleared before loading, so repeated loads replace the entries.
                     Items.Add(info);
 
                 }
