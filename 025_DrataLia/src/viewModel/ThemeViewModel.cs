@@ -52,7 +52,7 @@ namespace DrataLia.viewModel
         {
             base.RefreshData();
             // Set after the base refresh so the pull-to-refresh indicator stops.
-            isRefreshing = false;
+            IsRefreshing = false;
         }
 
 
