@@ -29,7 +29,14 @@ namespace CyroLix
         readonly static string TAG = typeof(AboutPage).FullName;
         private async void checkNew(object sender, EventArgs e)
         {
-            await checkNewVersion(this, progressBar, false);
+            try
+            {
+                await checkNewVersion(this, progressBar, false);
+            }
+            catch (Exception ex)
+            {
+                SHDebug.Instance.write(TAG, $"check new version failed: {ex.Message}");
+            }
         }
 
         public static async Task<int> checkNewVersion(ContentPage contentPage, ProgressBar progress, bool isSilence = true)
@@ -73,13 +80,19 @@ namespace CyroLix
             progress.IsVisible = true;
             progress.ProgressTo(0.95, 20000, Easing.Linear);
             contentPage.DisplayAlert("通知", "下载已开始，请稍候...", "确定");
-            using (HttpClient client = new HttpClient())
-            using (Stream stream = await client.GetStreamAsync(fileUrl))
-            using (FileStream fileStream = File.Create(filePath))
+            try
             {
-                await stream.CopyToAsync(fileStream);
+                using (HttpClient client = new HttpClient())
+                using (Stream stream = await client.GetStreamAsync(fileUrl))
+                using (FileStream fileStream = File.Create(filePath))
+                {
+                    await stream.CopyToAsync(fileStream);
+                }
             }
-            progress.IsVisible = false;
+            finally
+            {
+                progress.IsVisible = false;
+            }
             IInstallApk installApk = DependencyService.Get<IInstallApk>();
             installApk.install(filePath);
             return versionNum;
