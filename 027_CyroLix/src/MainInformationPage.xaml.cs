@@ -41,6 +41,7 @@ namespace CyroLix
         }
         async void OnItemSelected(object sender, SelectedItemChangedEventArgs args)
         {
+            bool acquired = false;
             
             try
             {
@@ -57,6 +58,7 @@ namespace CyroLix
                     return;
                 }
                 isBusy = true;
+                acquired = true;
                 var t = item.PageType;
                 // With no page type, only the first of Action, PageAboutAction and Url that is set
                 // is used.
@@ -96,7 +98,8 @@ namespace CyroLix
             }
             finally
             {
-                isBusy = false;
+                if (acquired)
+                    isBusy = false;
             }
         }
 
