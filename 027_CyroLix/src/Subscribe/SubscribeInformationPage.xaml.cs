@@ -248,8 +248,14 @@ namespace CyroLix.Subscribe
                 indicatorEnable();
                 // Any exception thrown by the upload is reported through the catch block below, so
                 // a failed upload never reaches the success alert.
-                await func?.Invoke();
-                await DisplayAlert("通知", "备份成功", "确定");
+                if (await func?.Invoke())
+                {
+                    await DisplayAlert("通知", "备份成功", "确定");
+                }
+                else
+                {
+                    await DisplayAlert("通知", "备份失败", "确定");
+                }
 
             }
             catch (Exception e)
@@ -537,19 +543,27 @@ namespace CyroLix.Subscribe
                 return;
             }
 
-            var subscriber = SubscribeNativeClientProvider.GetSubscribeClient();
-            string result = await subscriber.deleteAccount();
-            // Only the exact string "success" counts as deleted; any other reply keeps the local
-            // login data.
-            if (result.Equals("success"))
+            try
             {
-                await DisplayAlert("通知", "帐号注销成功。", "确定");
-                // Reuses logout to clear local account state and leave the page after a successful
-                // delete.
-                await loginOut();
+                var subscriber = SubscribeNativeClientProvider.GetSubscribeClient();
+                string result = await subscriber.deleteAccount();
+                // Only the exact string "success" counts as deleted; any other reply keeps the local
+                // login data.
+                if (result.Equals("success"))
+                {
+                    await DisplayAlert("通知", "帐号注销成功。", "确定");
+                    // Reuses logout to clear local account state and leave the page after a successful
+                    // delete.
+                    await loginOut();
+                }
+                else
+                {
+                    await DisplayAlert("通知", "遭遇未知错误，注销操作失败。", "确定");
+                }
             }
-            else
+            catch (Exception ex)
             {
+                ErrorReporter.Report(ex);
                 await DisplayAlert("通知", "遭遇未知错误，注销操作失败。", "确定");
             }
         }
