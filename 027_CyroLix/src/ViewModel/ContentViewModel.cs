@@ -14,10 +14,20 @@ namespace CyroLix.ViewModel
 			Items = new System.Collections.ObjectModel.ObservableCollection<ValueItem>();
 			Title = "捐赠名单";
 
-			// The task is not awaited, so a failed fetch is never observed here and IsBusy stays
-			// true.
-			LoadItemsCommand = new Command(()=> {
-				ExecuteLoadItemsCommand();
+			// The task is awaited, so a failed fetch is observed here and IsBusy is reset.
+			LoadItemsCommand = new Command(async ()=> {
+				try
+				{
+					await ExecuteLoadItemsCommand();
+				}
+				catch (Exception ex)
+				{
+					System.Diagnostics.Debug.WriteLine(ex);
+				}
+				finally
+				{
+					IsBusy = false;
+				}
 			});
 		}
 
