@@ -63,9 +63,9 @@ namespace CyroLix.Droid
             // The setting holds a component id of the form "package/service", which is why the
             // package name is looked for as a substring.
             string id = global::Android.Provider.Settings.Secure.GetString(context.ContentResolver, global::Android.Provider.Settings.Secure.DefaultInputMethod);
-            // The setting can come back null when no default is set, and Contains on null would
-            // throw here.
-            if (!id.Contains(context.PackageName))
+            // The setting can come back null when no default is set, so it is checked before
+            // Contains.
+            if (id == null || !id.Contains(context.PackageName))
             {
                 return false;
             }
