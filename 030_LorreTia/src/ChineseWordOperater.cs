@@ -96,7 +96,7 @@ namespace LorreTia
         public async Task upToHead(WordStructure word)
         {
             // An empty list would throw on nowWords[0].
-            if (nowWords == null)
+            if (nowWords == null || nowWords.Count == 0)
             {
                 return;
             }
