@@ -71,9 +71,9 @@ namespace LorreTia
         public async Task checkTransaction()
         {
             clearBuffer();
-            // StartNew with an async lambda returns the outer task, so this await finishes once
-            // the inner work is scheduled, not once the commit has completed.
-            await Task.Factory.StartNew(async () =>
+            // StartNew with an async lambda returns the outer task, so the double await waits
+            // until the commit has completed.
+            await await Task.Factory.StartNew(async () =>
             {
                 if(updater.IsEmpty && creater.IsEmpty)
                 {
@@ -627,9 +627,9 @@ namespace LorreTia
             //此处要保证并发全部执行完，
             try
             {
-                if (ciBuffer.ContainsKey(sql))
+                List<Ci> os;
+                if (ciBuffer.TryGetValue(sql, out os))
                 {
-                    var os = ciBuffer[sql];
                     DEBUG("ciBuffer works : " + sql);
                     return os;
                 }
@@ -658,8 +658,8 @@ namespace LorreTia
                 }
                 list[0].Sort((Ci x, Ci y) => y.Frequency - x.Frequency);
                 var o = list[0];
-                // ciBuffer is a plain Dictionary written from concurrent tasks, unlike the
-                // concurrent ziBuffer.
+                // ciBuffer is a concurrent dictionary, like ziBuffer, since it is written from
+                // concurrent tasks.
                 ciBuffer[sql] = o;
 
                 return o;
@@ -744,7 +744,7 @@ namespace LorreTia
         static ConcurrentDictionary<string, List<Zi>> ziBuffer = new ConcurrentDictionary<string, List<Zi>>();
         #endregion
 
-        static Dictionary<string, List<Ci>> ciBuffer = new Dictionary<string, List<Ci>>();
+        static ConcurrentDictionary<string, List<Ci>> ciBuffer = new ConcurrentDictionary<string, List<Ci>>();
 
         public static int getBraraNoShareCiNum()
         {
