@@ -894,7 +894,7 @@ namespace LorreTia {
 					if (!(this.vector[temp] is BiHua)) {
 						break;
 					} else {
-						this.vector.RemoveAt(temp);
+						this.remove(temp);
 					}
 				}
 			} catch (Exception e) {
