@@ -123,21 +123,28 @@ namespace LorreTia.cconline
         /// <param name="attr"></param>
         protected async void InsertWordToDataBase(string str, int attr)
         {
-            Ci ci = toCi(str, attr);
-            if (ci == null)
+            try
             {
-                DEBUG("there format error: " + str);
-                return;
-            }
+                Ci ci = toCi(str, attr);
+                if (ci == null)
+                {
+                    DEBUG("there format error: " + str);
+                    return;
+                }
 
-            var connn = BraraNoConnetionFactory.MainDataBase;
-            var cc = ci.getCheckExistSql();
-            Ci re = await connn.FindWithQuery<Ci>(cc);
-            if (re != null)
-            {
-                return;
+                var connn = BraraNoConnetionFactory.MainDataBase;
+                var cc = ci.getCheckExistSql();
+                Ci re = await connn.FindWithQuery<Ci>(cc);
+                if (re != null)
+                {
+                    return;
+                }
+                connn.Insert(ci);
             }
-            connn.Insert(ci);
+            catch (Exception e)
+            {
+                ErrorReporter.Report(e);
+            }
         }
 
         /// <summary>
