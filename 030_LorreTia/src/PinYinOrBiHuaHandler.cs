@@ -908,10 +908,9 @@ namespace LorreTia
 			IWordsProvider ret = null;
 			try
 			{
-				// Stroke-only input uses the stroke table. Mixed input uses the shared word layer
-				// with stroke filters set. Input without strokes uses that shared layer as it
-				// stands. The filters set on the shared instance therefore remain for later
-				// queries.
+				// Stroke-only input uses the stroke table. Mixed input uses a word layer with
+				// stroke filters set. Input without strokes uses a word layer as Instance builds
+				// it: a new one on every read, with no filters.
 				if (isHasBiHua())
 				{
 					if (isOnlyBiHua())
