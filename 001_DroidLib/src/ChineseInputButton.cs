@@ -44,11 +44,11 @@ namespace DroidLib
             // The character '0' means there is no second title.
             SecondTitle = info.getSecondKeyType() == '0' ? null : info.getSecondKeyType().ToString();
             //小标题
-            if (info.getKeyType() == 8449)
+            if (info.getKeyType() == IKeyInfo.声母_主滑动触发为i_被声母滑动触发为h)
             {
                 LittleTitle = 'i'.ToString();
             }
-            else if (info.getKeyType() == 8450)
+            else if (info.getKeyType() == IKeyInfo.声母_主滑动触发为u_被声母滑动触发为h)
             {
                 LittleTitle = 'u'.ToString();
             }

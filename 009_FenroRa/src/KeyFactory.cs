@@ -262,7 +262,7 @@ namespace FenroRa
             // Non z/c/s letters go to getSheng_1line, which sends z/c/s back here, so the two
             // never loop.
             return !isZCS(info) ? getSheng_1line(info) : new KeyInfoImp(){
-                keyType = 8193,
+                keyType = IKeyInfo.声母_主滑动触发为自身,
                 keyInfo = info
             };
         }
@@ -278,7 +278,7 @@ namespace FenroRa
             if (isZCS(info))
                 return getZCS(info);
             return new KeyInfoImp(){
-                keyType = 8194,
+                keyType = IKeyInfo.声母_不主动滑动触发,
                 keyInfo = info
             };
         }
@@ -287,7 +287,7 @@ namespace FenroRa
         {
             chekInfo(info);
             return new KeyInfoImp(){
-                keyType = 8196,
+                keyType = IKeyInfo.声母_不主动滑动触发_被声母滑动触发为h,
                 keyInfo = info
             };
         }
@@ -314,7 +314,7 @@ namespace FenroRa
             if (isYun(info))
                 throw new KeyGenerateException("i混合键不可与韵母混合");
             return new KeyInfoImp(){
-                keyType = 8449,
+                keyType = IKeyInfo.声母_主滑动触发为i_被声母滑动触发为h,
                 keyInfo = info
             };
         }
@@ -324,7 +324,7 @@ namespace FenroRa
             if (isYun(info))
                 throw new KeyGenerateException("u混合键不可与韵母混合");
             return new KeyInfoImp(){
-                keyType = 8450,
+                keyType = IKeyInfo.声母_主滑动触发为u_被声母滑动触发为h,
                 keyInfo = info
             };
         }
@@ -333,7 +333,7 @@ namespace FenroRa
         {
             chekInfo(info);
             return new KeyInfoImp(){
-                keyType = 8200,
+                keyType = IKeyInfo.声母_不主动滑动触发_被韵母滑动触发为n,
                 keyInfo = info
             };
         }
@@ -342,7 +342,7 @@ namespace FenroRa
         {
             chekInfo(info);
             return new KeyInfoImp(){
-                keyType = 8208,
+                keyType = IKeyInfo.声母_不主动滑动触发_被韵母滑动触发为g,
                 keyInfo = info
             };
         }
@@ -352,7 +352,7 @@ namespace FenroRa
             if (!isYun(info))
                 throw new KeyGenerateException("不可将声母放置在韵母区");
             return new KeyInfoImp(){
-                keyType = 4097,
+                keyType = IKeyInfo.韵母_主滑动触发为自身,
                 keyInfo = info
             };
         }
@@ -362,7 +362,7 @@ namespace FenroRa
             if (!isYun(info))
                 throw new KeyGenerateException("不可将声母放置在韵母区");
             return new KeyInfoImp(){
-                keyType = 4098,
+                keyType = IKeyInfo.韵母_主滑动触发为自身_被韵母滑动触发为自身_被声母滑动触发为h,
                 keyInfo = info
             };
         }
@@ -372,7 +372,7 @@ namespace FenroRa
         {
             return new KeyInfoImp(){
                 keyInfo = "",
-                keyType = 8208
+                keyType = IKeyInfo.声母_不主动滑动触发_被韵母滑动触发为g
             };
         }
 
@@ -380,7 +380,7 @@ namespace FenroRa
         {
             return new KeyInfoImp(){
                 keyInfo = "",
-                keyType = 8200
+                keyType = IKeyInfo.声母_不主动滑动触发_被韵母滑动触发为n
             };
         }
         /// <summary>

@@ -194,9 +194,9 @@ namespace LorreTia
 				{
 					switch (shType)
 					{
-						case 8196:
-						case 8449:
-						case 8450:
+						case IKeyInfo.声母_不主动滑动触发_被声母滑动触发为h:
+						case IKeyInfo.声母_主滑动触发为i_被声母滑动触发为h:
+						case IKeyInfo.声母_主滑动触发为u_被声母滑动触发为h:
 							if (getKeys().size() == 1)
 							{
 								return false;
@@ -209,7 +209,7 @@ namespace LorreTia
 
 				if (status == 4)
 				{
-					if (shType == 8200 || shType == 8208)
+					if (shType == IKeyInfo.声母_不主动滑动触发_被韵母滑动触发为n || shType == IKeyInfo.声母_不主动滑动触发_被韵母滑动触发为g)
 					{
 						return false;
 					}
@@ -241,9 +241,9 @@ namespace LorreTia
 				}
 				switch (lastShButton.getKeyType())
 				{
-					case 8449:
-					case 8450:
-						if (shType == 8200)
+					case IKeyInfo.声母_主滑动触发为i_被声母滑动触发为h:
+					case IKeyInfo.声母_主滑动触发为u_被声母滑动触发为h:
+						if (shType == IKeyInfo.声母_不主动滑动触发_被韵母滑动触发为n)
 						{
 							if (status == 3 || status == 4)
 							{
@@ -251,7 +251,7 @@ namespace LorreTia
 							}
 						}
 
-						if (shType == 8208)
+						if (shType == IKeyInfo.声母_不主动滑动触发_被韵母滑动触发为g)
 						{
 							if (status == 3 || status == 4)
 							{
@@ -259,43 +259,43 @@ namespace LorreTia
 							}
 						}
 						break;
-					case 8200:
+					case IKeyInfo.声母_不主动滑动触发_被韵母滑动触发为n:
 						if (status == 2 || status == 3 || status == 4)
 						{
 							return true;
 						}
 						break;
-					case 8193:
+					case IKeyInfo.声母_主滑动触发为自身:
 						switch (shType)
 						{
-							case 8196:
-							case 8449:
-							case 8450:
-							case 4098:
+							case IKeyInfo.声母_不主动滑动触发_被声母滑动触发为h:
+							case IKeyInfo.声母_主滑动触发为i_被声母滑动触发为h:
+							case IKeyInfo.声母_主滑动触发为u_被声母滑动触发为h:
+							case IKeyInfo.韵母_主滑动触发为自身_被韵母滑动触发为自身_被声母滑动触发为h:
 								return true;
 						}
 						break;
-					case 4097:
-						if (shType == 8200 || shType == 8449)
+					case IKeyInfo.韵母_主滑动触发为自身:
+						if (shType == IKeyInfo.声母_不主动滑动触发_被韵母滑动触发为n || shType == IKeyInfo.声母_主滑动触发为i_被声母滑动触发为h)
 						{
 							return true;
 						}
 						break;
-					case 4100:
-						if (shButton.isThisType(8200) || shButton.isThisType(8208))
+					case IKeyInfo.韵母_主滑动触发为自身_被韵母滑动触发为n:
+						if (shButton.isThisType(IKeyInfo.声母_不主动滑动触发_被韵母滑动触发为n) || shButton.isThisType(IKeyInfo.声母_不主动滑动触发_被韵母滑动触发为g))
 						{
 							return true;
 						}
 						break;
-					case 4098:
+					case IKeyInfo.韵母_主滑动触发为自身_被韵母滑动触发为自身_被声母滑动触发为h:
 						// && binds tighter than ||, so this accepts either 8449 or 8450 in status
 						// 3 with one stored key, or 8200 in status 2 or 3.
-						if ((shType == 8449 || shType == 8450) && (status == 3 && getKeys().size() == 1) || (shType == 8200 && (status == 2 || status == 3)))
+						if ((shType == IKeyInfo.声母_主滑动触发为i_被声母滑动触发为h || shType == IKeyInfo.声母_主滑动触发为u_被声母滑动触发为h) && (status == 3 && getKeys().size() == 1) || (shType == IKeyInfo.声母_不主动滑动触发_被韵母滑动触发为n && (status == 2 || status == 3)))
 						{
 							return true;
 						}
 
-						if (shType == 8208)
+						if (shType == IKeyInfo.声母_不主动滑动触发_被韵母滑动触发为g)
 						{
 							if (status == 2 || status == 3)
 							{
@@ -702,9 +702,9 @@ namespace LorreTia
 			{
 				switch (keyInfo.getKeyType())
 				{
-					case 4100:
-					case 8200:
-					case 8208:
+					case IKeyInfo.韵母_主滑动触发为自身_被韵母滑动触发为n:
+					case IKeyInfo.声母_不主动滑动触发_被韵母滑动触发为n:
+					case IKeyInfo.声母_不主动滑动触发_被韵母滑动触发为g:
 						ret.Add('n');
 						ret.Add('g');
 						break;
@@ -970,16 +970,16 @@ namespace LorreTia
 				}
 				switch (shButton.getKeyType())
 				{
-					case 4097:
-					case 4098:
-					case 4100:
+					case IKeyInfo.韵母_主滑动触发为自身:
+					case IKeyInfo.韵母_主滑动触发为自身_被韵母滑动触发为自身_被声母滑动触发为h:
+					case IKeyInfo.韵母_主滑动触发为自身_被韵母滑动触发为n:
 						if (isPossibleYunMu(yunButton))
 						{
 							return true;
 						}
 						break;
-					case 8193:
-						if (yunButton.getKeyType() == 4098)
+					case IKeyInfo.声母_主滑动触发为自身:
+						if (yunButton.getKeyType() == IKeyInfo.韵母_主滑动触发为自身_被韵母滑动触发为自身_被声母滑动触发为h)
 						{
 							return true;
 						}
@@ -1020,18 +1020,18 @@ namespace LorreTia
 			{
 				switch (getKeys().get(0).getKeyType())
 				{
-					case 8193:
+					case IKeyInfo.声母_主滑动触发为自身:
 						getPinYinOrBiHuaVectors().Status.setStatus(1);
 						break;
-					case 4097:
+					case IKeyInfo.韵母_主滑动触发为自身:
 						getPinYinOrBiHuaVectors().Status.setStatus(2);
 						break;
-					case 4098:
-					case 4100:
+					case IKeyInfo.韵母_主滑动触发为自身_被韵母滑动触发为自身_被声母滑动触发为h:
+					case IKeyInfo.韵母_主滑动触发为自身_被韵母滑动触发为n:
 						getPinYinOrBiHuaVectors().Status.setStatus(3);
 						break;
-					case 8449:
-					case 8450:
+					case IKeyInfo.声母_主滑动触发为i_被声母滑动触发为h:
+					case IKeyInfo.声母_主滑动触发为u_被声母滑动触发为h:
 						getPinYinOrBiHuaVectors().Status.setStatus(4);
 						break;
 					default:
@@ -1183,7 +1183,7 @@ namespace LorreTia
 					}
 					switch (key.getKeyType())
 					{
-						case 4100:
+						case IKeyInfo.韵母_主滑动触发为自身_被韵母滑动触发为n:
 							// In a final status, a 4100 key reads as 'n' except in first position,
 							// where its own letter is used.
 							if (IMEStatus.isYunMuStatus(status) && i != 0)
@@ -1195,7 +1195,7 @@ namespace LorreTia
 								keysMean[i] = key.getKeyInfo()[0];
 							}
 							break;
-						case 8200:
+						case IKeyInfo.声母_不主动滑动触发_被韵母滑动触发为n:
 							if (IMEStatus.isYunMuStatus(status))
 							{
 								keysMean[i] = 'n';
@@ -1205,7 +1205,7 @@ namespace LorreTia
 								keysMean[i] = key.getKeyInfo()[0];
 							}
 							break;
-						case 8208:
+						case IKeyInfo.声母_不主动滑动触发_被韵母滑动触发为g:
 							if (IMEStatus.isYunMuStatus(status))
 							{
 								keysMean[i] = 'g';
@@ -1215,7 +1215,7 @@ namespace LorreTia
 								keysMean[i] = key.getKeyInfo()[0];
 							}
 							break;
-						case 8196:
+						case IKeyInfo.声母_不主动滑动触发_被声母滑动触发为h:
 							if (status == 1)
 							{
 								keysMean[i] = 'h';
@@ -1225,7 +1225,7 @@ namespace LorreTia
 								keysMean[i] = key.getKeyInfo()[0];
 							}
 							break;
-						case 8449:
+						case IKeyInfo.声母_主滑动触发为i_被声母滑动触发为h:
 							if (status == 1)
 							{
 								keysMean[i] = 'h';
@@ -1251,7 +1251,7 @@ namespace LorreTia
 								keysMean[i] = key.getKeyInfo()[0];
 							}
 							break;
-						case 8450:
+						case IKeyInfo.声母_主滑动触发为u_被声母滑动触发为h:
 							if (status == 1)
 							{
 								keysMean[i] = 'h';
@@ -1277,7 +1277,7 @@ namespace LorreTia
 								keysMean[i] = key.getKeyInfo()[0];
 							}
 							break;
-						case 4098:
+						case IKeyInfo.韵母_主滑动触发为自身_被韵母滑动触发为自身_被声母滑动触发为h:
 							if (status == 1)
 							{
 								keysMean[i] = 'h';
@@ -1315,7 +1315,7 @@ namespace LorreTia
 					return false;
 				}
 				char keyInfo = yunButton.getKeyInfo()[0];
-				if (yunButton.isThisType(4100))
+				if (yunButton.isThisType(IKeyInfo.韵母_主滑动触发为自身_被韵母滑动触发为n))
 				{
 					keyInfo = 'n';
 				}

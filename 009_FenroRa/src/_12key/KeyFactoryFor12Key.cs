@@ -70,22 +70,22 @@ namespace FenroRa._12key
 
         private IKeyInfo get_1line(string v)
         {
-            return new KeyInfoImpFor12Key() { keyType = 4097, keyInfo = v };
+            return new KeyInfoImpFor12Key() { keyType = IKeyInfo.韵母_主滑动触发为自身, keyInfo = v };
         }
 
 
         private IKeyInfo get_1line0(string v)
         {
-            return new KeyInfoImpFor12Key() { keyType = 8194, keyInfo = v };
+            return new KeyInfoImpFor12Key() { keyType = IKeyInfo.声母_不主动滑动触发, keyInfo = v };
         }
 
         private IKeyInfo get_2line(string v)
         {
-            return new KeyInfoImpFor12Key() { keyType = 4100, keyInfo = v };
+            return new KeyInfoImpFor12Key() { keyType = IKeyInfo.韵母_主滑动触发为自身_被韵母滑动触发为n, keyInfo = v };
         }
         private IKeyInfo get_2line0(string v)
         {
-            return new KeyInfoImpFor12Key() { keyType = 8200, keyInfo = v };
+            return new KeyInfoImpFor12Key() { keyType = IKeyInfo.声母_不主动滑动触发_被韵母滑动触发为n, keyInfo = v };
         }
 
 
@@ -95,7 +95,7 @@ namespace FenroRa._12key
         }
         private IKeyInfo get_3line0(string v)
         {
-            return new KeyInfoImpFor12Key() { keyType = 8200, keyInfo = v };
+            return new KeyInfoImpFor12Key() { keyType = IKeyInfo.声母_不主动滑动触发_被韵母滑动触发为n, keyInfo = v };
         }
 
         private IKeyInfo get_4line(string v)
@@ -104,11 +104,11 @@ namespace FenroRa._12key
         }
         private IKeyInfo get_4line0(string v)
         {
-            return new KeyInfoImpFor12Key() { keyType = 8208, keyInfo = v };
+            return new KeyInfoImpFor12Key() { keyType = IKeyInfo.声母_不主动滑动触发_被韵母滑动触发为g, keyInfo = v };
         }
         private IKeyInfo get_5line0(string v)
         {
-            return new KeyInfoImpFor12Key() { keyType = 8208, keyInfo = v };
+            return new KeyInfoImpFor12Key() { keyType = IKeyInfo.声母_不主动滑动触发_被韵母滑动触发为g, keyInfo = v };
         }
 
 

@@ -150,19 +150,19 @@ namespace FenroRa.qwerty
         internal static IKeyInfo GetLetter(string v="")
         {
             return new KeyInfoImpForQwerty {
-                keyType = 12288, keyInfo = v
+                keyType = IKeyInfo.无分组信息, keyInfo = v
             };
         }
         internal static IKeyInfo GetSheng(string v="")
         {
             return new KeyInfoImpForQwerty {
-                keyType = 8193, keyInfo = v
+                keyType = IKeyInfo.声母_主滑动触发为自身, keyInfo = v
             };
         }
         internal static IKeyInfo GetYun(string v="")
         {
             return new KeyInfoImpForQwerty {
-                keyType = 4097, keyInfo = v
+                keyType = IKeyInfo.韵母_主滑动触发为自身, keyInfo = v
             };
         }
     }
