@@ -1,4 +1,4 @@
-// Stand-in for the vendor's account and in-app purchase contracts (GalvoRioApiShareLib): the members 018 calls.
+// Stand-in for the vendor's account and in-app purchase contracts (GalvoRioApiShareLib): the members GalvoRioIAPForms calls.
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -1,7 +1,7 @@
 // Stand-in for Android's hidden android.app.ContextImpl: the one app context every activity and
 // service hands its calls on to. Its folders come from here alone: the data folder
 // (BRARANO_ANDROID_DATA, else `android-data` in the working folder) and the app's assets
-// (BRARANO_ANDROID_ASSETS, else the first `028_CyroLixDroid/Assets` found from the working folder up).
+// (BRARANO_ANDROID_ASSETS, else the first `CyroLixDroid/Assets` found from the working folder up).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -27,7 +27,7 @@ namespace Android.App
 		static string FindAssets ()
 		{
 			for (var dir = new DirectoryInfo (Directory.GetCurrentDirectory ()); dir != null; dir = dir.Parent) {
-				var assets = System.IO.Path.Combine (dir.FullName, "028_CyroLixDroid", "Assets");
+				var assets = System.IO.Path.Combine (dir.FullName, "CyroLixDroid", "Assets");
 				if (Directory.Exists (assets))
 					return assets;
 			}

@@ -19,9 +19,9 @@ namespace BraraNo.Tests.App
         static string Asset(string name)
         {
             var dir = new DirectoryInfo(AppContext.BaseDirectory);
-            while (!Directory.Exists(Path.Combine(dir.FullName, "028_CyroLixDroid")))
+            while (!Directory.Exists(Path.Combine(dir.FullName, "CyroLixDroid")))
                 dir = dir.Parent;
-            return Path.Combine(dir.FullName, "028_CyroLixDroid", "Assets", name);
+            return Path.Combine(dir.FullName, "CyroLixDroid", "Assets", name);
         }
 
         [Fact]

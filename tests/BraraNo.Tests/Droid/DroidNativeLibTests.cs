@@ -7,7 +7,7 @@ using Xunit;
 namespace BraraNo.Tests.Droid
 {
     /// <summary>
-    /// 002's jobs on the Android stand-in's app context: files copied out of its assets.
+    /// DroidNativeLib's jobs on the Android stand-in's app context: files copied out of its assets.
     /// </summary>
     [Collection("engine")]
     public class DroidNativeLibTests

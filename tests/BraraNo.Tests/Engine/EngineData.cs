@@ -10,7 +10,7 @@ using Xunit;
 namespace BraraNo.Tests.Engine
 {
     /// <summary>
-    /// Copies of the shipped assets of 028 (made by the build from tools/DataMaker/sql), one fresh
+    /// Copies of the shipped assets of CyroLixDroid (made by the build from tools/DataMaker/sql), one fresh
     /// copy per call, so a test may write to it.
     /// </summary>
     static class EngineData
@@ -22,7 +22,7 @@ namespace BraraNo.Tests.Engine
                 dir = dir.Parent;
             var copy = Path.Combine(Path.GetTempPath(), "braranoengine-" + Guid.NewGuid().ToString("N"), name);
             Directory.CreateDirectory(Path.GetDirectoryName(copy));
-            File.Copy(Path.Combine(dir.FullName, "028_CyroLixDroid", "Assets", name), copy);
+            File.Copy(Path.Combine(dir.FullName, "CyroLixDroid", "Assets", name), copy);
             return copy;
         }
 
