@@ -306,8 +306,6 @@ namespace CyroLix
 
                     await ops.importToCiku(tranformer, lines, delegate (double value)
                     {
-                        Device.BeginInvokeOnMainThread(() =>
-                        {
                         // The callback reports progress as a fraction; a value above 1 means
                         // finished and a value below 0 means the format did not match.
                         progressbar.Progress = value;
@@ -321,7 +319,6 @@ namespace CyroLix
                         {
                             this.DisplayAlert("通知", "导入格式不正确，请重新选择正确的导入格式。", "确定");
                         }
-                        });
                     });
                 }
                 catch (Exception e)
