@@ -70,14 +70,14 @@ namespace CyroLix
                         try
                         {
                             await AboutPage.checkNewVersion(this, ProgressBar, true);
+                            // Saving the server's number means the same release is not offered again
+                            // on later runs, even if the user declined it.
+                            AppSet.Instance.save(ParameterPool.CHECK_NEW_VERSION, newVersionNum);
                         }
                         catch (Exception ex)
                         {
                             SHDebug.Instance.write($"check new version failed: {ex.Message}");
                         }
-                        // Saving the server's number means the same release is not offered again
-                        // on later runs, even if the user declined it.
-                        AppSet.Instance.save(ParameterPool.CHECK_NEW_VERSION, newVersionNum);
                     }
                     else
                     {
