@@ -32,7 +32,7 @@ namespace DrataLia.client
 
         public override async Task<List<CiInformationItem>> getInfosByAccount(string account)
         {
-            JArray token = await getJArray("/v2/get_cis_by_account/?account=" + account);
+            JArray token = await getJArray("/v2/get_cis_by_account/?account=" + Uri.EscapeDataString(account ?? ""));
             return toList(token);
         }
 

@@ -33,8 +33,8 @@ namespace DrataLia.client
 
         public override async Task<List<Config>> getInfosByAccount(string account)
         {
-            // The account is also inserted without encoding.
-            JArray token = await getJArray("/v2/get_configs_by_account/?account=" + account);
+            // The account is also encoded.
+            JArray token = await getJArray("/v2/get_configs_by_account/?account=" + Uri.EscapeDataString(account ?? ""));
             return toList(token);
         }
 

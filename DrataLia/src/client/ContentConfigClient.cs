@@ -35,7 +35,7 @@ namespace DrataLia.client
 
         public override async Task<List<Config>> getInfosByAccount(string account)
         {
-            JArray token = await getJArray("/v2/get_content_configs_by_account/?account=" + account);
+            JArray token = await getJArray("/v2/get_content_configs_by_account/?account=" + Uri.EscapeDataString(account ?? ""));
             return toList(token);
         }
 

@@ -32,7 +32,7 @@ namespace DrataLia.client
 
         public override async Task<List<Theme>> getInfosByAccount(string account)
         {
-            JArray token = await getJArray("/v2/get_themes_by_account/?account=" + account);
+            JArray token = await getJArray("/v2/get_themes_by_account/?account=" + System.Uri.EscapeDataString(account ?? ""));
             return toList(token);
         }
 

@@ -46,7 +46,7 @@ namespace BraraNo.Tests.App.Subscribe
         [Fact]
         public async Task AnUploadedConfigIsListedPreviewedRefusedForDownloadAndDeletedByItsOwner()
         {
-            var shown = RunAgreed((await UploadFromFilePage("config@page.example", "分享.shpz", "前置路径=\na0=ai\n", "分享配置", "在线配置"))
+            var shown = RunAgreed((await UploadFromFilePage("config+page@page.example", "分享.shpz", "前置路径=\na0=ai\n", "分享配置", "在线配置"))
                 .Concat(new[] { "tap ⵗ", "tap 仅查看我的上传", "tap 分享配置", "tap 下载", "tap 确定", "tap 删除", "tap 确定", "tap 确定" }).ToArray());
 
             Assert.StartsWith("更新或新建", shown[9]);
