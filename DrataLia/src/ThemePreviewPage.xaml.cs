@@ -37,6 +37,8 @@ namespace DrataLia
             base.OnAppearing();
 
             Theme t = await client.getInfoByID(theme.ID);      //刷新信息
+            if (t == null)
+                return;
             // The server copy lacks the local BurketList, so it is carried over before the
             // reference is replaced.
             t.BurketList = theme.BurketList;                   //拷贝工作筐列表
