@@ -31,6 +31,18 @@ namespace IxnoVel.Agency
         {
             StoreContent = "";
         }
+        /// <summary>
+        /// What is left of a queue once the sent text is taken off its head: lines accepted while
+        /// the upload was awaited stay queued.
+        /// </summary>
+        protected static string WithoutSent(string queue, string sent)
+        {
+            if (queue == sent)
+            {
+                return "";
+            }
+            return queue.StartsWith(sent + "\n", System.StringComparison.Ordinal) ? queue.Substring(sent.Length + 1) : queue;
+        }
     }
     /// <summary>
     /// The settings pages name the same values Upload and Clear.

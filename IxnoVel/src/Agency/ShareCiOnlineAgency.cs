@@ -47,14 +47,15 @@ namespace IxnoVel.Agency
                 {
                     return false;
                 }
-                String res = await client.UploadContents(StoreContent);
+                String sent = StoreContent;
+                String res = await client.UploadContents(sent);
                 // Only the exact reply "success" counts; any other reply keeps the pending lines
                 // for a retry.
                 if (!res.Equals("success"))
                 {
                     return false;
                 }
-                CleanStoreContent();
+                StoreContent = WithoutSent(StoreContent, sent);
                 return true;
             }
             catch (Exception e)

@@ -98,20 +98,22 @@ namespace IxnoVel.Agency
                 // Deletes are sent before adds.
                 if (IsNeedToUploadContentForDelete)
                 {
-                    res = res & await client.deleteContents(StoreContentForDelete);
+                    String sentForDelete = StoreContentForDelete;
+                    res = res & await client.deleteContents(sentForDelete);
                     if (res)
                     {
-                        CleanStoreContentForDelete();
+                        StoreContentForDelete = WithoutSent(StoreContentForDelete, sentForDelete);
                     }
                 }
                 if (IsNeedToUploadContentForAdd)
                 {
                     // & rather than &&, so the add request is still sent after a failed delete.
                     // With res already false, the add queue is then kept.
-                    res = res & await client.addContents(StoreContentForAdd);
+                    String sentForAdd = StoreContentForAdd;
+                    res = res & await client.addContents(sentForAdd);
                     if (res)
                     {
-                        CleanStoreContentForAdd();
+                        StoreContentForAdd = WithoutSent(StoreContentForAdd, sentForAdd);
                     }
                 }
                 return res;
