@@ -557,9 +557,10 @@ namespace LorreTia
 
                 List<Zi> query = new List<Zi>();
                     
-                if (ziBuffer.ContainsKey(sql))
+                List<Zi> cached;
+                if (ziBuffer.TryGetValue(sql, out cached))
                 {
-                    query = ziBuffer[sql];
+                    query = cached;
                     DEBUG("ziBuffer works : " + sql);
                 }
                 else
