@@ -37,8 +37,8 @@ namespace LorviVan
                         {
                             setValue(nextWeight2.TrueWeight);
                         }
-                        // This runs only when no fallback value was copied. The links are still
-                        // set in that case, and trueWeight ends as 1e-100.
+                        // This runs only when no fallback value was copied. It clears the links,
+                        // and 1e-100 narrows to 0 as a float, so trueWeight stays 0.
                         if (nextWeight1 != null || nextWeight2 != null)
                             setValue(infinitesimal);
                     }
