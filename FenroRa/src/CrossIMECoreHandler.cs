@@ -877,6 +877,7 @@ namespace FenroRa
             try
             {
                 List<WordStructure> words = await getAllWords(null);
+                if (words == null) return;
                 words = addContent(words);
                 // The page manager is built once per prefix from the full list; later calls reuse
                 // it even though the words are fetched again. inputLetter resets it.
@@ -897,6 +898,7 @@ namespace FenroRa
             try
             {
                 List<WordStructure> words = await getAllWords(null);
+                if (words == null) return;
                 words = addContent(words);
                 pageManager = pageManager ?? new SomeWordPageManager(words);
                 List<WordStructure> temp = pageManager.getNextPage();
@@ -919,6 +921,7 @@ namespace FenroRa
                     EnglishSQLCommander englishSQLCommander = new EnglishSQLCommander(letters + "");
                     string prefix = letters + "";
                     List<WordStructure> words = await englishSQLiteLayer.getAllWords(englishSQLCommander,null);
+                    if (prefix != letters + "") return null;
                     return prepareEnglish(prefix, words);
                 }
             }
@@ -926,7 +929,8 @@ namespace FenroRa
             {
                 ErrorReporter.Report(e);
             }
-            // Null when no letters are pending or the lookup fails; callers must allow for it.
+            // Null when no letters are pending, letters were typed during the lookup or the lookup
+            // fails; callers must allow for it.
             return null;
         }
 
