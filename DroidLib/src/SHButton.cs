@@ -135,10 +135,12 @@ namespace DroidLib
 
         public SHButton(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs, defStyleAttr)
         {
+            init();
         }
 
         public SHButton(Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base(context, attrs, defStyleAttr, defStyleRes)
         {
+            init();
         }
         public override bool HasOverlappingRendering => false;
 
