@@ -166,8 +166,8 @@ namespace DroidLib.Bezier
             // The dirty rect restarts as a single point and grows only over the points drawn
             // below.
             mDirtyRect.Set(p.X, p.Y, p.X, p.Y);
-            // With 50 points the loop draws through index 48, and index 49 waits for the next
-            // segment.
+            // The list holds a start point and whole segments; with 49 points the loop draws
+            // through index 48.
             for (int i = 0; i < timedPointList.Count - 3;)//因为bezier[i]是BezierCurveTo(bezier[i+1],bezier[i+2],bezier[i+3])实现了绘制到Bezier[i+3]的曲线
             {
                 TimedPoint t1 = timedPointList[i += 1];
