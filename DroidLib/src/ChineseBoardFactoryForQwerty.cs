@@ -28,9 +28,7 @@ namespace DroidLib
 
             foreach(var item in new ISHLayout[] { mainBoard, filterButton,deleteButton,bottomLine})
             {
-                // The cast through object is needed because ISHLayout has no static conversion to
-                // View.
-                board.AddView((Android.Views.View)(object)item);
+                board.AddView((Android.Views.View)item);
             }
             return board;
         }

@@ -111,7 +111,7 @@ namespace LorviVan
                         // The numeric and empty-string arguments are passed to setInfo unchanged.
                         wordStructure = new WordStructure().setInfo(wb.ToString(), shb.ToString(), ynb.ToString(), 100, "", 0, 4);
 
-                        SHDebug.Instance.write((object)wordStructure);
+                        SHDebug.Instance.write(wordStructure);
                     }
                     catch (Exception e)
                     {
