@@ -19,7 +19,7 @@ namespace DroidLib
         {
             SHLayout result = new SHLayout(context);
             ISHLayout[] SHLayouts = new ISHLayout[contents.Length];
-            for (int i = 0; i < SHLayouts.Length; i = checked(i + 1))
+            for (int i = 0; i < SHLayouts.Length; i++)
             {
                 T component = func.Invoke();
                 component.setContent(contents[i]);
@@ -41,10 +41,10 @@ namespace DroidLib
         {
             SHLayout result = new SHLayout(context);
             ISHLayout[][] SHLayouts = new ISHLayout[contents.Length][];
-            for (int i = 0; i < contents.Length; i = checked(i + 1))
+            for (int i = 0; i < contents.Length; i++)
             {
                 SHLayouts[i] = new ISHLayout[contents[i].Length];
-                for (int j = 0; j < contents[i].Length; j = checked(j + 1))
+                for (int j = 0; j < contents[i].Length; j++)
                 {
                     T component = func.Invoke(context);
                     component.setContent(contents[i][j]);
@@ -82,11 +82,11 @@ namespace DroidLib
             /// </summary>
             public void setContents(string[] contents)
             {
-                for (int i = 0; i < contents.Length; i = checked(i + 1))
+                for (int i = 0; i < contents.Length; i++)
                 {
                     // Each label shows only the first character, so an empty string throws in
                     // Substring.
-                    if (ChildCount < checked(i + 1))
+                    if (ChildCount < i + 1)
                     {
                         SHLabel label = new SHLabel(this.Context);
                         label.SHText = (contents[i]);
@@ -109,7 +109,7 @@ namespace DroidLib
                 // width. A recycled cell with more children than entries hides its extra labels,
                 // so they take no width.
                 WeightSum = contents.Length;
-                for(int i = 0; i < ChildCount; i = checked(i + 1))
+                for(int i = 0; i < ChildCount; i++)
                 {
                     (GetChildAt(i).LayoutParameters as LinearLayout.LayoutParams)!.Weight = 1f;
                     GetChildAt(i)!.Visibility = i < contents.Length ? Android.Views.ViewStates.Visible : Android.Views.ViewStates.Gone;
@@ -169,10 +169,10 @@ namespace DroidLib
         {
             SHBoard result = sHBoard;
             ISHLayout[][] SHLayouts = new ISHLayout[contents.Length][];
-            for (int i = 0; i < contents.Length; i = checked(i + 1))
+            for (int i = 0; i < contents.Length; i++)
             {
                 SHLayouts[i] = new ISHLayout[contents[i].Length];
-                for (int j = 0; j < contents[i].Length; j = checked(j + 1))
+                for (int j = 0; j < contents[i].Length; j++)
                 {
                     T component = func.Invoke();
                     component.setContent(contents[i][j]);

@@ -19,7 +19,7 @@ public class SymbolLittleBoard : SHBoard
         SymbolLittleBoard result = (SymbolLittleBoard)SuiHanUIViewExtention.toGridForSHBoard<SymbolLittleButton>(contents, s, new SymbolLittleBoard(context), context);
         result.SetBackgroundColor(await theme.getThemeItem(ThemeColorItem.BACKGROUD_COLOR));
         SymbolLittleButton lastButton = null!;
-        for (int i = 0; i < result.ChildCount; i = checked(i + 1))
+        for (int i = 0; i < result.ChildCount; i++)
         {
             SymbolLittleButton sb = (result.GetChildAt(i) as SymbolLittleButton)!;
             // Matches by content, so with duplicate symbols the first matching child wins.
