@@ -220,28 +220,28 @@ namespace LorreTia {
 				// half. For example, with 3 syllables, char i is the initial of syllable i and
 				// char i+3 is its final. A '0' in speString is a wildcard. A match is only
 				// accepted if at least one '0' was used.
-				int num = wordShengAndYun.Length / 2;
-				int num2 = (this.size() < num) ? this.size() : num;
+				int wordLength = wordShengAndYun.Length / 2;
+				int compareLength = (this.size() < wordLength) ? this.size() : wordLength;
 				// A single-unit buffer cannot stand for a multi-syllable word, so the match is
 				// rejected early.
-				if (num2 == 1 && num > 1) {
+				if (compareLength == 1 && wordLength > 1) {
 					return null;
 				}
-				int num3 = speString.Length / 2;
-				StringBuilder stringBuilder = new StringBuilder();
-				StringBuilder stringBuilder2 = new StringBuilder();
-				for (int i = 0; i < num2; i++) {
-					char c = speString[i];
-					char c2 = speString[i + num3];
-					char c3 = wordShengAndYun[i];
-					char c4 = wordShengAndYun[i + num];
-					if (((c != '0') && (c != c3)) || ((c2 != '0') && (c2 != c4))) {
+				int speLength = speString.Length / 2;
+				StringBuilder shengBuilder = new StringBuilder();
+				StringBuilder yunBuilder = new StringBuilder();
+				for (int i = 0; i < compareLength; i++) {
+					char speSheng = speString[i];
+					char speYun = speString[i + speLength];
+					char wordSheng = wordShengAndYun[i];
+					char wordYun = wordShengAndYun[i + wordLength];
+					if (((speSheng != '0') && (speSheng != wordSheng)) || ((speYun != '0') && (speYun != wordYun))) {
 						return null;
 					}
-					stringBuilder.Append(c);
-					stringBuilder2.Append(c2);
+					shengBuilder.Append(speSheng);
+					yunBuilder.Append(speYun);
 				}
-				result = stringBuilder.Append(stringBuilder2).ToString();
+				result = shengBuilder.Append(yunBuilder).ToString();
 				if (!result.Contains("0")) {
 					return null;
 				}
