@@ -26,7 +26,7 @@ namespace CyroLix.Subscribe.ViewModel
                 Text = "使用前置路径",
 
                 Key = ParameterPool.IS_USE_PREPOSITION_PATH
-            }); ;
+            });
            
         }
 

@@ -71,7 +71,7 @@ namespace com.cyrolix
             try
             {
                 View dv = initInputView();
-                return dv; ;
+                return dv;
             }
             catch (Exception e)
             {
