@@ -327,19 +327,20 @@ namespace DroidLib.sql
                         return;
                     if (System.Threading.Interlocked.Read(ref isInTransaction) != 0)
                         return;
-                    // The field is cleared under the lock so the next GetDatabase opens a new
-                    // connection, while this thread closes the old one outside the lock.
+                    // The field is cleared and the old connection closed under the lock, so the
+                    // next GetDatabase waits and the helper opens a new connection instead of
+                    // handing out the one being closed.
                     dataBase = null;
                     System.Threading.Interlocked.Exchange(ref isWaitToReset, 0);
+                    // Any transaction still open is committed, not discarded, before closing.
+                    if (temp.InTransaction())
+                    {
+                        temp.SetTransactionSuccessful();
+                        temp.EndTransaction();
+                    }
+                    temp?.Close();
+                    temp?.Dispose();
                 }
-                // Any transaction still open is committed, not discarded, before closing.
-                if (temp.InTransaction())
-                {
-                    temp.SetTransactionSuccessful();
-                    temp.EndTransaction();
-                }
-                temp?.Close();
-                temp?.Dispose();
             }
             catch (System.Exception e)
             {
