@@ -18,7 +18,7 @@ namespace DrataLia.client
         public async override Task<CiInformationItem> getInfoByID(int id)
         {
             JObject token = await getJObject(String.Format("/v2/get_ci_by_id/?id={0}", id));
-            return fromJson(token);
+            return token == null ? null : fromJson(token);
         }
 
         /// <summary>
