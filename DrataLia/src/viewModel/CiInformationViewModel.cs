@@ -13,8 +13,11 @@ namespace DrataLia.viewModel
     /// </summary>
     public class CiInformationViewModel : ItemsViewModel<CiInformationItem>
     {
+        private CiClient client;
+
         public CiInformationViewModel(CiClient client)
         {
+            this.client = client;
             Items = new System.Collections.ObjectModel.ObservableCollection<CiInformationItem>();
             LoadItemsCommand = new Command(() => loadExecution());
         }
@@ -23,9 +26,8 @@ namespace DrataLia.viewModel
         {
             try
             {
-                // A new client is created here, so the client passed to the constructor is not
-                // used.
-                var infos = await (new CiClient().getInfos("", 0));
+                // The page's client reports a failed request, and the list stays empty.
+                var infos = await client.getInfos("", 0);
                 Items.Clear();
                 foreach (var info in infos)
                 {
