@@ -155,13 +155,14 @@ namespace CyroLix.Subscribe
 
         protected async void RequestVerifyCode_Clicked(object sender, EventArgs e)
         {
+            // Ignores the tap while a request from either button is still in progress; it returns
+            // before the try, so the finally block below leaves the indicator running.
+            if (indicator.IsRunning)
+            {
+                return;
+            }
             try
             {
-                // Ignores the tap while a request from either button is still in progress.
-                if (indicator.IsRunning)
-                {
-                    return;
-                }
                 if (!(await isVaild()))
                 {
                     return;

@@ -29,12 +29,12 @@ namespace CyroLix.Subscribe
         /// <param name="e"></param>
         private async void Login_Clicked(object sender, EventArgs e)
         {
+            // Acts as a re-entry guard: a second tap while a login request is in flight returns
+            // here, before the try, so the finally block below leaves the indicator running.
+            if (indicator.IsRunning)
+                return;
             try
             {
-                // Acts as a re-entry guard: a second tap while a login request is in flight
-                // returns here, and the finally block below still stops the indicator.
-                if (indicator.IsRunning)
-                    return;
                 string password = this.passwordEntry.Text;
                 string email = emailEntry.Text;
                 // Only null is rejected here; an empty string passes on to the e-mail format check
