@@ -31,9 +31,15 @@ namespace BraraNo.Tests.App
         public static string NewDataFolder() => Path.Combine(Path.GetTempPath(), "braranoandroid-" + Guid.NewGuid().ToString("N"));
 
         /// <summary>
-        /// Runs `AndroidHost app` as Run does, on the app data folder given.
+        /// Runs `AndroidHost app` as Run does, on the app data folder given. The servers are the
+        /// stand-in on this machine, whatever the variable says outside.
         /// </summary>
-        public static string[] RunIn(string data, params string[] commands)
+        public static string[] RunIn(string data, params string[] commands) => RunAt("http://127.0.0.1", data, commands);
+
+        /// <summary>
+        /// Runs as RunIn does, with the servers at the address given.
+        /// </summary>
+        public static string[] RunAt(string server, string data, params string[] commands)
         {
             var start = new ProcessStartInfo(Environment.GetEnvironmentVariable("DOTNET_HOST_PATH") ?? "dotnet")
             {
@@ -44,8 +50,7 @@ namespace BraraNo.Tests.App
             start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "AndroidHost.dll"));
             start.ArgumentList.Add("app");
             start.Environment["BRARANO_ANDROID_DATA"] = data;
-            // The servers are the stand-in on this machine, whatever the variable says outside.
-            start.Environment["BRARANO_SERVER"] = "http://127.0.0.1";
+            start.Environment["BRARANO_SERVER"] = server;
             using var host = Process.Start(start);
             host.StandardInput.Write(string.Join("\n", commands.Append("quit")) + "\n");
             host.StandardInput.Close();

@@ -1,4 +1,8 @@
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading.Tasks;
 using BraraNo.Tests.Net;
 using BraraNoNetLib;
@@ -50,6 +54,39 @@ namespace BraraNo.Tests.App.Subscribe
             // Logged out, the account item leads to the login again.
             Assert.StartsWith("信息", shown[15]);
             Assert.StartsWith("账号登陆", shown[16]);
+        }
+
+        [Fact]
+        public void TapsWhileTheServerHasNotAnsweredSendNoSecondRequest()
+        {
+            // A server that takes requests and never answers them.
+            var listener = new TcpListener(IPAddress.Parse("127.0.0.2"), int.Parse(ServerInfo.ACCOUNT_PORT));
+            listener.Start();
+            var waiting = new List<TcpClient>();
+            var requests = new List<string>();
+            var taking = Task.Run(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        var client = listener.AcceptTcpClient();
+                        waiting.Add(client);
+                        requests.Add(new StreamReader(client.GetStream()).ReadLine());
+                    }
+                }
+                catch (SocketException) { }
+            });
+            string email = "waiting@mail.example";
+            RunAt("http://127.0.0.2", NewDataFolder(), AppData.Consent.Concat(new[] { "tap 账号", "type 1 " + email, "type 2 secret", "tap 登录", "tap 登录", "tap 登录",
+                "tap 注册帐号", "type 1 " + email, "type 2 abc12345", "type 3 abc12345", "tap 获取", "tap 获取", "tap 获取", "wait 1" }).ToArray());
+            listener.Stop();
+            taking.Wait();
+            waiting.ForEach(c => c.Dispose());
+
+            // At its start the app checks its stored account, an empty one here, with one login.
+            Assert.Equal(2, requests.Count(r => r.StartsWith("POST /login ")));
+            Assert.Single(requests, r => r.StartsWith("POST /verify_code "));
         }
 
         [Fact]

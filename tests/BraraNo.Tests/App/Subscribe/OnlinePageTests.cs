@@ -108,6 +108,15 @@ namespace BraraNo.Tests.App.Subscribe
         }
 
         [Fact]
+        public void TheWordListSaysWhenTheServerCannotBeReached()
+        {
+            // Nothing listens there.
+            var shown = RunAt("http://127.0.0.2", NewDataFolder(), AppData.Consent.Concat(new[] { "tap 高级", "tap 在线词条" }).ToArray());
+
+            Assert.Contains("dialog: 通知 — 与服务器通信异常。", shown.Last());
+        }
+
+        [Fact]
         public void TheYunGroupPageSaysItWaitsForASubscription()
         {
             var shown = RunAgreed("tap 高级", "tap 韵母键族");
